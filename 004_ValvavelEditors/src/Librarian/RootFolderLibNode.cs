@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using Valvavel.Device.Library;
+
+namespace Valvavel.Editors.Librarian
+{
+	public class RootFolderLibNode : FolderLibNode
+	{
+		private string _basePath;
+
+		private FileSystemWatcher _fileWatcher;
+
+		private DirectoryInfo _dir;
+
+		public RootFolderLibNode(string name, DirectoryInfo dir, string presetFileExtension) : base(name, presetFileExtension)
+		{
+			if(dir == null)
+			{
+				throw new ArgumentNullException("dir");
+			}
+
+			_dir = dir;
+			// A drive root has no parent and gets an empty base path.
+			if(dir.Parent != null)
+			{
+				_basePath = dir.FullName;
+			}
+			else
+			{
+				_basePath = "";
+			}
+
+			// With no SynchronizingObject set, watcher events arrive on thread-pool threads, not
+			// the UI thread.
+			_fileWatcher = new FileSystemWatcher(dir.FullName);
+			_fileWatcher.IncludeSubdirectories = true;
+			// Only name changes are watched, so edits to file contents raise no events.
+			_fileWatcher.NotifyFilter = NotifyFilters.FileName | NotifyFilters.DirectoryName;
+        
+			_fileWatcher.Renamed +=new RenamedEventHandler(_fileWatcher_Renamed);
+			_fileWatcher.Deleted  += new FileSystemEventHandler(_fileWatcher_Deleted);
+			_fileWatcher.Created += new FileSystemEventHandler(_fileWatcher_Created);
+			_fileWatcher.EnableRaisingEvents = true;
+
+		}
+
+		#region LibNodeBase members
+
+		/// <summary>
+		/// Population waits until the node is in a tree.
+		/// </summary>
+		protected override void OnNodeInTree()
+		{
+			this.Populate(_dir);
+		}
+		#endregion
+
+		#region _fileWatcher events
+
+		private void _fileWatcher_Created(object sender, FileSystemEventArgs e)
+		{
+		}
+		
+		private void _fileWatcher_Deleted(object sender, FileSystemEventArgs e)
+		{
+			string relPath = StripBasePath(e.FullPath);
+			// A path with no matching node is ignored.
+			LibNodeBase node = this.FindDescendant(relPath);
+			if(node != null)
+			{
+				node.Dispose();
+			}
+		}
+		
+		private void _fileWatcher_Renamed(object sender, RenamedEventArgs e)
+		{
+		}
+		#endregion
+
+		public override NodeType NodeType
+		{
+            get { return NodeType.RootFolder; }
+		}
+
+		private string StripBasePath(string path)
+		{
+			// Both parts are the base path, so Combine yields it unchanged. For base "C:\Lib" and
+			// "C:\Lib\Bass\x.pre", the result is "Bass\x.pre"; the +1 skips the separator.
+			string ourFullPath = Path.Combine(this.BasePath, PathComponent);
+      
+			if(!path.StartsWith(ourFullPath))
+			{
+				throw new InvalidOperationException("path is invalid for the library");
+			}
+
+			return path.Substring(ourFullPath.Length + 1);
+		}
+
+		protected override string PathComponent
+		{
+			get{return _basePath;}
+		}
+
+		public string BasePath
+		{
+			get
+			{
+				return _basePath;
+			}
+			set
+			{
+				_basePath = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,199 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using Valvavel.Editors.Plugin;
+using Valvavel.Parameter;
+using Valvavel.Parameter.Controls;
+using Valvavel.Windows.Controls;
+
+namespace Valvavel.Editors.Preset.Rpx.Mod
+{
+    public class PitchPanel : ParamGroupControl
+    {
+        #region Designer
+
+        private ParamSlider levelSlider;
+        private ParamPot amountPot;
+        private SmoothLabel smoothLabel2;
+        private SmoothLabel smoothLabel3;
+
+        /// <summary>
+        /// The knob and the slider share both transforms, so a change here alters their focus and
+        /// hover look together.
+        /// </summary>
+        private MatrixColorTransform focusTransform;
+        private MatrixColorTransform hotTransform;
+
+        private Container components;
+        #endregion
+
+        public PitchPanel()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Indices 1730 and 1731 must match this panel's entries in the preset's parameter
+        /// collection.
+        /// </summary>
+        public override void ConnectControlsToParams(IParamCollection prms)
+        {
+            amountPot.ConnectParams(prms[1730]);
+            levelSlider.ConnectParams(prms[1731]);
+        }
+
+        #region Dispose
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #endregion
+
+        #region Designer Code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PitchPanel));
+            this.levelSlider = new Valvavel.Parameter.Controls.ParamSlider();
+            this.focusTransform = new Valvavel.Windows.Controls.MatrixColorTransform();
+            this.hotTransform = new Valvavel.Windows.Controls.MatrixColorTransform();
+            this.amountPot = new Valvavel.Parameter.Controls.ParamPot();
+            this.smoothLabel2 = new Valvavel.Windows.Controls.SmoothLabel();
+            this.smoothLabel3 = new Valvavel.Windows.Controls.SmoothLabel();
+            this.SuspendLayout();
+            // 
+            // levelSlider
+            // 
+            this.levelSlider.AccessibleRole = System.Windows.Forms.AccessibleRole.Slider;
+            this.levelSlider.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("levelSlider.BackgroundImage")));
+            this.levelSlider.FocusImageTransform = this.focusTransform;
+            this.levelSlider.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.levelSlider.HotImageTransform = this.hotTransform;
+            this.levelSlider.IndicatorImage = ((System.Drawing.Image)(resources.GetObject("levelSlider.IndicatorImage")));
+            this.levelSlider.Location = new System.Drawing.Point(204, 0);
+            this.levelSlider.Name = "levelSlider";
+            this.levelSlider.Size = new System.Drawing.Size(24, 96);
+            this.levelSlider.TabIndex = 1;
+            // 
+            // focusTransform
+            // 
+            this.focusTransform.Matrix.Matrix00 = 1.3F;
+            this.focusTransform.Matrix.Matrix01 = 0F;
+            this.focusTransform.Matrix.Matrix02 = 0F;
+            this.focusTransform.Matrix.Matrix03 = 0F;
+            this.focusTransform.Matrix.Matrix04 = 0F;
+            this.focusTransform.Matrix.Matrix10 = 0F;
+            this.focusTransform.Matrix.Matrix11 = 1.3F;
+            this.focusTransform.Matrix.Matrix12 = 0F;
+            this.focusTransform.Matrix.Matrix13 = 0F;
+            this.focusTransform.Matrix.Matrix14 = 0F;
+            this.focusTransform.Matrix.Matrix20 = 0F;
+            this.focusTransform.Matrix.Matrix21 = 0F;
+            this.focusTransform.Matrix.Matrix22 = 1.3F;
+            this.focusTransform.Matrix.Matrix23 = 0F;
+            this.focusTransform.Matrix.Matrix24 = 0F;
+            this.focusTransform.Matrix.Matrix30 = 0F;
+            this.focusTransform.Matrix.Matrix31 = 0F;
+            this.focusTransform.Matrix.Matrix32 = 0.3F;
+            this.focusTransform.Matrix.Matrix33 = 1F;
+            this.focusTransform.Matrix.Matrix34 = 0F;
+            this.focusTransform.Matrix.Matrix40 = -0.25F;
+            this.focusTransform.Matrix.Matrix41 = -0.25F;
+            this.focusTransform.Matrix.Matrix42 = -0.25F;
+            this.focusTransform.Matrix.Matrix43 = 0F;
+            this.focusTransform.Matrix.Matrix44 = 1F;
+            this.focusTransform.OpacityThreshold = ((byte)(220));
+            // 
+            // hotTransform
+            // 
+            this.hotTransform.Matrix.Matrix00 = 1.25F;
+            this.hotTransform.Matrix.Matrix01 = 0F;
+            this.hotTransform.Matrix.Matrix02 = 0F;
+            this.hotTransform.Matrix.Matrix03 = 0F;
+            this.hotTransform.Matrix.Matrix04 = 0F;
+            this.hotTransform.Matrix.Matrix10 = 0F;
+            this.hotTransform.Matrix.Matrix11 = 1.25F;
+            this.hotTransform.Matrix.Matrix12 = 0F;
+            this.hotTransform.Matrix.Matrix13 = 0F;
+            this.hotTransform.Matrix.Matrix14 = 0F;
+            this.hotTransform.Matrix.Matrix20 = 0F;
+            this.hotTransform.Matrix.Matrix21 = 0F;
+            this.hotTransform.Matrix.Matrix22 = 1.25F;
+            this.hotTransform.Matrix.Matrix23 = 0F;
+            this.hotTransform.Matrix.Matrix24 = 0F;
+            this.hotTransform.Matrix.Matrix30 = 0F;
+            this.hotTransform.Matrix.Matrix31 = 0F;
+            this.hotTransform.Matrix.Matrix32 = 0F;
+            this.hotTransform.Matrix.Matrix33 = 1F;
+            this.hotTransform.Matrix.Matrix34 = 0F;
+            this.hotTransform.Matrix.Matrix40 = -0.1F;
+            this.hotTransform.Matrix.Matrix41 = -0.1F;
+            this.hotTransform.Matrix.Matrix42 = -0.1F;
+            this.hotTransform.Matrix.Matrix43 = 0F;
+            this.hotTransform.Matrix.Matrix44 = 1F;
+            this.hotTransform.OpacityThreshold = ((byte)(220));
+            // 
+            // amountPot
+            // 
+            this.amountPot.AccessibleRole = System.Windows.Forms.AccessibleRole.Dial;
+            this.amountPot.Center = ((System.Drawing.PointF)(resources.GetObject("amountPot.Center")));
+            this.amountPot.DeadRegion = new decimal(new int[] {
+            22,
+            0,
+            0,
+            131072});
+            this.amountPot.FocusImageTransform = this.focusTransform;
+            this.amountPot.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.amountPot.HotImageTransform = this.hotTransform;
+            this.amountPot.IndicatorImage = ((System.Drawing.Image)(resources.GetObject("amountPot.IndicatorImage")));
+            this.amountPot.IndicatorOuterRadius = 0F;
+            this.amountPot.KnobBaseImage = ((System.Drawing.Image)(resources.GetObject("amountPot.KnobBaseImage")));
+            this.amountPot.LinearActionRadius = 0.35F;
+            this.amountPot.Location = new System.Drawing.Point(80, 40);
+            this.amountPot.Name = "amountPot";
+            this.amountPot.Size = new System.Drawing.Size(48, 44);
+            this.amountPot.TabIndex = 0;
+            this.amountPot.ZeroPosition = new decimal(new int[] {
+            11,
+            0,
+            0,
+            131072});
+            // 
+            // smoothLabel2
+            // 
+            this.smoothLabel2.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.smoothLabel2.ForeColor = System.Drawing.Color.Black;
+            this.smoothLabel2.Location = new System.Drawing.Point(84, 92);
+            this.smoothLabel2.Name = "smoothLabel2";
+            this.smoothLabel2.Size = new System.Drawing.Size(48, 16);
+            this.smoothLabel2.Text = "Amount";
+            // 
+            // smoothLabel3
+            // 
+            this.smoothLabel3.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.smoothLabel3.ForeColor = System.Drawing.Color.Black;
+            this.smoothLabel3.Location = new System.Drawing.Point(204, 92);
+            this.smoothLabel3.Name = "smoothLabel3";
+            this.smoothLabel3.Size = new System.Drawing.Size(28, 16);
+            this.smoothLabel3.Text = "Level";
+            // 
+            // PitchPanel
+            // 
+            this.Controls.Add(this.smoothLabel2);
+            this.Controls.Add(this.smoothLabel3);
+            this.Controls.Add(this.levelSlider);
+            this.Controls.Add(this.amountPot);
+            this.Name = "PitchPanel";
+            this.Size = new System.Drawing.Size(232, 108);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,219 @@
+namespace Valvavel.Editors.Preset.Vx.Mod
+{
+	using System;
+	using System.Drawing;
+	using System.ComponentModel;
+	using System.Windows.Forms;
+	using Valvavel.Parameter;
+	using Valvavel.Parameter.Controls;
+	using Valvavel.Windows.Controls;
+
+	/// <summary>
+	/// Same layout as the tremolo panel, but its pots drive the strobe depth and speed parameters.
+	/// </summary>
+	public class StrobePanel : Valvavel.Parameter.Controls.ParamGroupControl
+	{
+		#region c# components
+		private Valvavel.Windows.Controls.SmoothLabel smoothLabel1;
+		private Valvavel.Windows.Controls.SmoothLabel smoothLabel2;
+		private Valvavel.Parameter.Controls.ParamPot depthPot;
+		private Valvavel.Parameter.Controls.ParamPot speedPot;
+		private Valvavel.Windows.Controls.MatrixColorTransform focusTransform;
+		private Valvavel.Windows.Controls.MatrixColorTransform hotTransform;
+		private System.ComponentModel.Container components = null;
+		#endregion
+
+		public StrobePanel()
+		{
+			InitializeComponent();
+		}
+
+		#region Paramgroup overrides
+		/// <summary>
+		/// Called with the preset's parameters; each pot follows the one parameter it is given by
+		/// ID.
+		/// </summary>
+		public override void ConnectControlsToParams(IParamCollection prms)
+		{
+			depthPot.ConnectParams( prms.GetParam(new ParamAddress(ParamID.VxModStrobeDepth)) );
+			speedPot.ConnectParams( prms.GetParam(new ParamAddress(ParamID.VxModStrobeSpeed)) );
+		}
+		#endregion
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				// components is never assigned in InitializeComponent, so this guard keeps
+				// disposal from throwing.
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(StrobePanel));
+			this.smoothLabel1 = new Valvavel.Windows.Controls.SmoothLabel();
+			this.smoothLabel2 = new Valvavel.Windows.Controls.SmoothLabel();
+			this.depthPot = new Valvavel.Parameter.Controls.ParamPot();
+			this.speedPot = new Valvavel.Parameter.Controls.ParamPot();
+			this.focusTransform = new Valvavel.Windows.Controls.MatrixColorTransform();
+			this.hotTransform = new Valvavel.Windows.Controls.MatrixColorTransform();
+			this.SuspendLayout();
+			// 
+			// smoothLabel1
+			// 
+			this.smoothLabel1.AutoSize = false;
+			this.smoothLabel1.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.smoothLabel1.ForeColor = System.Drawing.Color.WhiteSmoke;
+			this.smoothLabel1.Location = new System.Drawing.Point(56, 92);
+			this.smoothLabel1.Name = "smoothLabel1";
+			this.smoothLabel1.Size = new System.Drawing.Size(40, 16);
+			this.smoothLabel1.Text = "Speed";
+			// 
+			// smoothLabel2
+			// 
+			this.smoothLabel2.AutoSize = false;
+			this.smoothLabel2.Font = new System.Drawing.Font("Arial Narrow", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+			this.smoothLabel2.ForeColor = System.Drawing.Color.WhiteSmoke;
+			this.smoothLabel2.Location = new System.Drawing.Point(112, 92);
+			this.smoothLabel2.Name = "smoothLabel2";
+			this.smoothLabel2.Size = new System.Drawing.Size(36, 16);
+			this.smoothLabel2.Text = "Depth";
+			// 
+			// depthPot
+			// 
+			this.depthPot.AccessibleRole = System.Windows.Forms.AccessibleRole.Dial;
+			this.depthPot.Center = ((System.Drawing.PointF)(resources.GetObject("depthPot.Center")));
+			this.depthPot.DeadRegion = ((decimal)(new decimal(new int[] {
+																		   22,
+																		   0,
+																		   0,
+																		   131072})));
+			this.depthPot.FocusImageTransform = this.focusTransform;
+			this.depthPot.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.depthPot.HotImageTransform = this.hotTransform;
+			this.depthPot.IndicatorImage = ((System.Drawing.Image)(resources.GetObject("depthPot.IndicatorImage")));
+			this.depthPot.IndicatorOuterRadius = 0F;
+			this.depthPot.KnobBaseImage = ((System.Drawing.Image)(resources.GetObject("depthPot.KnobBaseImage")));
+			this.depthPot.LinearActionRadius = 0.35F;
+			this.depthPot.Location = new System.Drawing.Point(104, 40);
+			this.depthPot.Name = "depthPot";
+			this.depthPot.Size = new System.Drawing.Size(50, 47);
+			this.depthPot.TabIndex = 46;
+			this.depthPot.ZeroPosition = ((decimal)(new decimal(new int[] {
+																			11,
+																			0,
+																			0,
+																			131072})));
+			// 
+			// speedPot
+			// 
+			this.speedPot.AccessibleRole = System.Windows.Forms.AccessibleRole.Dial;
+			this.speedPot.Center = ((System.Drawing.PointF)(resources.GetObject("speedPot.Center")));
+			this.speedPot.DeadRegion = ((decimal)(new decimal(new int[] {
+																		  22,
+																		  0,
+																		  0,
+																		  131072})));
+			this.speedPot.FocusImageTransform = this.focusTransform;
+			this.speedPot.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.speedPot.HotImageTransform = this.hotTransform;
+			this.speedPot.IndicatorImage = ((System.Drawing.Image)(resources.GetObject("speedPot.IndicatorImage")));
+			this.speedPot.IndicatorOuterRadius = 0F;
+			this.speedPot.KnobBaseImage = ((System.Drawing.Image)(resources.GetObject("speedPot.KnobBaseImage")));
+			this.speedPot.LinearActionRadius = 0.35F;
+			this.speedPot.Location = new System.Drawing.Point(48, 40);
+			this.speedPot.Name = "speedPot";
+			this.speedPot.Size = new System.Drawing.Size(50, 47);
+			this.speedPot.TabIndex = 45;
+			this.speedPot.ZeroPosition = ((decimal)(new decimal(new int[] {
+																		   11,
+																		   0,
+																		   0,
+																		   131072})));
+			// 
+			// focusTransform
+			// 
+			this.focusTransform.Matrix.Matrix00 = 1.2F;
+			this.focusTransform.Matrix.Matrix01 = 0F;
+			this.focusTransform.Matrix.Matrix02 = 0F;
+			this.focusTransform.Matrix.Matrix03 = 0F;
+			this.focusTransform.Matrix.Matrix04 = 0F;
+			this.focusTransform.Matrix.Matrix10 = 0F;
+			this.focusTransform.Matrix.Matrix11 = 1.3F;
+			this.focusTransform.Matrix.Matrix12 = 0F;
+			this.focusTransform.Matrix.Matrix13 = 0F;
+			this.focusTransform.Matrix.Matrix14 = 0F;
+			this.focusTransform.Matrix.Matrix20 = 0F;
+			this.focusTransform.Matrix.Matrix21 = 0F;
+			this.focusTransform.Matrix.Matrix22 = 1.4F;
+			this.focusTransform.Matrix.Matrix23 = 0F;
+			this.focusTransform.Matrix.Matrix24 = 0F;
+			this.focusTransform.Matrix.Matrix30 = 0F;
+			this.focusTransform.Matrix.Matrix31 = 0F;
+			this.focusTransform.Matrix.Matrix32 = 0.2F;
+			this.focusTransform.Matrix.Matrix33 = 1F;
+			this.focusTransform.Matrix.Matrix34 = 0F;
+			this.focusTransform.Matrix.Matrix40 = -0.25F;
+			this.focusTransform.Matrix.Matrix41 = -0.25F;
+			this.focusTransform.Matrix.Matrix42 = -0.25F;
+			this.focusTransform.Matrix.Matrix43 = 0F;
+			this.focusTransform.Matrix.Matrix44 = 1F;
+			this.focusTransform.OpacityThreshold = ((byte)(150));
+			// 
+			// hotTransform
+			// 
+			this.hotTransform.Matrix.Matrix00 = 1.25F;
+			this.hotTransform.Matrix.Matrix01 = 0F;
+			this.hotTransform.Matrix.Matrix02 = 0F;
+			this.hotTransform.Matrix.Matrix03 = 0F;
+			this.hotTransform.Matrix.Matrix04 = 0F;
+			this.hotTransform.Matrix.Matrix10 = 0F;
+			this.hotTransform.Matrix.Matrix11 = 1.25F;
+			this.hotTransform.Matrix.Matrix12 = 0F;
+			this.hotTransform.Matrix.Matrix13 = 0F;
+			this.hotTransform.Matrix.Matrix14 = 0F;
+			this.hotTransform.Matrix.Matrix20 = 0F;
+			this.hotTransform.Matrix.Matrix21 = 0F;
+			this.hotTransform.Matrix.Matrix22 = 1.25F;
+			this.hotTransform.Matrix.Matrix23 = 0F;
+			this.hotTransform.Matrix.Matrix24 = 0F;
+			this.hotTransform.Matrix.Matrix30 = 0F;
+			this.hotTransform.Matrix.Matrix31 = 0F;
+			this.hotTransform.Matrix.Matrix32 = 0F;
+			this.hotTransform.Matrix.Matrix33 = 1F;
+			this.hotTransform.Matrix.Matrix34 = 0F;
+			this.hotTransform.Matrix.Matrix40 = -0.1F;
+			this.hotTransform.Matrix.Matrix41 = -0.1F;
+			this.hotTransform.Matrix.Matrix42 = -0.1F;
+			this.hotTransform.Matrix.Matrix43 = 0F;
+			this.hotTransform.Matrix.Matrix44 = 1F;
+			this.hotTransform.OpacityThreshold = ((byte)(150));
+			// 
+			// StrobePanel
+			// 
+			this.Controls.Add(this.depthPot);
+			this.Controls.Add(this.speedPot);
+			this.Controls.Add(this.smoothLabel1);
+			this.Controls.Add(this.smoothLabel2);
+			this.Name = "StrobePanel";
+			this.Size = new System.Drawing.Size(236, 108);
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+	}
+}
