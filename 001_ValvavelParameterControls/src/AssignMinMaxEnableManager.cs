@@ -63,7 +63,7 @@ namespace Valvavel.Parameter.Controls
       /// the min/max enable state.
       /// </summary>
       /// <param name="minMaxInfos">Array of structs containing assignment-mod min/max relation data</param>
-      public AssignMinMaxEnableManager(ModifierMinMaxInfo[] minMaxInfos)
+      public AssignMinMaxEnableManager(params ModifierMinMaxInfo[] minMaxInfos)
       {
          // The array is kept by reference, so Dispose unsubscribes from exactly the params
          // subscribed here; replacing its contents afterwards would leave handlers attached.

@@ -17,6 +17,14 @@ namespace Valvavel.Parameter.Controls
       /// <summary>
       /// Disabled image is drawn whenever the component is disabled.
       /// </summary>
-      Current
+      Current,
+      /// <summary>The button's up (unlit) look: same as <see cref="Off"/>.</summary>
+      Up = Off,
+      /// <summary>The button's down (lit) look: same as <see cref="On"/>.</summary>
+      Down = On,
+      /// <summary>The lit colour shown while a synced tempo disables the button: same as <see cref="On"/>.</summary>
+      DisabledColorState = On,
+      /// <summary>No forced look, the light stays as it is: same as <see cref="Current"/>.</summary>
+      Normal = Current
    }
 }

@@ -16,7 +16,7 @@ namespace Valvavel.Parameter.Controls
 			Browsable(false),
 			DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden),
 		]
-		void ConnectParams(Param[] parameters);
+		void ConnectParams(params Param[] parameters);
 
 		/// <summary>
 		/// Release the Parameter object.

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
 
 namespace Valvavel.Parameter.Controls
 {

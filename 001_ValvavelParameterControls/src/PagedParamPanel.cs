@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
 
 namespace Valvavel.Parameter.Controls
 {
@@ -88,7 +87,7 @@ namespace Valvavel.Parameter.Controls
 		/// 
 		/// </summary>
 		/// <param name="parameters"></param>
-		public void ConnectParams(Param[] parameters)
+		public void ConnectParams(params Param[] parameters)
 		{
 			if(parameters == null || parameters.Length != 1)
 				throw new ArgumentException("A single parameter is required");

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
-using Valvavel.Device.Msg;
 
 namespace Valvavel.Parameter.Controls
 {
@@ -66,7 +64,7 @@ namespace Valvavel.Parameter.Controls
             this.Synchronize();		// change the switch to reflect the paramValue
         }
 
-        public void ConnectParams(Param[] parameters)
+        public void ConnectParams(params Param[] parameters)
         {
             if(parameters == null || parameters.Length != 1)
                 throw new ArgumentException("A single parameter is required");
@@ -95,7 +93,7 @@ namespace Valvavel.Parameter.Controls
         /// </summary>
         protected virtual void Synchronize()
         {
-            if((int)param.RawValue != SelectedIndex)
+            if((int)param.IndexedValue != SelectedIndex)
             {
                 // Clamped to the last item so a value past the list does not select out of range.
                 // An empty list gives -1.

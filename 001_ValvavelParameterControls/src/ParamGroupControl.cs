@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using Valvavel.Device.Params;
 using Valvavel.Windows.Controls;
 using System.Drawing.Imaging;
 
@@ -18,7 +17,7 @@ namespace Valvavel.Parameter.Controls
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
-		private System.ComponentModel.Container components = null;
+		protected System.ComponentModel.Container components = null;
 
 		public ParamGroupControl()
 		{

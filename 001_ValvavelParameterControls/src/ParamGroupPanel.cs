@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.ComponentModel;
-using Valvavel.Device.Params;
 
 namespace Valvavel.Parameter.Controls
 {

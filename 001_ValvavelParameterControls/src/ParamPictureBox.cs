@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using Valvavel.Device.Params;
 using System.Collections;
 
 namespace Valvavel.Parameter.Controls
@@ -100,7 +99,7 @@ namespace Valvavel.Parameter.Controls
        /// <param name="parameters">
        /// Array containing a single Param object.
        /// </param>
-      public void ConnectParams(Param[] parameters)
+      public void ConnectParams(params Param[] parameters)
       {
          if (parameters == null || parameters.Length != 1)
 			{

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Valvavel.Device.Params;
 using Valvavel.Windows.Controls;
 
 namespace Valvavel.Parameter.Controls
@@ -78,7 +77,7 @@ namespace Valvavel.Parameter.Controls
          Synchronize();
       }
 
-      public void ConnectParams(Param[] parameters)
+      public void ConnectParams(params Param[] parameters)
       {
          if (parameters == null || parameters.Length != 1)
 			{

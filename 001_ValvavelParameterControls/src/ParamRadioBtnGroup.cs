@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
 
 
 namespace Valvavel.Parameter.Controls
@@ -63,7 +62,7 @@ namespace Valvavel.Parameter.Controls
        /// <param name="parameters">
        /// The array containing the Param object
        /// </param>
-      public void ConnectParams(Param[] parameters)
+      public void ConnectParams(params Param[] parameters)
       {
          if (parameters == null || parameters.Length != 1)
          {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
-using Valvavel.Device.Msg;
 
 namespace Valvavel.Parameter.Controls
 {
@@ -95,7 +93,7 @@ namespace Valvavel.Parameter.Controls
 		/// 
 		/// </summary>
 		/// <param name="parameters"></param>
-		public void ConnectParams(Param[] parameters)
+		public void ConnectParams(params Param[] parameters)
 		{
 			if(parameters == null || parameters.Length != 1)
 				throw new ArgumentException("A single parameter is required");

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
 
 namespace Valvavel.Parameter.Controls
 {
@@ -87,7 +86,7 @@ namespace Valvavel.Parameter.Controls
       /// Array containing a single Param object, the value of which is used
       /// to generate the text of this control.
       /// </param>
-      public void ConnectParams(Param[] parameters)
+      public void ConnectParams(params Param[] parameters)
       {
          if (parameters == null || parameters.Length != 1)
          {

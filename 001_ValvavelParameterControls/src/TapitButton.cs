@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
-using Valvavel.Device.Msg;
 
 namespace Valvavel.Parameter.Controls
 {
@@ -156,7 +154,7 @@ namespace Valvavel.Parameter.Controls
 		/// 
 		/// </summary>
 		/// <param name="parameters"></param>
-		public void ConnectParams(Param[] parameters)
+		public void ConnectParams(params Param[] parameters)
 		{
 			if(parameters == null || parameters.Length != 1)
 				throw new ArgumentException("A single parameter is required");

@@ -46,7 +46,7 @@ namespace Valvavel.Parameter.Controls
       /// </summary> <param name="parameters">
       /// Parameters being connected to this component
       /// </param>
-      public void ConnectParams(Param[] parameters)
+      public void ConnectParams(params Param[] parameters)
       {
          if (parameters == null || parameters.Length != 2)
          {

@@ -21,7 +21,19 @@ namespace Valvavel.Windows.Controls
         /// <summary>Only apply special rendering to the indicator</summary>
         Indicator,
         /// <summary>Apply special rendering to the indicator and the main control surface</summary>
-        IndicatorAndBase
+        IndicatorAndBase,
+        /// <summary>Other names the editor controls use: the base keeps its look</summary>
+        TransparentBackground = Indicator,
+        FreezeFrame = Indicator,
+        Colorized = Indicator,
+        /// <summary>Other names the editor controls use: the whole control looks disabled</summary>
+        Greyscale = IndicatorAndBase,
+        Grayed = IndicatorAndBase,
+        Faded = IndicatorAndBase,
+        Dull = IndicatorAndBase,
+        Dim = IndicatorAndBase,
+        Ghosted = IndicatorAndBase,
+        DrawDisabled = IndicatorAndBase
     }
 
     /// <summary>
@@ -34,7 +46,38 @@ namespace Valvavel.Windows.Controls
         /// <summary>Position above and at the right of the combobox</summary>
         TopRight,
         /// <summary>Position below and aligned with the right side of the button</summary>
-        BottomButtonLeft
+        BottomButtonLeft,
+        /// <summary>Other names the editor controls use for a list below the combobox</summary>
+        Below = BottomLeft,
+        BelowLeft = BottomLeft,
+        BelowFull = BottomLeft,
+        BelowSetToList = BottomLeft,
+        BelowControl = BottomLeft,
+        Bottom = BottomLeft,
+        Down = BottomLeft,
+        Under = BottomLeft,
+        SouthWest = BottomLeft,
+        AlignLeft = BottomLeft,
+        AlignBottomLeft = BottomLeft,
+        MenuAlignLeft = BottomLeft,
+        LeftOrBottom = BottomLeft,
+        WhereverPossibleOpenDown = BottomLeft,
+        DropDown = BottomLeft,
+        Auto = BottomLeft,
+        Automatic = BottomLeft,
+        FromZero = BottomLeft,
+        Center = BottomLeft,
+        CenterUnderneath = BottomLeft,
+        /// <summary>Other names the editor controls use for a list at the top right</summary>
+        Top = TopRight,
+        Above = TopRight,
+        Right = TopRight,
+        OverlappedRight = TopRight,
+        OverSelection = TopRight,
+        /// <summary>Other names the editor controls use for a list below the button</summary>
+        BelowRight = BottomButtonLeft,
+        BottomRight = BottomButtonLeft,
+        BelowAndToRight = BottomButtonLeft
     }
 
     /// <summary>

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
@@ -341,6 +341,36 @@ namespace Ed
                 case FamilyID.Modular_Rp150:
                     switch (device.DeviceInfo.MessageHeader.ProductID)
                     {
+                        case ProductID.RP_RP1000:
+                            rval = new XDocViewManager(new XPresetDocDescriptor[]{ new XPresetDocDescriptor(typeof(PresetDocModel), new Type[] { typeof(RP1000PresetView) }, typeof(RP1000PresetView), 
+                                    "RP1000 Preset", new DocFileSubtype[] { new DocFileSubtype("rp1000p", DocSerializeFormat.Xml) },
+                                    Resources.Preset)}, MainForm, device, devicePresetListModel, "rp1000a", null, MainForm.StatusMonitor);
+                            break;
+
+                        case ProductID.RP_RP355:
+                            rval = new XDocViewManager(new XPresetDocDescriptor[]{ new XPresetDocDescriptor(typeof(PresetDocModel), new Type[] { typeof(RP355PresetView) }, typeof(RP355PresetView), 
+                                    "RP355 Preset", new DocFileSubtype[] { new DocFileSubtype("rp355p", DocSerializeFormat.Xml) },
+                                    Resources.Preset)}, MainForm, device, devicePresetListModel, "rp355a", null, MainForm.StatusMonitor);
+                            break;
+
+                        case ProductID.RP_RP255:
+                            rval = new XDocViewManager(new XPresetDocDescriptor[]{ new XPresetDocDescriptor(typeof(PresetDocModel), new Type[] { typeof(RP255PresetView) }, typeof(RP255PresetView), 
+                                    "RP255 Preset", new DocFileSubtype[] { new DocFileSubtype("rp255p", DocSerializeFormat.Xml) },
+                                    Resources.Preset)}, MainForm, device, devicePresetListModel, "rp255a", null, MainForm.StatusMonitor);
+                            break;
+
+                        case ProductID.RP_RP155:
+                            rval = new XDocViewManager(new XPresetDocDescriptor[]{ new XPresetDocDescriptor(typeof(PresetDocModel), new Type[] { typeof(RP155PresetView) }, typeof(RP155PresetView), 
+                                    "RP155 Preset", new DocFileSubtype[] { new DocFileSubtype("rp155p", DocSerializeFormat.Xml) },
+                                    Resources.Preset)}, MainForm, device, devicePresetListModel, "rp155a", null, MainForm.StatusMonitor);
+                            break;
+
+                        case ProductID.RP_BP355:
+                            rval = new XDocViewManager(new XPresetDocDescriptor[]{ new XPresetDocDescriptor(typeof(PresetDocModel), new Type[] { typeof(BP355PresetView) }, typeof(BP355PresetView), 
+                                    "BP355 Preset", new DocFileSubtype[] { new DocFileSubtype("bp355p", DocSerializeFormat.Xml) },
+                                    Resources.Preset)}, MainForm, device, devicePresetListModel, "bp355a", null, MainForm.StatusMonitor);
+                            break;
+
                         case ProductID.RP500:
                             rval = new XDocViewManager(new XPresetDocDescriptor[]{ new XPresetDocDescriptor(typeof(PresetDocModel), new Type[] { typeof(RP500PresetView) }, typeof(RP500PresetView), 
                                     "RP500 Preset", new DocFileSubtype[] { new DocFileSubtype("rp500p", DocSerializeFormat.Xml) },

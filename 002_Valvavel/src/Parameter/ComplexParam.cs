@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using ClrCommon;
 
 namespace Valvavel.Parameter
 {
@@ -212,7 +211,7 @@ namespace Valvavel.Parameter
         /// Constructs a new ComplexParamConverter with the given items.
         /// </summary>
         /// <param name="items">An array of items to create the new converter.</param>
-        public ComplexParamConverter(ComplexParamItem[] items)
+        public ComplexParamConverter(params ComplexParamItem[] items)
             : base(items)
         {
             Items.ItemsChanged += new EventHandler(ItemsChanged);

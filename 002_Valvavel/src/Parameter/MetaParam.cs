@@ -209,7 +209,7 @@ namespace Valvavel.Parameter
 		/// <param name="id">The ID for the new object, should not be 0</param>
 		/// <param name="name">The name to use for the new object</param>
 		/// <param name="controlledParams">An array of parameter IDs.</param>
-		public MetaParamItem(uint id, string name, ParamAddress [] controlledParams) 
+		public MetaParamItem(uint id, string name, params ParamAddress[] controlledParams) 
 			: base(id, name)
 		{
 			// The array is copied, so later changes to the caller's array have no effect. Null
@@ -227,7 +227,7 @@ namespace Valvavel.Parameter
 		/// <param name="name">The name to use for the new object</param>
 		/// <param name="tag">The object to associate with this instance.</param>
 		/// <param name="controlledParams">An array of parameter IDs.</param>
-		public MetaParamItem(uint id, string name, object tag, ParamAddress [] controlledParams) 
+		public MetaParamItem(uint id, string name, object tag, params ParamAddress[] controlledParams) 
 			: base(id, name, tag)
 		{
 			if (controlledParams != null)

@@ -154,7 +154,7 @@ namespace Valvavel.Parameter
     public class ModifierAssignParamConverter : ComplexParamConverter
     {
         public ModifierAssignParamConverter() : base() { }
-        public ModifierAssignParamConverter(ComplexParamItem[] items) : base(items) { }
+        public ModifierAssignParamConverter(params ComplexParamItem[] items) : base(items) { }
         
         /// <summary>
         /// An unknown ID or an unbuilt hash returns -1 instead of the exception the base would

@@ -6,11 +6,7 @@ namespace Valvavel.Parameter
 
 	#region Event Handlers and Args
 
-	/// <summary>
-	/// Event raised by a Param whenever one or more of its attributes changes
-	/// </summary>
-    public delegate void ParamSetEventHandler(object sender, ParamSetEventArgs e);
-
+	// ParamSetEventHandler (raised by a Param whenever one or more of its attributes changes) is in ParamSetEventArgs.cs.
 
 	#endregion
 
@@ -65,7 +61,7 @@ namespace Valvavel.Parameter
 		{
 			Init(address, name, converter, active);
 		}
-		public Param(ParamAddress address, string name, ParamConverter[] converters)
+		public Param(ParamAddress address, string name, params ParamConverter[] converters)
 		{
 			Init(address, name, true, converters);
 		}

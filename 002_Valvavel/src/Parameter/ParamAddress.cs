@@ -19,6 +19,8 @@ namespace Valvavel.Parameter
 			this.ID = id;
 			Position = PositionUnused;
 		}
+		public ParamAddress(int id) : this((ParamID)id) { }
+		public ParamAddress(int id, byte position) : this((ParamID)id, position) { }
 		public ParamAddress(ParamID id, byte position)
 		{
 			this.ID = id;

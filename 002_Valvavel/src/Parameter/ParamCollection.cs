@@ -8,13 +8,6 @@ namespace Valvavel.Parameter
 	/// Maintain a sorted collection of parameters
 	/// Used in Device preset handling
 	/// Fires and event whenever an OutgoingParamValSet event is fired from a param in the collection
-	/// </summary>
-	public interface IParamCollection
-	{
-		Param GetParam(ParamAddress paramAddress);
-	}
-
-	/// <summary>
 	/// Parameters are kept sorted by ParamAddress.CompareTo: by position, then type parameter
 	/// first, then ID. Param events are forwarded as collection events.
 	/// </summary>

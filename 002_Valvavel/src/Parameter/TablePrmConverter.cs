@@ -102,14 +102,14 @@ namespace Valvavel.Parameter
 			items = new ParamEntryCollection();
 			items.ItemsChanged += new EventHandler(items_ItemsChanged);
 		}
-		public TablePrmConverter(object[] items)
+		public TablePrmConverter(params object[] items)
 		{
 			this.items = new ParamEntryCollection();
 			this.items.AddRange(items);
             // Subscribed after AddRange, so loading the initial items raises no MappingChanged.
             this.items.ItemsChanged += new EventHandler(items_ItemsChanged);
 		}
-		public TablePrmConverter(uint rangeMin, object[] items)
+		public TablePrmConverter(uint rangeMin, params object[] items)
 		{
 			// Set before the items are added, since AddRange raises a mapping change that reads
 			// RangeMin.

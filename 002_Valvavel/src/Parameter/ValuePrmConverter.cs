@@ -1,7 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Globalization;
-using Valvavel.Utility;
 
 namespace Valvavel.Parameter
 {
@@ -109,6 +108,12 @@ namespace Valvavel.Parameter
 			this.a1 = a1;
 			this.b1 = b1;
 		}
+
+		/// <summary>
+		/// Two linear stages as above, with no format, prefix or postfix.
+		/// </summary>
+		public ValuePrmConverter(uint paramMin, uint paramMax, float a0, float b0, float a1, float b1)
+			: this(paramMin, paramMax, a0, b0, a1, b1, "", "", "", "") { }
 
 		/// <summary>
 		/// Creates a new ValuePrmConverter.

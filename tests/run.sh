@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds the solution and the tests, runs the tests under Mono with the xunit console runner,
+# and prints the totals as "N passed, N failed".
+set -uo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+dotnet build tests/Valvavel.Tests.csproj -nologo -v q -clp:ErrorsOnly || exit 1
+runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Valvavel.Tests.dll -noshadow -xml /tmp/valvavel-tests.xml "$@"
+rc=$?
+python3 - <<'PY'
+import xml.etree.ElementTree as ET
+a = ET.parse('/tmp/valvavel-tests.xml').getroot().find('assembly')
+t, f, e = int(a.get('total')), int(a.get('failed')), int(a.get('errors'))
+print(f"{t - f - e - int(a.get('skipped'))} passed, {f + e} failed")
+PY
+exit $rc
