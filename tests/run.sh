@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build tests/Valvavel.Tests.csproj -nologo -v q -clp:ErrorsOnly || exit 1
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Valvavel.Tests.dll -noshadow -xml /tmp/valvavel-tests.xml "$@"
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Valvavel.Tests.dll -noshadow -parallel none -xml /tmp/valvavel-tests.xml "$@"
 rc=$?
 python3 - <<'PY'
 import xml.etree.ElementTree as ET

@@ -55,7 +55,19 @@ namespace Valvavel.Windows.Framework
             if (_mutex.WaitOne(1, true))
             {
                 // There is no other instance running
-                CreateInstanceChannel();
+                try
+                {
+                    CreateInstanceChannel();
+                }
+                catch (Exception)
+                {
+                    // Where named mutexes are not shared between processes (Mono), the instance
+                    // channel already being served is what shows that another instance runs.
+                    _mutex.Close();
+                    _mutex = null;
+                    _serverChannel = null;
+                    return false;
+                }
                 // The handler is stored only in the first instance; later instances never receive
                 // arguments.
                 SecondInstanceStartup = receiveArgsHandler;

@@ -452,6 +452,10 @@ namespace Ed
             MainForm.Dispose();
             foreach (XDocViewManager dvm in _deviceDocViewManagers)
             {
+                if (dvm.MruManager != null)
+                {
+                    dvm.MruManager.Dispose();
+                }
                 dvm.Device.Dispose();
             }
             if (_commManager != null)
