@@ -52,8 +52,11 @@ namespace Valvavel.Windows.Controls
 			else
 			{
 				// Delta is the angular change between consecutive mouse samples; for example, a
-				// move from 30 to 35 gives a delta of 5, which is added to Position.
+				// move from 30 to 35 gives a delta of 5, which is added to Position. A move across
+				// the 0/1 seam (straight down) is the short way round, e.g. 0.97 to 0.03 gives 0.06.
 				delta = curPos - refPos;
+				if (delta > 0.5m) delta -= 1;
+				else if (delta < -0.5m) delta += 1;
 				Position += delta;
 				refPos = curPos;
 				OnPositionChanged(new EventArgs());

@@ -50,20 +50,25 @@ namespace Valvavel.Windows.Controls
 
 		private void form_Resize(object sender, EventArgs e)
 		{
-			// On minimize, records the taskbar and icon state and then shows the icon; on any
-			// later resize that leaves the minimized state, restores what was recorded.
+			// On minimize, records the taskbar and icon state and then shows the icon; on the
+			// first resize that leaves the minimized state, restores what was recorded.
 			if (_form.WindowState == FormWindowState.Minimized) {
-				_formWasShownInTaskbar = _form.ShowInTaskbar;
-				_form.ShowInTaskbar = false;
-				_iconWasVisible = _notifyIcon.Visible;
-				_notifyIcon.Visible = true;
-				_hasMinimized = true;
+				// Setting ShowInTaskbar recreates the window, which raises Resize again while
+				// minimized; only the first one records, so the recorded values stay the form's own.
+				if (!_hasMinimized) {
+					_formWasShownInTaskbar = _form.ShowInTaskbar;
+					_form.ShowInTaskbar = false;
+					_iconWasVisible = _notifyIcon.Visible;
+					_notifyIcon.Visible = true;
+					_hasMinimized = true;
+				}
 			} else {
-				// This guard stops resizes that happen before the first minimize from overwriting
-				// the form with default field values.
+				// This guard stops resizes that happen when the form was not minimized from
+				// overwriting the form with default or stale field values.
 				if (_hasMinimized) {
 					_form.ShowInTaskbar = _formWasShownInTaskbar;
 					_notifyIcon.Visible = _iconWasVisible;
+					_hasMinimized = false;
 				}
 			}
 		}

@@ -82,14 +82,17 @@ namespace Valvavel.Windows.Controls
                     value = discreteValue;
                 }
 
-                // Wrapping keeps the fractional part, so 1.25 becomes 0.25. Exactly 1 stays 1
-                // instead of turning into 0. Without wrapping, values are clamped to 0..1.
+                // Wrapping keeps the fractional part, so 1.25 becomes 0.25 and -0.25 becomes 0.75.
+                // Exactly 1 stays 1 instead of turning into 0. Without wrapping, values are clamped
+                // to 0..1.
                 if (allowPosWrap)
                 {
                     if (value == 1)
                         position = value;
                     else
                         position = value % 1;
+                    if (position < 0)
+                        position += 1;
                 }
                 else
                 {

@@ -69,17 +69,17 @@ namespace Valvavel.Windows.Framework
                 selectedOption = _currentState.Options[0];
             }
 
-            // The page is pushed before validation, so a rejected option still leaves an entry in
-            // the history.
+            // The option is checked before the page is pushed, so a rejected option leaves the
+            // history as it was.
+            if (selectedOption != null && !_currentState.Options.Contains(selectedOption))
+            {
+                throw new ArgumentException("The option is not valid for the current state");
+            }
+
             _history.Push(_currentState);
 
             if (selectedOption != null)
             {
-                if (!_currentState.Options.Contains(selectedOption))
-                {
-                    throw new ArgumentException("The option is not valid for the current state");
-                }
-
                 // Marking the chosen option as default makes it preselected when the user returns
                 // to this page.
                 selectedOption.IsDefault = true;
