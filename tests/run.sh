@@ -6,8 +6,10 @@ cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 dotnet build tests/Valvavel.Tests.csproj -nologo -v q -clp:ErrorsOnly || exit 1
 runner=$(find "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48" -name xunit.console.exe | head -1)
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Valvavel.Tests.dll -noshadow -parallel none -xml /tmp/valvavel-tests.xml "$@"
+rm -f /tmp/valvavel-tests.xml
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Valvavel.Tests.dll -noshadow -appdomains denied -parallel none -xml /tmp/valvavel-tests.xml "$@"
 rc=$?
+[ -s /tmp/valvavel-tests.xml ] || { echo "0 passed, 1 failed"; exit 1; }
 python3 - <<'PY'
 import xml.etree.ElementTree as ET
 a = ET.parse('/tmp/valvavel-tests.xml').getroot().find('assembly')

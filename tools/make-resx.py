@@ -5,9 +5,10 @@ The first commit holds the designer code but none of its .resx files or images. 
 creates a ResourceManager for itself, this collects the keys its code reads and writes one
 <part>/resources/<Namespace.Class>.resx: images point at a blank transparent PNG of the size of the
 control that shows them (art/blank_WxH.png), `*.Center` points are half that size (binary-serialized
-PointF), icons point at a blank icon. Run from the repository root; it rewrites what it made before.
+PointF), icons point at a blank icon, image lists hold as many blank images as the code names (tools/ils.cs,
+built and run with Mono). Run from the repository root; it rewrites what it made before.
 """
-import base64, glob, os, re, struct, zlib
+import base64, glob, os, re, struct, subprocess, zlib
 from collections import defaultdict
 
 PARTS = ['001_ValvavelParameterControls', '004_ValvavelEditors', '005_ValvavelWindowsControls', '007_Ed']
@@ -37,8 +38,16 @@ def png(w, h, fill=b'\0\0\0\0'):
 
 
 def ico():
-    img = png(16, 16)
-    return struct.pack('<HHH', 0, 1, 1) + struct.pack('<BBBBHHII', 16, 16, 0, 0, 1, 32, len(img), 22) + img
+    # 16x16, 32 bits per pixel, all transparent, stored as a DIB (Mono's Icon reads no PNG entries).
+    dib = struct.pack('<IiiHHIIiiII', 40, 16, 32, 1, 32, 0, 0, 0, 0, 0, 0) + b'\0' * (16 * 16 * 4) + b'\xff' * (16 * 4)
+    return struct.pack('<HHH', 0, 1, 1) + struct.pack('<BBBBHHII', 16, 16, 0, 0, 1, 32, len(dib), 22) + dib
+
+
+def image_list(count):
+    exe = '/tmp/make-resx-ils.exe'
+    if not os.path.exists(exe):
+        subprocess.run(['mcs', '-r:System.Drawing', '-r:System.Windows.Forms', '-out:' + exe, 'tools/ils.cs'], check=True)
+    return subprocess.run(['mono', exe, str(count)], capture_output=True, text=True, check=True).stdout
 
 
 def main():
@@ -55,7 +64,9 @@ def main():
                 for cast, key in re.findall(r'\(\s*\(?\s*([\w.]+)\s*\)\s*\(?\s*' + var + r'\.GetObject\(\s*"([^"]+)"', text):
                     c['keys'][key] = cast.split('.')[-1]
     for full, c in sorted(classes.items()):
-        sizes = {}
+        sizes, texts = {}, ''
+        for f in c['files']:
+            texts += open(f, encoding='utf-8-sig', errors='replace').read()
         for f in c['files']:
             for name, w, h in SIZE.findall(open(f, encoding='utf-8-sig', errors='replace').read()):
                 sizes.setdefault('$this' if name == 'this' else name, (int(w), int(h)))
@@ -72,10 +83,13 @@ def main():
                 blob = POINTF[:-9] + struct.pack('<ff', w / 2.0, h / 2.0) + POINTF[-1:]
                 out.append('  <data name="%s" mimetype="application/x-microsoft.net.object.binary.base64"><value>%s</value></data>\n'
                            % (key, base64.b64encode(blob).decode()))
+            elif cast == 'ImageListStreamer':
+                count = len(re.findall(r'this\.' + ctrl + r'\.Images\.SetKeyName', texts)) or 1
+                out.append('  <data name="%s" mimetype="application/x-microsoft.net.object.binary.base64"><value>%s</value></data>\n'
+                           % (key, image_list(count)))
             elif cast == 'Icon':
                 name = 'blank.ico'
-                if not os.path.exists(os.path.join(art, name)):
-                    open(os.path.join(art, name), 'wb').write(ico())
+                open(os.path.join(art, name), 'wb').write(ico())
                 out.append(FILEREF.format(k=key, f='art/' + name, t=ICON))
             elif cast in ('Image', 'Bitmap'):
                 name = 'blank_%dx%d.png' % (w, h)
@@ -94,11 +108,10 @@ def main():
             art = os.path.join(part, 'resources', 'art')
             os.makedirs(art, exist_ok=True)
             out = [HEAD]
-            for cast, key in re.findall(r'static\s+([\w.]+)\s+\w+\s*\{\s*get\s*\{\s*object\s+obj\s*=\s*ResourceManager\.GetObject\("([^"]+)"', text):
+            for cast, key in re.findall(r'static\s+([\w.:]+)\s+\w+\s*\{\s*get\s*\{\s*object\s+obj\s*=\s*ResourceManager\.GetObject\("([^"]+)"', text):
                 if cast.endswith('Icon'):
                     name = 'blank.ico'
-                    if not os.path.exists(os.path.join(art, name)):
-                        open(os.path.join(art, name), 'wb').write(ico())
+                    open(os.path.join(art, name), 'wb').write(ico())
                     out.append(FILEREF.format(k=key, f='art/' + name, t=ICON))
                 elif key.startswith('X-splash'):
                     open(os.path.join(art, 'splash.png'), 'wb').write(png(650, 480, b'\xff\xff\xff\xff'))

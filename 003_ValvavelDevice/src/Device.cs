@@ -16,7 +16,16 @@ namespace Valvavel.Device
     MediaCard,
     EditBuffer,
     Factory2,
-    External  // used by memory resident presets
+    External,  // used by memory resident presets
+    Misc,      // device-wide objects: the ProductConfig section's instance name (XDevice)
+    Composite, // no device has such a bank; nothing can be stored to it
+    // Other names the editors use for these banks
+    Edit = EditBuffer,
+    A = Factory,
+    B = User,
+    Preset1 = User,
+    Preset2 = Factory,
+    Patch3 = User
   }
 
   /// <summary>

@@ -79,7 +79,7 @@ namespace Valvavel.Device
         /// <summary>
         /// Gets the edit buffer preset location.
         /// </summary>
-        public static PresetLocation EditBuffer { get { return new PresetLocation(Bank.Edit, 0); } }
+        public static PresetLocation EditBuffer { get { return new PresetLocation(Bank.EditBuffer, 0); } }
 
         /// <summary>
         /// Two locations are equal only when both bank and index match.

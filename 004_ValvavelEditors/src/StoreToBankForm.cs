@@ -45,7 +45,7 @@ namespace Valvavel.Editors
 			foreach (BankLibNode node in deviceNode.Nodes)
 			{
 				// If the default bank is present, keep the index for failover
-				if (node.Bank == Valvavel.Device.Bank.Bank)
+				if (node.Bank == Valvavel.Device.Bank.User)
 				{
 					proposedSelectedIndex = i;
 				}

@@ -44,6 +44,19 @@ namespace Valvavel.Parameter
 				}
 		}
 
+		// Get a parameter by its name
+		public Param this[string name]
+		{
+			get
+			{
+				foreach (Param param in prms.Values)
+				{
+					if (param.Name == name)
+						return param;
+				}
+				throw new ArgumentException("A parameter named " + name + " is not in the collection");
+			}
+		}
 
 		// Get a parameter
 		public Param GetParam(ParamAddress paramAddress)

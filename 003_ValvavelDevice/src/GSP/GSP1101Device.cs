@@ -135,7 +135,7 @@ namespace Valvavel.Device.GSP
 			// The MIDI CC range starts right after the last control-type value, so one raw number
 			// selects either a control type or a CC. With the five control types listed, CC 0
 			// follows the last table entry.
-			ParamConverter prmcvCcType = new ValuePrmConverter((uint)(prmcvControlType.RangeMax + 1), 0, 127, 1, "F0", "MIDI CC ");
+			ParamConverter prmcvCcType = new ValuePrmConverter((uint)(prmcvControlType.RangeMax + 1), 0, 127, 1, "F0", "MIDI CC ", "", "");
 			for (byte i = 0; i < ControllerCount; i++)
 			{
 				// Each of the 16 controllers gets its own address index, from 0 to 15, while its
@@ -145,10 +145,10 @@ namespace Valvavel.Device.GSP
 			}
 
 			// Global - MIDI Map
-			ParamConverter prmcvUserPreset = new ValuePrmConverter(0, 1, 99, 1, "F0", "User ");
+			ParamConverter prmcvUserPreset = new ValuePrmConverter(0, 1, 99, 1, "F0", "User ", "", "");
 			// The factory range begins after the user range's maximum, so a single raw value tells
 			// user and factory presets apart.
-			ParamConverter prmcvFactoryPreset = new ValuePrmConverter((uint)(prmcvUserPreset.RangeMax + 1), 1, 99, 1, "F0", "Factory ");
+			ParamConverter prmcvFactoryPreset = new ValuePrmConverter((uint)(prmcvUserPreset.RangeMax + 1), 1, 99, 1, "F0", "Factory ", "", "");
 			ParamConverter[] prmcvUserFactoryArray = new ParamConverter[] { prmcvUserPreset, prmcvFactoryPreset };
 			// There is one map entry per MIDI program number, 128 in all.
 			for (byte i = 0; i < MidiPresetMapCount; i++)

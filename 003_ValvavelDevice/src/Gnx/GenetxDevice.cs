@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using Valvavel.Comm;
 using Valvavel.Device.Library;
-using Valvavel.Util;
 using ParamAddress = Valvavel.Parameter.ParamAddress;
 
 namespace Valvavel.Device.Gnx
@@ -326,7 +325,7 @@ namespace Valvavel.Device.Gnx
 			{
 				// List is trimmed, strip spaces
 				string name = inMessage.ReadString().Trim();
-				bankNode.Nodes.Add(new GenetxModelLibNode(name));
+				bankNode.Nodes.Add(new GenetxModelLibNode(name, GenetxModel.MaxNameLength));
 			}
 		}
 

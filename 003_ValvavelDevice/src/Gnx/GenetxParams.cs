@@ -33,6 +33,8 @@ namespace Valvavel.Device.Gnx
   public enum GenetxModelType : byte
   {
     Amp,
-    Cabinet
+    Cabinet,
+    Cab = Cabinet,
+    AmpCab = Amp   // the amp half of an amp+cab store
   }
 }

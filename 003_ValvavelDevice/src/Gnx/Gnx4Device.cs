@@ -1,9 +1,7 @@
 using System.Drawing;
 using Valvavel.Comm;
 using Valvavel.Device.Library;
-using Valvavel.Device.Properties;
 using Valvavel.Parameter;
-using Valvavel.Parameter.Cache;
 
 namespace Valvavel.Device.Gnx
 {

@@ -20,7 +20,7 @@ namespace Valvavel.Device.Library
       set
       {
         BankLibNode bankNode = GetBankNode(value.Bank);
-        TreeNode afNode = bankNode.Nodes[(int)value.Index];
+        LibNodeBase afNode = bankNode.Nodes[(int)value.Index];
         afNode.Select();
         _selectedPresetLocation = value;
       }

@@ -1,5 +1,4 @@
 using System;
-using Valvavel.Device.Params;
 
 namespace Valvavel.Device.Library
 {

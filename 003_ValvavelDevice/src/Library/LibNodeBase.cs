@@ -18,6 +18,7 @@ namespace Valvavel.Device.Library
     Folder,
     Root,
     Module,
+    RootFolder,
   }
 
   #region SourceNodeOps, TargetNodeOps
@@ -34,6 +35,12 @@ namespace Valvavel.Device.Library
     Copy = 0x02,
     Shuffle = 0x04,
     ShuffleChildren = 0x08,
+    // Names the librarian tree and file nodes use
+    SourceNone = None,
+    SourceCut = Cut,
+    SourceCopy = Copy,
+    SourceMove = Shuffle,
+    Edit = Copy,
   }
 
   /// <summary>
@@ -47,6 +54,13 @@ namespace Valvavel.Device.Library
     AppendChild = 0x02,
     Shuffle = 0x04,
     ShuffleChildren = 0x08,
+    // Names the librarian tree and file nodes use
+    TargetNone = None,
+    TargetReplace = Replace,
+    TargetAppend = AppendChild,
+    TargetInsertMove = Shuffle,
+    File = Replace,
+    Folder = AppendChild,
   }
 
   #endregion

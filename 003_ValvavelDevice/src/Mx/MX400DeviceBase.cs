@@ -207,6 +207,30 @@ namespace Valvavel.Device.Mx
 
         #region Send/Receive Archive
         /// <summary>
+        /// Writes the device's bulk dump in the layout SendBulkDump reads: ArchiveSchemaVersion,
+        /// then per message the product and device IDs it came from, the message ID, an Int32
+        /// length and the data.
+        /// </summary>
+        public override byte[] GetBulkDump()
+        {
+            System.Collections.Generic.List<ProcedureInMessage> bulkMsgs = ReceiveBulkDump();
+            MemoryStream stream = new MemoryStream();
+            using (BinaryWriter writer = new BinaryWriter(stream))
+            {
+                writer.Write(ArchiveSchemaVersion);
+                foreach (ProcedureInMessage message in bulkMsgs)
+                {
+                    writer.Write((byte)DeviceInfo.MessageHeader.ProductID);
+                    writer.Write(DeviceInfo.MessageHeader.DeviceID);
+                    writer.Write((byte)message.ID);
+                    writer.Write(message.Data.Length);
+                    writer.Write(message.Data);
+                }
+            }
+            return stream.ToArray();
+        }
+
+        /// <summary>
         /// Archive layout: an Int16 version, then records of product ID, device ID and message ID
         /// bytes, an Int32 length, and that many data bytes.
         /// </summary>

@@ -12,7 +12,12 @@ namespace Valvavel.Device.Mx
 		/// <summary>
 		/// Aliases Param1, so delay time coefficient and Param1 share index 0.
 		/// </summary>
-		DelayTimeCoef = Param1
+		DelayTimeCoef = Param1,
+		EffectParam1 = Param1,
+		EffectParam2 = Param2,
+		EffectParam3 = Param3,
+		EffectTempo = Tempo,
+		Param4 = Tempo
   }
 	#endregion
 

@@ -2,12 +2,9 @@ using System;
 using System.Collections;
 
 using Valvavel.Comm;
-using Valvavel.Comm.SystemExclusive;
-using Valvavel.Device.Params;
 using Valvavel.Effect;
 using Valvavel.Parameter;
 
-using Valvavel.Lang.Formatting;
 
 namespace Valvavel.Device.Mx
 {

@@ -2,9 +2,7 @@ using System;
 using System.Drawing;
 
 using Valvavel.Comm;
-using Valvavel.Device.Properties;
 using Valvavel.Parameter;
-using Valvavel.Parameter.Cache;
 
 namespace Valvavel.Device.Mx
 {

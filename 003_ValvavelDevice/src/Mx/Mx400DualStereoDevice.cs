@@ -1,9 +1,7 @@
 using System;
 
 using Valvavel.Comm;
-using Valvavel.Device.Properties;
 using Valvavel.Parameter;
-using Valvavel.Parameter.Cache;
 
 namespace Valvavel.Device.Mx
 {

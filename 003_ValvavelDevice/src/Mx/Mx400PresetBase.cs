@@ -1,7 +1,6 @@
 using System;
 using Valvavel.Comm;
 using Valvavel.Effect;
-using Valvavel.Comm.Transaction;
 using Valvavel.Parameter;
 
 namespace Valvavel.Device.Mx

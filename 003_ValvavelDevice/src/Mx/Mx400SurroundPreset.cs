@@ -1,9 +1,7 @@
 using System;
 using Valvavel.Parameter;
 using Valvavel.Comm;
-using Valvavel.Comm.Transaction;
 using Valvavel.Effect;
-using Valvavel.Comm.User;
 
 namespace Valvavel.Device.Mx
 {

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using Valvavel.Comm;
-using Valvavel.Exceptions;
 using Valvavel.Device.RP;
 using Valvavel.Parameter;
 using Valvavel.Effect;

@@ -1,13 +1,8 @@
 using System;
 
-using Valvavel.Extension;
 using Valvavel.Effect;
-using Valvavel.XPresetEditor;
-using Valvavel.XPresetEditor.Gui;
-using Valvavel.XPresetEditor.PanelLayout;
 using Valvavel.Parameter;
 using Valvavel.Comm;
-using Valvavel.XmlExtension;
 
 namespace Valvavel.Device.RP
 {

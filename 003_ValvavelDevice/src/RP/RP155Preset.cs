@@ -2,14 +2,13 @@
 
 using System;
 using System.Drawing.Design;
-using Valvavel.Device.XPreset;
 using Valvavel.Parameter;
 
 #endregion
 
 namespace Valvavel.Device.RP
 {
-  public class RP155Preset : XPreset.XPreset
+  public class RP155Preset : XPreset
   {
     /// <summary>
     /// The three base arguments are model identifiers passed to XPreset. Every parameter below is

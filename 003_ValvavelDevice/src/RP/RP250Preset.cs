@@ -1,7 +1,6 @@
 using System;
 using Valvavel.Effect;
 using Valvavel.Parameter;
-using Valvavel.Utility;
 
 namespace Valvavel.Device.RP
 {

@@ -1,7 +1,6 @@
 using System;
 using Valvavel.Parameter;
 using Valvavel.Effect;
-using Valvavel.Device.Params;
 
 
 namespace Valvavel.Device.RP {
@@ -130,7 +129,7 @@ namespace Valvavel.Device.RP {
 		/// </summary>
         
         public RP255Preset()
-			: base (168, MaxNameLength, ConfigManager.RPSchemaNamespace) {
+			: base (168, MaxNameLength, "http://www.velmevik.com/xml/preset") {
 			//Amp1
 			// Amp Cab Type
 			ParamConverter prmChannelTable = new TablePrmConverter ("Off", "On");
@@ -1392,7 +1391,7 @@ namespace Valvavel.Device.RP {
 
 			//lib ctlr type
 			ParamAddress paddrLibType = new ParamAddress(ParamID.LibCtrlType,LibCtrlPosition);
-			ParamConverter libTypeConverter = new ComplexParamConverter(
+			ComplexParamConverter libTypeConverter = new ComplexParamConverter(
 				new ComplexParamItem((uint)EffectType.ToneLibOverdrive,"Overdrive"),
 				new ComplexParamItem((uint)EffectType.ToneLibRock1,"Rock 1"),
 				new ComplexParamItem((uint)EffectType.ToneLibRock2,"Rock 2"),
@@ -1429,7 +1428,7 @@ namespace Valvavel.Device.RP {
 
 			ParamAddress paddrFXLibType = new ParamAddress(ParamID.FXLibType,LibCtrlPosition);
 
-			ParamConverter fxLibTypeConverter = new ComplexParamConverter(
+			ComplexParamConverter fxLibTypeConverter = new ComplexParamConverter(
 				new ComplexParamItem((uint)EffectType.ToneLibChorus,"Chorus"),
 				new ComplexParamItem((uint)EffectType.ToneLibPhaser,"Phaser"),
 				new ComplexParamItem((uint)EffectType.ToneLibFlanger,"Flanger"),

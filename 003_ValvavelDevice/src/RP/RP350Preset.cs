@@ -87,7 +87,7 @@ namespace Valvavel.Device.RP
             // Each item stores its own id and name. The raw value stored in the preset is the
             // item's index in this list, so swapping the two items would reverse Pre and Post in
             // existing presets.
-            ParamConverter prePost = new ComplexParamConverter(
+            ComplexParamConverter prePost = new ComplexParamConverter(
 				new ComplexParamItem(0x607, "Pre"),  // 0x00
 				new ComplexParamItem(0x608, "Post")  // 0x01
 				);

@@ -83,13 +83,12 @@ namespace Valvavel.Device.Vx
 		}
 
         /// <summary>
-        /// Builds an empty Vx400 preset and fills it from the device messages. Unlike the RP
-        /// models, protocolVersion is not passed on to Load.
+        /// Builds an empty Vx400 preset and fills it from the device messages.
         /// </summary>
         public override XPreset CreatePreset( ProcedureInMessage[] msgs, ProtocolVersion protocolVersion )
         {
             XPreset preset = new Vx400Preset();
-            preset.Load( msgs );
+            preset.Load( msgs, protocolVersion );
             return preset;
         }
 

@@ -4,10 +4,8 @@ using Valvavel;
 using Valvavel.Comm;
 using Valvavel.Device;
 using Valvavel.Parameter;
-using Valvavel.Windows.Forms;
 using Valvavel.Effect;
 
-using Valvavel.Cmd;
 
 namespace Valvavel.Device.Vx
 {

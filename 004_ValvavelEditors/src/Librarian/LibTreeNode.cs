@@ -72,25 +72,28 @@ namespace Valvavel.Editors.Librarian
         {
             switch (ModelNode.NodeType)
             {
-                case NodeType.Folder:
+                case NodeType.Device:
                     return 0;
-                case NodeType.Alarms:
+                case NodeType.Local:
                     return 1;
-                case NodeType.Setup:
+                case NodeType.Web:
                     return 2;
-                case NodeType.Scripts:
-                    // Scripts and Communications use an open and a closed icon, so
+                case NodeType.Bank:
+                    // Banks and folders use an open and a closed icon, so
                     // UpdateImageIndex must be called again after expand or collapse.
                     if(IsExpanded)
                         return 4;
                     else
                         return 3;
-                case NodeType.Communications:
+                case NodeType.Folder:
+                case NodeType.Root:
+                case NodeType.RootFolder:
                     if (IsExpanded)
                         return 6;
                     else
                         return 5;
-                case NodeType.Parameter:
+                case NodeType.Preset:
+                case NodeType.Module:
                     return 7;
                 default:
                     // Any other entry type throws, so such entries cannot be given to this node.

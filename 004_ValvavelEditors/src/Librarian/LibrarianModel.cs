@@ -6,7 +6,6 @@ using System.Reflection;
 
 using Valvavel.Comm;
 using Valvavel.Device;
-using Valvavel.Device.Params;
 using Valvavel.Device.Library;
 using Valvavel.Windows.Controls;
 using Valvavel.Windows.Framework;
@@ -44,7 +43,7 @@ namespace Valvavel.Editors.Librarian
 		{
 			// Initialize needs at least one document descriptor with at least one file subtype, or
 			// indexing throws.
-			DocDescriptor descriptor = docManager.DocDescriptors[0];
+			DocDescriptor descriptor = docManager.Descriptors[0];
 			string extension = descriptor.FileSubtypes[0].Extension;
 
 

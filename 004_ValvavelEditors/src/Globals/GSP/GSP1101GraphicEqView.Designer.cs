@@ -2,10 +2,7 @@ using Valvavel.Parameter;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SandDock;
 using Valvavel.Parameter.Controls;
-using Valvavel.Devices.GSP;
-using Valvavel.Editors.UITools;
 using Valvavel.Windows.Controls;
 using Valvavel.Windows.Framework;
 

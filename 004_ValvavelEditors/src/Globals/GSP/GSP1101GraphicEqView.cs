@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using SandDock;
 using Valvavel.Device;
-using Valvavel.Devices.GSP;
-using Valvavel.Editors.UITools;
 using Valvavel.Parameter;
 using Valvavel.Windows.Framework;
 

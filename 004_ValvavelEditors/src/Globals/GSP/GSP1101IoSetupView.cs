@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows.Controls;
 using Valvavel.Device;
-using Valvavel.Device.Params;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Editors.Properties;

@@ -209,15 +209,15 @@ public sealed class Mx200PluginEditorModel : Valvavel.Editors.Plugin.PluginEdito
         switch (pluginParamID)
         {
             case PluginParamIDs.RoutingConfig:
-                return mxPreset.Params[new(Mx200.Param.RoutingConfiguration, (Byte) Mx200.ParamPosition.Routing)];
+                return mxPreset.Params[new ParamAddress(Mx200.Param.RoutingConfiguration, (Byte) Mx200.ParamPosition.Routing)];
             case PluginParamIDs.Proc1Mix:
-                return mxPreset.Params[new(Mx200.Param.ProcessorMix, (Byte) Mx200.ParamPosition.Processor1)];
+                return mxPreset.Params[new ParamAddress(Mx200.Param.ProcessorMix, (Byte) Mx200.ParamPosition.Processor1)];
             case PluginParamIDs.Proc2Mix:
-                return mxPreset.Params[new(Mx200.Param.ProcessorMix, (Byte) Mx200.ParamPosition.Processor2)];
+                return mxPreset.Params[new ParamAddress(Mx200.Param.ProcessorMix, (Byte) Mx200.ParamPosition.Processor2)];
             case PluginParamIDs.Proc1FxType:
-                return mxPreset.Params[new(Mx200.Param.EffectType, (Byte) Mx200.ParamPosition.Processor1)];
+                return mxPreset.Params[new ParamAddress(Mx200.Param.EffectType, (Byte) Mx200.ParamPosition.Processor1)];
             case PluginParamIDs.Proc2FxType:
-                return mxPreset.Params[new(Mx200.Param.EffectType, (Byte) Mx200.ParamPosition.Processor2)];
+                return mxPreset.Params[new ParamAddress(Mx200.Param.EffectType, (Byte) Mx200.ParamPosition.Processor2)];
             case PluginParamIDs.Proc1Param1:
                 return mxPreset.GetEffectParam(Mx200DynamicParamIndex.EffectParam1, (Byte) Mx200.ParamPosition.Processor1);
             case PluginParamIDs.Proc1Param2:
@@ -236,7 +236,7 @@ public sealed class Mx200PluginEditorModel : Valvavel.Editors.Plugin.PluginEdito
                     return null;
                 }
             case PluginParamIDs.Proc1Bypass:
-                return mxPreset.Params[new(Mx200.Param.Bypass, (Byte) Mx200.ParamPosition.Processor1)];
+                return mxPreset.Params[new ParamAddress(Mx200.Param.Bypass, (Byte) Mx200.ParamPosition.Processor1)];
             case PluginParamIDs.Proc2Param1:
                 return mxPreset.GetEffectParam(Mx200DynamicParamIndex.EffectParam1, (Byte) Mx200.ParamPosition.Processor2);
             case PluginParamIDs.Proc2Param2:
@@ -253,7 +253,7 @@ public sealed class Mx200PluginEditorModel : Valvavel.Editors.Plugin.PluginEdito
                     return null;
                 }
             case PluginParamIDs.Proc2Bypass:
-                return mxPreset.Params[new(Mx200.Param.Bypass, (Byte) Mx200.ParamPosition.Processor2)];
+                return mxPreset.Params[new ParamAddress(Mx200.Param.Bypass, (Byte) Mx200.ParamPosition.Processor2)];
         }
 
         // Reached for any ID of NumParams or above, since no case matches it.

@@ -7,7 +7,6 @@ using Valvavel.Parameter;
 using Valvavel.Device;
 using Valvavel.Device.Mx;
 using Valvavel.Comm;
-using Valvavel.Devices;
 using System.Runtime.InteropServices;
 using Valvavel.Editors.Preset;
 using Valvavel.Editors.Preset.Mx;
@@ -54,6 +53,18 @@ namespace Valvavel.Editors.Plugin.Mx
             }
         }
 
+
+		private Mx400PresetPaneBase CreateChildEditorPane()
+		{
+			if (VirtualDevice is Mx400DualStereoDevice)
+				return new Mx400DsPresetPane((Mx400PresetBase)VirtualDevice.CurrentPreset, VirtualDevice, HostEnvironment.Plugin);
+			else if (VirtualDevice is Mx400StereoDevice)
+				return new Mx400StereoPresetPane((Mx400StereoPreset)VirtualDevice.CurrentPreset, VirtualDevice, HostEnvironment.Plugin);
+			else if (VirtualDevice is Mx400SurroundDevice)
+				return new Mx400SurroundPresetPane((Mx400SurroundPreset)VirtualDevice.CurrentPreset, VirtualDevice, HostEnvironment.Plugin);
+			else
+				throw new ArgumentException("Unsupported device type");
+		}
 
 		protected override IPluginEditorView CreateViewPaneInternal(IntPtr parentHandle)
         {

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Valvavel.Devices.Modules.BasicModules;
-using Valvavel.Devices.Modules.PresetEditors;
 using Valvavel.Parameter.Controls;
 
 namespace Valvavel.Editors.Preset.GSP

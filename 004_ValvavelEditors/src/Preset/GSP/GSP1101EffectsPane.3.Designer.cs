@@ -1,4 +1,3 @@
-using Valvavel.Windows.Controls.ParamControls;
 
 namespace Valvavel.Editors.Preset.GSP
 {

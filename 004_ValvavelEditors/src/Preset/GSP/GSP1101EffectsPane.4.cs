@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Valvavel.Devices;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;

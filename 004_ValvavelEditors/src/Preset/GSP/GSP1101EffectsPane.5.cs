@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
-using Valvavel.Device.Params;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows;
-using Valvavel.Devices.GSP1101;
-using Valvavel.Windows.Controls.LedMeters;
 
 namespace Valvavel.Editors.Preset.GSP
 {

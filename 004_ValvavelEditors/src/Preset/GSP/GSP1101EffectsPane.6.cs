@@ -6,8 +6,6 @@ using System.Drawing.Drawing2D;
 using Valvavel.Windows.Controls;
 using Valvavel.Comm;
 
-using Valvavel.Devices.GSP;
-using Valvavel.Device.Params;
 using Valvavel.Parameter.Controls;
 
 namespace Valvavel.Editors.Preset.GSP

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Valvavel.Device.Params;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using Valvavel.Windows.Framework;

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 
 using System.ComponentModel;
 
-using Valvavel.Utilities;
-using Valvavel.Windows.Graphics;
-using Valvavel.Devices;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;

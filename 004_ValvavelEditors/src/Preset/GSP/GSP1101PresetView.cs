@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Valvavel.Parameter;
-using Valvavel.Parameter.Category;
 using Valvavel.Windows.Framework;
 
 namespace Valvavel.Editors.Preset.GSP {
@@ -29,11 +28,7 @@ namespace Valvavel.Editors.Preset.GSP {
             // Every handler attached to a preset or device param is detached here so the param
             // does not keep this view alive after disposal.
             Model.Preset.NameChanged -= _preset_NameChanged;
-            Model.Preset.Params[new ParamAddress()
-            {
-                PageID = PageID.Gsp1101Global,
-                ParamID = ParamID.GSP1101GlobalModType
-            }].ValueChanged -= _ModType_ValueChanged;
+            Model.Preset.Params[new ParamAddress(ParamID.GSP1101GlobalModType, (byte)PageID.Gsp1101Global)].ValueChanged -= _ModType_ValueChanged;
             // The field is null unless the initial Synchronize ran.
             if (_globalLoopMode != null) {
                 _globalLoopMode.ValueChanged -= _globalLoopMode_ValueChanged;
@@ -54,24 +49,24 @@ namespace Valvavel.Editors.Preset.GSP {
                 _fxPane.GlobalParams = Model.Device.GlobalParams;
                 _fxPane.ConnectControlsToParams(Model.Preset.Params);
 
-                _presetLevelPot.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Out, ParamID=  ParamID.GSP1101OutVal }]);
-                _presetLevelValLabel.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Out, ParamID=  ParamID.GSP1101OutVal }]);
-                _effectLevelPot.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Library, ParamID=  ParamID.GSP1101FxLevel }]);
-                _effectLvlLabel.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Library, ParamID=  ParamID.GSP1101FxLevel }]);
+                _presetLevelPot.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101OutVal, (byte)PageID.Gsp1101Out)]);
+                _presetLevelValLabel.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101OutVal, (byte)PageID.Gsp1101Out)]);
+                _effectLevelPot.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101FxLevel, (byte)PageID.Gsp1101Library)]);
+                _effectLvlLabel.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101FxLevel, (byte)PageID.Gsp1101Library)]);
 
-                _fxLibCombo.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Library, ParamID = ParamID.GSP1101FxLib }]);
-                _toneLibCombo.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Library, ParamID = ParamID.GSP1101ToneLib }]);
+                _fxLibCombo.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101FxLib, (byte)PageID.Gsp1101Library)]);
+                _toneLibCombo.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101ToneLib, (byte)PageID.Gsp1101Library)]);
 
-                _wahSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Wah, ParamID = ParamID.GSP1101WahType }]);
-                _compSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Comp, ParamID = ParamID.GSP1101CompType }]);
-                _stompSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Stomp, ParamID = ParamID.GSP1101StompType }]);
-                _ampCabSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Amp, ParamID = ParamID.GSP1101AmpType }]);
-                _gateSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Nr, ParamID = ParamID.GSP1101NrType }]);
-                _loopSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Loop, ParamID = ParamID.GSP1101LoopType }]);
-                _eqSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Eq, ParamID = ParamID.GSP1101EqType }]);
-                _modSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Global, ParamID = ParamID.GSP1101GlobalModType }]);
-                _delaySigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Delay, ParamID = ParamID.GSP1101DelayType }]);
-                _revSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Reverb, ParamID = ParamID.GSP1101ReverbType }]);
+                _wahSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101WahType, (byte)PageID.Gsp1101Wah)]);
+                _compSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101CompType, (byte)PageID.Gsp1101Comp)]);
+                _stompSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101StompType, (byte)PageID.Gsp1101Stomp)]);
+                _ampCabSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101AmpType, (byte)PageID.Gsp1101Amp)]);
+                _gateSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101NrType, (byte)PageID.Gsp1101Nr)]);
+                _loopSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101LoopType, (byte)PageID.Gsp1101Loop)]);
+                _eqSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101EqType, (byte)PageID.Gsp1101Eq)]);
+                _modSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101GlobalModType, (byte)PageID.Gsp1101Global)]);
+                _delaySigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101DelayType, (byte)PageID.Gsp1101Delay)]);
+                _revSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101ReverbType, (byte)PageID.Gsp1101Reverb)]);
 
                 // Both chains hold the same ten buttons. They differ only in where the mod block
                 // sits: after comp in the pre chain, after EQ in the post chain.
@@ -99,11 +94,7 @@ namespace Valvavel.Editors.Preset.GSP {
 
                 // Each mod type change re-runs ConnectPrePost, which rebinds the chain panel
                 // according to the current preset type.
-                Model.Preset.Params[new ParamAddress()
-                {
-                    PageID = PageID.Gsp1101Global,
-                    ParamID = ParamID.GSP1101GlobalModType
-                }].ValueChanged += _ModType_ValueChanged;
+                Model.Preset.Params[new ParamAddress(ParamID.GSP1101GlobalModType, (byte)PageID.Gsp1101Global)].ValueChanged += _ModType_ValueChanged;
 
                 // This runs after both chains are filled so the panel is bound only once its
                 // buttons are registered.
@@ -136,7 +127,7 @@ namespace Valvavel.Editors.Preset.GSP {
             }
             else {
                 _loopSigFlowBtn.Enabled = true;
-                _loopSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Loop, ParamID = ParamID.GSP1101LoopType }]);
+                _loopSigFlowBtn.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101LoopType, (byte)PageID.Gsp1101Loop)]);
             }
         }
 
@@ -169,11 +160,11 @@ namespace Valvavel.Editors.Preset.GSP {
 
             // A Parallel preset binds the chain panel to the pre-effects enable param. Every other
             // preset type uses the normal effects enable param.
-            if (Model.Preset.Params[new ParamAddress(){ PageID = PageID.Gsp1101Global, ParamID = ParamID.GSP1101GlobalPresetType }].RawValue == (uint)Gsp1101PresetType.Parallel) {
-                _signalFlowPanel.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Global, ParamID = ParamID.GSP1101GlobalPreFxEnable }]);
+            if (Model.Preset.Params[new ParamAddress(ParamID.GSP1101GlobalPresetType, (byte)PageID.Gsp1101Global)].RawValue == (uint)Gsp1101PresetType.Parallel) {
+                _signalFlowPanel.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101GlobalPreFxEnable, (byte)PageID.Gsp1101Global)]);
             }
             else {
-                _signalFlowPanel.ConnectParam(Model.Preset.Params[new ParamAddress() { PageID = PageID.Gsp1101Global, ParamID = ParamID.GSP1101GlobalNormalFxEnable }]);
+                _signalFlowPanel.ConnectParam(Model.Preset.Params[new ParamAddress(ParamID.GSP1101GlobalNormalFxEnable, (byte)PageID.Gsp1101Global)]);
             }
         }
 

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Devices.Gnx;
 using Valvavel.Parameter;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
-using Valvavel.Device.Editor;
-using Graphics=Valvavel.Windows.Controls.Graphics;
 
 namespace Valvavel.Editors.Preset.Gnx
 {

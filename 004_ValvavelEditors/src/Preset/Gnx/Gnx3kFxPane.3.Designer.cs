@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Valvavel.Windows.OwnerDraw;
 
 namespace Valvavel.Editors.Preset.Gnx
 {

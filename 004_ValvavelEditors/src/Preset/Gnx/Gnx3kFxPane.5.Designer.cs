@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using Valvavel.Parameter.Controls;
-using Valvavel.Devices.Old;
-using Valvavel.Devices.Params.Old;
 using Valvavel.Windows.Controls;
-using SandDock;
 
 namespace Valvavel.Editors.Preset.Gnx
 {

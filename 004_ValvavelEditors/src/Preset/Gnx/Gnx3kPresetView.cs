@@ -4,11 +4,7 @@ using System.Drawing;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter;
 using Valvavel.Windows.Framework;
-using Valvavel.Devices;
-using Valvavel.Devices.Gnx;
-using Valvavel.Devices.Gnx.ParamDefs;
 using Valvavel.Parameter.Controls;
-using Valvavel.Windows.Framework.ProgressDocs;
 
 namespace Valvavel.Editors.Preset.Gnx
 {

@@ -3,9 +3,7 @@ namespace Valvavel.Editors.Preset.Gnx {
     using System.Windows.Forms;
     using System.Resources;
 
-    using Valvavel.Devices;
     using Valvavel.Parameter.Controls;
-    using Valvavel.Device.Params;
     using Valvavel.Windows.Controls;
 
     public partial class Gnx4FxPane : Valvavel.Parameter.Controls.ParamGroupControl {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
-using Valvavel.Devices.Toneport.Gnx;
 
 namespace Valvavel.Editors.Preset.Gnx
 {

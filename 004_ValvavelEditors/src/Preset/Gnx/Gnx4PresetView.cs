@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
 
-using Valvavel.Devices.Genetx.Gnx4;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Framework;
@@ -155,7 +154,7 @@ namespace Valvavel.Editors.Preset.Gnx {
 			this.usb34TrimPot = new Valvavel.Parameter.Controls.ParamPot();
 			this.usb12TrimPot = new Valvavel.Parameter.Controls.ParamPot();
 			this.usbMixPot = new Valvavel.Parameter.Controls.ParamPot();
-			this._audioSetupParamPanel = new Valvavel.Editors.Rack();
+			this._audioSetupParamPanel = new Valvavel.Parameter.Controls.Rack();
 			this._mainParamPanel.SuspendLayout();
 			this.mainPagedPanel.SuspendLayout();
 			this.tabbingRadioBtnGroup.SuspendLayout();
@@ -840,9 +839,9 @@ namespace Valvavel.Editors.Preset.Gnx {
 			if (_mainParamPanel.ActiveParam != null) {
 				// Amp channel and both warp controls all show one combined readout of the two warp
 				// params at address 7, not the active param alone.
-				if(_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpChanSelect ||
-					_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpWarpCtrl ||
-					_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.CabWarpCtrl){
+				if((ushort)_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpChanSelect ||
+					(ushort)_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpWarpCtrl ||
+					(ushort)_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.CabWarpCtrl){
 
 						Param ampWarpParam = this.Model.Preset.Params[new ParamAddress((ParamID)Genetx4ParamID.AmpWarpCtrl, 7)];
 						Param cabWarpParam = this.Model.Preset.Params[new ParamAddress((ParamID)Genetx4ParamID.CabWarpCtrl, 7)];
@@ -866,9 +865,9 @@ namespace Valvavel.Editors.Preset.Gnx {
 			// when the main panel has none.
 			if (_mainParamPanel.ActiveParam != null) {
 
-				if(_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpChanSelect ||
-					_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpWarpCtrl ||
-					_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.CabWarpCtrl){
+				if((ushort)_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpChanSelect ||
+					(ushort)_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.AmpWarpCtrl ||
+					(ushort)_mainParamPanel.ActiveParam.Address.ID == (ushort)Genetx4ParamID.CabWarpCtrl){
 					Param ampWarpParam = this.Model.Preset.Params[new ParamAddress((ParamID)Genetx4ParamID.AmpWarpCtrl, 7)];
 					Param cabWarpParam = this.Model.Preset.Params[new ParamAddress((ParamID)Genetx4ParamID.CabWarpCtrl, 7)];
 

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Valvavel.Device.Mx;
-using Valvavel.Device.Mx.ParameterDefinition;
 using Valvavel.Parameter;
 
 namespace Valvavel.Editors.Preset.Mx

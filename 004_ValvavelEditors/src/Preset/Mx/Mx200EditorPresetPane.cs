@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using Valvavel.Windows.Forms;
-using Valvavel.Windows.UI;
 using Valvavel.Windows.Controls;
 using Valvavel.Comm;
 using Valvavel.Device;

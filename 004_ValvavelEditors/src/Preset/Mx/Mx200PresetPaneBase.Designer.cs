@@ -870,7 +870,7 @@ namespace Valvavel.Editors.Preset.Mx
 					throw new ArgumentNullException( "Device cannot be null" );
 
 				_device = value;
-				_tempoSyncParam = _device.GlobalParams.GetParam( (int)ParamID.FxTempoSync );
+				_tempoSyncParam = _device.GlobalParams.GetParam(new ParamAddress((int)ParamID.FxTempoSync));
 				_tempoSyncParam.ValueChanged += new EventHandler( tempoSyncParam_ValueChanged );
 			}
 		}
@@ -879,25 +879,25 @@ namespace Valvavel.Editors.Preset.Mx
 
 		public override void ConnectControlsToParams(IParamCollection prms)
 		{
-			Param[] prm = new Param[] { prms.GetParam( (int) ParamID.FxMix, (byte)XParamIndex.Processor1 ) };
+			Param[] prm = new Param[] { prms.GetParam(new ParamAddress((int) ParamID.FxMix, (byte)XParamIndex.Processor1)) };
 
 			_mix1Pot.ConnectParams( prm );
 			_mix1ValueLabel.ConnectParams( prm );
-			prm = new Param[] { prms.GetParam( (int) ParamID.FxMix, (byte)XParamIndex.Processor2 ) };
+			prm = new Param[] { prms.GetParam(new ParamAddress((int) ParamID.FxMix, (byte)XParamIndex.Processor2)) };
 
 			_mix2Pot.ConnectParams( prm );
 			_mix2ValueLabel.ConnectParams( prm );
 
-			_proc1BypassBtn.ConnectParams( new Param[] { prms.GetParam( (int) ParamID.FxBypass, (byte)XParamIndex.Processor1 ) } );
-			_proc2BypassBtn.ConnectParams( new Param[] { prms.GetParam( (int) ParamID.FxBypass, (byte)XParamIndex.Processor2 ) } );
+			_proc1BypassBtn.ConnectParams( new Param[] { prms.GetParam(new ParamAddress((int) ParamID.FxBypass, (byte)XParamIndex.Processor1)) } );
+			_proc2BypassBtn.ConnectParams( new Param[] { prms.GetParam(new ParamAddress((int) ParamID.FxBypass, (byte)XParamIndex.Processor2)) } );
 
-			_fxConfigParam = prms.GetParam( (int) ParamID.FxConfiguration, (byte) 1 );
+			_fxConfigParam = prms.GetParam(new ParamAddress((int) ParamID.FxConfiguration, (byte) 1));
 			_configCombo.ConnectParams( new Param[] { _fxConfigParam } );
 			_configPictureBox.ConnectParams( new Param[] { _fxConfigParam } );
 
 			RemoveFxTypeParamListeners();
-			_proc1FxTypeParam = prms.GetParam(((int)ParamID.FxType), ((byte)XParamIndex.Processor1));
-			_proc2FxTypeParam = prms.GetParam(((int)ParamID.FxType), ((byte)XParamIndex.Processor2));
+			_proc1FxTypeParam = prms.GetParam(new ParamAddress(((int)ParamID.FxType), ((byte)XParamIndex.Processor1)));
+			_proc2FxTypeParam = prms.GetParam(new ParamAddress(((int)ParamID.FxType), ((byte)XParamIndex.Processor2)));
 			_proc1FxTypeParam.ValueChanged += new EventHandler(proc1FxTypeParam_ValueChanged);
 			_proc2FxTypeParam.ValueChanged += new EventHandler(proc2FxTypeParam_ValueChanged);
 			_proc1TypeCombo.ConnectParams(new Param[] { _proc1FxTypeParam });
@@ -945,7 +945,7 @@ namespace Valvavel.Editors.Preset.Mx
 
 			if (Preset.IsProcessor1DelayActive)
 			{
-				param = _preset.Params[(int)ParamID.FxTime, (byte)XParamIndex.Processor1];
+				param = _preset.Params[new ParamAddress((int)ParamID.FxTime, (byte)XParamIndex.Processor1)];
 				_proc1NotesPictureBox.ConnectParams(new Param[] { param });
 			}
 			else
@@ -968,7 +968,7 @@ namespace Valvavel.Editors.Preset.Mx
 
 			if (Preset.IsProcessor2DelayActive)
 			{
-				param = _preset.Params[(int)ParamID.FxTime, (byte)XParamIndex.Processor2];
+				param = _preset.Params[new ParamAddress((int)ParamID.FxTime, (byte)XParamIndex.Processor2)];
 				_proc2NotesPictureBox.ConnectParams(new Param[] { param });
 			}
 			else

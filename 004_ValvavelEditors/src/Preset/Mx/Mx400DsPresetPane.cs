@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Valvavel.Comm;
 using Valvavel.Device;
 using Valvavel.Device.Mx;
-using Valvavel.Device.Mx.ParameterDefinition;
 using Valvavel.Parameter;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;

@@ -3,10 +3,8 @@ using System.ComponentModel;
 
 using Valvavel.Device;
 using Valvavel.Device.Mx;
-using Valvavel.Device.Mx400;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
-using Valvavel.UI;
 
 namespace Valvavel.Editors.Preset.Mx
 {

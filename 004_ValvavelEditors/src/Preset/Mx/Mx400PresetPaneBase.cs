@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Valvavel.Windows.Controls;
-using Valvavel.Windows.Forms;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Device.Mx;

@@ -1,5 +1,7 @@
+using System;
 using Valvavel.Parameter;
 using System.Windows.Forms;
+using Valvavel.Device.Mx;
 
 namespace Valvavel.Editors.Preset.Mx
 {
@@ -8,6 +10,26 @@ namespace Valvavel.Editors.Preset.Mx
         public Mx400PresetView()
         {
             InitializeComponent();
+        }
+
+        public Mx400PresetView(Windows.Framework.DocModel model)
+            : base(model)
+        {
+            InitializeComponent();
+            PresetDocModel pmodel = (PresetDocModel)model;
+            // The pane type follows the device, as Mx400PluginEditorModel chooses it.
+            Mx400PresetPaneBase pane;
+            if (pmodel.Device is Mx400DualStereoDevice)
+                pane = new Mx400DsPresetPane((Mx400PresetBase)pmodel.Preset, pmodel.Device, HostEnvironment.Standalone);
+            else if (pmodel.Device is Mx400StereoDevice)
+                pane = new Mx400StereoPresetPane((Mx400StereoPreset)pmodel.Preset, pmodel.Device, HostEnvironment.Standalone);
+            else if (pmodel.Device is Mx400SurroundDevice)
+                pane = new Mx400SurroundPresetPane((Mx400SurroundPreset)pmodel.Preset, pmodel.Device, HostEnvironment.Standalone);
+            else
+                throw new ArgumentException("Unsupported device type");
+            ClientSize = pane.Size;
+            pane.Dock = DockStyle.Fill;
+            _mainParamPanel.Controls.Add(pane);
         }
 
         public override void Synchronize(object targetInfo, bool initial)

@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Valvavel.Device;
-using Valvavel.Device.Params;
 using Valvavel.Windows.Framework;
 using Valvavel.Parameter;
 using Valvavel;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Valvavel.Device;
 using Valvavel.Device.Mx;
 using Valvavel.Parameter;
-using Valvavel.Windows.UI.SandDock;
 
 namespace Valvavel.Editors.Preset.Mx
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
-using Valvavel.Devices;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Framework;
 using Valvavel.Comm;

@@ -5,11 +5,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
-using Valvavel.Parameter.Generators;
-using Valvavel.Controls.AttractPanel;
-using Valvavel.Devices.BP355;
 using Valvavel.Parameter;
-using Valvavel.Device.Param;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows.Utilities;
 

@@ -1,14 +1,11 @@
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Valvavel.Devices;
 using Valvavel.Editors;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using Valvavel.Editors.Properties;
 using Valvavel.Parameter;
-using Valvavel.Device.Params;
-using SandDock;
 
 namespace Valvavel.Editors.Preset.RP
 {

@@ -1,5 +1,4 @@
 using Valvavel.Parameter.Controls;
-using Valvavel.Devices;
 
 namespace Valvavel.Editors.Preset.RP
 {

@@ -1,11 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Valvavel.Editors.Enums;
 using Valvavel.Editors.Properties;
 using Valvavel.Windows.Controls;
 using System.Drawing.Drawing2D;
-using Valvavel.Devices;
 using Valvavel.Parameter.Controls;
 
 namespace Valvavel.Editors.Preset.RP

@@ -377,8 +377,8 @@ namespace Valvavel.Editors.Preset.RP
             _modSynthTalkVoxPot.ConnectParams(synthTalkVox);
 
             //Step Filter
-            Param[] stepFilterSpeed = { prms.GetParam(Parameters.RP1000Parameters.Get(RP1KParam.StepFilterIntensity)) };
-            Param[] stepFilterIntensity = { prms.GetParam(Parameters.RP1000Parameters.Get(RP1KParam.StepFilterSpeed)) };
+            Param[] stepFilterSpeed = { prms.GetParam(Parameters.RP1000Parameters.Get(RP1KParam.StepFilterSpeed)) };
+            Param[] stepFilterIntensity = { prms.GetParam(Parameters.RP1000Parameters.Get(RP1KParam.StepFilterIntensity)) };
             _modStepFilterIntensityPot.ConnectParams(stepFilterIntensity);
             _modStepFilterSpeedPot.ConnectParams(stepFilterSpeed);
 

@@ -2,9 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Valvavel.Windows.Framework.BindableControl;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 

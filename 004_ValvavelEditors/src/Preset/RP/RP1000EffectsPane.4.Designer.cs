@@ -5,7 +5,6 @@ using System.Drawing;
 using Valvavel.Parameter.Controls;
 using Valvavel.Editors.Preset.RP;
 using Valvavel.Editors.Preset;
-using Valvavel.Editors.Preset.Global;
 
 
 namespace Valvavel.Editors.Preset.RP

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Valvavel.Devices.RP;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;

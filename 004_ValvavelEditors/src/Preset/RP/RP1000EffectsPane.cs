@@ -5,13 +5,9 @@ using System.Windows.Forms;
 
 using Valvavel.Comm;
 using Valvavel.Parameter.Controls;
-using Valvavel.Device.Params;
-using Valvavel.Devices;
 using Valvavel.Windows.Controls;
-using GradientRect = Valvavel.Windows.Controls.GradientRect;
 using Valvavel.Windows.Framework;
 using Valvavel.Editors;
-using Label = Valvavel.Windows.Controls.Label;
 
 namespace Valvavel.Editors.Preset.RP
 {

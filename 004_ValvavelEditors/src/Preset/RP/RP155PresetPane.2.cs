@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Valvavel.Parameter.Controls;
 using Valvavel.Parameter;
-using Valvavel.Devices.RPSeries;
-using Valvavel.Parameter.Design;
 using Valvavel.Device;
 using Valvavel.Device.RP;
 

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Devices;
-using Valvavel.Devices.Utility;
-using Valvavel.Editors.Helpers;
 using Valvavel.Editors.Properties;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;

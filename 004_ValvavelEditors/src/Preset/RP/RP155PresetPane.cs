@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Valvavel.Comm;
-using Valvavel.Comm.Protocols;
 using Valvavel.Device;
 using Valvavel.Device.RP;
 using Valvavel.Parameter;

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Device.PT;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter;

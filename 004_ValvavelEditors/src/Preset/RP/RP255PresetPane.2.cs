@@ -4,14 +4,11 @@ using System.Windows.Forms;
 using Valvavel.Parameter;
 
 using Valvavel.Parameter.Controls;
-using Valvavel.Parameter.Controls.ParamLabel;
 
-using Valvavel.Device.Params;
 
 using Valvavel.Windows.Controls;
 
 using Valvavel.Device;
-using Valvavel.Effects;
 
 namespace Valvavel.Editors.Preset.RP
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using Valvavel.Parameter.Controls;
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Device.Params;
 
 namespace Valvavel.Editors.Preset.RP {
     public partial class RP255PresetPane : ParamGroupControl {

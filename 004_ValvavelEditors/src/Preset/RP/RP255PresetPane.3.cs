@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 
 using Valvavel.Device;
-using Valvavel.Device.Common.V1;
 using Valvavel.Device.RP;
-using Valvavel.Device.RP.Preset;
-using Valvavel.Device.RP.Preset.V1;
-using Valvavel.Parameter.Common.V1;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;

@@ -9,7 +9,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms.Design;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
-using Valvavel.Devices;
 using Valvavel.Editors.Preset.RP;
 using Valvavel.Editors.Properties;
 

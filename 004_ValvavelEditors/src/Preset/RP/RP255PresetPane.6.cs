@@ -1,13 +1,9 @@
 using System.Windows.Forms;
 
-using Valvavel.Devices;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Framework;
 using System.Drawing.Imaging;
-using Valvavel.Devices.Corporeal.RP255;
 using Valvavel.Parameter;
-using Valvavel.Parameter.ParamDescriptions;
-using Valvavel.Editors.Base;
 using Valvavel.Editors.Properties;
 
 

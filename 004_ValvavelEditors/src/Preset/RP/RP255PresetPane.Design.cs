@@ -2,16 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Devices;
 using Valvavel.Editors;
-using Valvavel.Devices.Parameters;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Framework;
-using SandDock;
 using Valvavel.Windows.Controls;
-using Valvavel.Devices.Firmware_Custom.RP255;
-using Valvavel.Device.Params;
-using Valvavel.Devices.C4JR2.NopologySpiffDisplay;
 
 
 namespace Valvavel.Editors.Preset.RP

@@ -10,8 +10,6 @@ using Valvavel.Device.RP;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 
-using Valvavel.Device.Params.RP;
-using Valvavel.Device.Params.RP255;
 
 using Valvavel.Editors.Preset.Mx;
 

@@ -7,7 +7,6 @@ namespace Valvavel.Editors.Preset.RP
 	using Valvavel.Windows.Controls;
 	using Valvavel.Parameter;
 	using Valvavel.Parameter.Controls;
-	using Valvavel.Device.Devices;
 	using Valvavel.Windows.Framework;
 	
 	

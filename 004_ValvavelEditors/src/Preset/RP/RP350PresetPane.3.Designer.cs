@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using Valvavel.Device.Params;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using Microsoft.Win32;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Devices;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using Valvavel.Windows.Framework;

@@ -2,14 +2,10 @@ using System.ComponentModel;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using System.Windows.Forms;
-using Valvavel.Device.Params;
 using Valvavel.Device;
 using Valvavel.Parameter;
-using Valvavel.Windows.Controls.GraphicsFX;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Valvavel.Parameter.Controls.GraphicsFX;
-using Valvavel.Windows.Controls.GraphicsFX.TransformationMatrices;
 using Valvavel.Editors.Properties;
 
 

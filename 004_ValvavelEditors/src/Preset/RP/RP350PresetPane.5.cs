@@ -3,16 +3,9 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Editors.Xml;
-using Valvavel.Editors.Xml.Interface;
 using Valvavel.Parameter.Controls;
-using Valvavel.Windows.Framework.UI;
-using Valvavel.Device.Params;
 using Valvavel.Editors.Properties;
 using Valvavel.Parameter;
-using Valvavel.Windows.Framework.Dnd;
-using Valvavel.Xml;
-using Valvavel.Parameter.Dnd;
 
 #endregion
 

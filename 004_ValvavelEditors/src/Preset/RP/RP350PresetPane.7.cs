@@ -293,9 +293,9 @@ namespace Valvavel.Editors.Preset.RP
             _modEnvelopeFilterRangePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EnvelopeRange, 14)));
             _modEnvelopeFilterSensPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EnvelopeSensitivity, 14)));
 
-            _modAutoYaSpeedPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.AutoYaSpeed, 14)));
+            _modAutoYaSpeedPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.AutoYaSpeed_0_99, 14)));
             _modAutoYaIntensityPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.AutoYaIntensity, 14)));
-            _modAutoYaRangePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.AutoYaRange, 14)));
+            _modAutoYaRangePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.AutoYaRange_0_49, 14)));
 
             _modYAYAPedalPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.YaYaPedal, 14)));
             _modYAYAIntensityPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.YaYaIntensity, 14)));

@@ -2,46 +2,15 @@ using System;
 using System.Windows.Forms;
 using Valvavel;
 using Valvavel.Device;
-using Valvavel.Device.Components.Delays;
-using Valvavel.Device.Interfaces;
-using Valvavel.Device.Visitor;
-using Valvavel.Device.RP.Configuration;
-using Valvavel.Device.RP.Configuration.FootSwitches;
-using Valvavel.Device.RP.Configuration.Inputs;
-using Valvavel.Device.RP.Configuration.Metronome;
-using Valvavel.Device.RP.Configuration.Outputs;
-using Valvavel.Device.RP.Effect;
-using Valvavel.Device.RP.Data;
-using Valvavel.Device.RP.Effect.Amp;
-using Valvavel.Device.RP.Effect.Basic;
-using Valvavel.Device.RP.Effect.Modulation;
-using Valvavel.Device.RP.Effect.Delay;
-using Valvavel.Device.RP.Effect.Reverb;
-using Valvavel.Device.RP.Effect.ExternalAccess;
-using Valvavel.Device.DeviceType;
 using Valvavel.Device.RP;
-using Valvavel.Windows.Image;
-using Valvavel.Device.RP.Effect.Cab;
 using Valvavel.Comm;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.RP.Looper;
 using Valvavel.Windows.Framework;
-using Valvavel.Device.Comm;
-using Valvavel.Device.Util;
-using Valvavel.Editors.Preset.ExpressionPedal;
-using Valvavel.Device.RP.Effect.ExpressionPedal;
-using Valvavel.Device.RP.Preset;
-using Valvavel.Device.ParamsLoader;
-using Valvavel.Device.RP.Tuner;
-using Valvavel.Device.RP.System;
 using Valvavel.Editors;
 using Valvavel.Parameter;
-using Valvavel.Parameter.Renderer;
 using Valvavel.Parameter.Controls;
 
 
-using Valvavel.Comm.Preset;
-using Valvavel.Windows.Framework.DataStorage;
 
 
 namespace Valvavel.Editors.Preset.RP

@@ -2,7 +2,6 @@ namespace Valvavel.Editors.Preset.RP
 {
 	using Valvavel.Device;
 	using Valvavel.Device.RP;
-	using Valvavel.Devices;
 	using Valvavel.Parameter;
 	using Valvavel.Parameter.Controls;
 	using Valvavel.Windows.Controls;

@@ -1,4 +1,3 @@
-using Valvavel.Devices;
 using Valvavel.Editors;
 using Valvavel.Editors.Preset.RP;
 using Valvavel.Parameter;

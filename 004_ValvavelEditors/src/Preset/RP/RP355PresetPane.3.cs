@@ -5,7 +5,6 @@ namespace Valvavel.Editors.Preset.RP
 
     using Valvavel.Parameter.Controls;
     using Valvavel.Windows.Controls;
-    using Valvavel.Devices;
     using Valvavel.Comm;
     using Valvavel.Editors.Properties;
 

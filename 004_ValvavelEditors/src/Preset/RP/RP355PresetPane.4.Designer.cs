@@ -12,7 +12,6 @@ using Valvavel.Parameter.Controls;
 using Valvavel.Parameter;
 using Valvavel.Device;
 using Valvavel.Comm;
-using Valvavel.Halion;
 using Valvavel.Editors.Properties;
 using Valvavel.Windows.Controls;
 #endregion

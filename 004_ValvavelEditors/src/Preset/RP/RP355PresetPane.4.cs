@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Windows.Forms;
 
 using Valvavel.Comm;
-using Valvavel.Devices;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using Valvavel.Windows.Framework;

@@ -4,9 +4,7 @@ using Valvavel.Windows.Framework;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
-using Valvavel.Editors.UI.Panels.Mix;
 using Valvavel.Device;
-using Valvavel.Devices.RP;
 
 namespace Valvavel.Editors.Preset.RP
 {

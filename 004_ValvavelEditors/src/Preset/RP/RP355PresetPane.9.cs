@@ -1,5 +1,4 @@
 using System;
-using Valvavel.Devices;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;

@@ -1,7 +1,6 @@
 namespace Valvavel.Editors.Preset.RP
 {
     using Valvavel.Comm;
-    using Valvavel.Comm.Messaging;
     using Valvavel.Device;
     using Valvavel.Device.RP;
     using Valvavel.Editors;

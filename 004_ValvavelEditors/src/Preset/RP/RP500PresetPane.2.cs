@@ -6,8 +6,6 @@ namespace Valvavel.Editors.Preset.RP {
     using System.Timers;
 
     using Valvavel.Parameter.Controls;
-    using Valvavel.Device.Params;
-    using Valvavel.Devices;
     using Valvavel.Windows.Framework;
     using Valvavel.Windows.Controls;
     using Valvavel.Editors;

@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Framework;
-using Valvavel.Devices;
 using Valvavel.Comm;
 using Valvavel.Editors;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
 using Valvavel.Editors.Properties;
 
 #endregion

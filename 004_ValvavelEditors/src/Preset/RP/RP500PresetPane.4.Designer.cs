@@ -1,13 +1,8 @@
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Valvavel.Devices.Parameters;
 using Valvavel.Editors.Properties;
-using Valvavel.Editors.TabPane;
-using Valvavel.Windows.Forms.Component.Button;
-using Valvavel.Windows.Forms.Component.Panel;
 using Valvavel.Parameter.Controls;
-using Valvavel.Windows.Forms.Component.Pot3d;
 
 namespace Valvavel.Editors.Preset.RP
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 
 using System.Windows.Forms;
 using Valvavel.Parameter;
-using Valvavel.Devices;
 using Valvavel.Windows.Controls;
 
 using Valvavel.Parameter.Controls;

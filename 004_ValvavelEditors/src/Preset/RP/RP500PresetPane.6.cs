@@ -6,12 +6,8 @@ namespace Valvavel.Editors.Preset.RP
 	using System.Windows.Forms;
 	using System.Media;
 
-	using Valvavel.Devices;
-	using Valvavel.Devices.RP;
 	using Valvavel.Parameter.Controls;
 	using Valvavel.Windows.Controls;
-	using Valvavel.Windows.Controls.CoolButton;
-	using Valvavel.Windows.Controls.ControlCloset;
 
 
 	public partial class RP500PresetPane : Valvavel.Parameter.Controls.ParamGroupControl

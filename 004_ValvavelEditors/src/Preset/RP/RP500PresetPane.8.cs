@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using Valvavel.Device;
-using Valvavel.Devices;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
 using Valvavel.Parameter;
-using Valvavel.Device.Params;
 
 namespace Valvavel.Editors.Preset.RP
 {

@@ -1,13 +1,10 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Valvavel.Devices;
 using Valvavel.Device.RP;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows.Controls;
-using Valvavel.Windows.Controls.Util;
 using Valvavel.Parameter;
-using Valvavel.Parameter.Windows;
 
 namespace Valvavel.Editors.Preset.RP {
 	public class RP500PresetView : PresetViewControl {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using Valvavel.Comm;
 using Valvavel.Device;
 using Valvavel.Editors.Preset.RP;
-using Valvavel.Editors.Utils;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows;

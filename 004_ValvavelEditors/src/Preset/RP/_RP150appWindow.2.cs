@@ -5,8 +5,6 @@ using System.ComponentModel;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using Valvavel.Comm;
-using Valvavel.Devices;
-using Valvavel.Device.Params;
 using System.Windows.Forms.Design;
 
 namespace Valvavel.Editors.Preset.RP

@@ -1,5 +1,4 @@
 using Valvavel.Device;
-using Valvavel.Device.Params;
 using Valvavel.Device.RP;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;

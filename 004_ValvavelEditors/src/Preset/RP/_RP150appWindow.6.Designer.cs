@@ -2,10 +2,7 @@ namespace Valvavel.Editors.Preset.RP
 {
     using System.ComponentModel;
     using System.Drawing;
-    using Valvavel.Devices;
     using Valvavel.Parameter.Controls;
-    using Valvavel.Windows.Information;
-    using Valvavel.Windows.Interfaces;
     using System.Windows.Forms;
 
     public partial class _RP150appWindow : ParamGroupControl

@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using Valvavel.Comm;
 using Valvavel.Device;
 using Valvavel.Device.RP;
-using Valvavel.Device.Params.RP;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows.Controls;
-using Valvavel.Windows.Controls.Forms;
 
 #endregion
 

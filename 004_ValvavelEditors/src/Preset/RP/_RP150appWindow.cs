@@ -6,7 +6,6 @@ using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Framework;
 using Valvavel.Device.RP;
 using Valvavel.Windows.Controls;
-using SandDock;
 
 namespace Valvavel.Editors.Preset.RP
 {

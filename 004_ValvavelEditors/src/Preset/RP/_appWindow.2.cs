@@ -5,9 +5,7 @@ using Valvavel.Device;
 using Valvavel.Parameter;
 using Valvavel.Windows.Framework;
 using Valvavel.Windows.Controls;
-using Valvavel.Device.Params;
 using Valvavel.Parameter.Controls;
-using Valvavel.Devices.RP500;
 namespace Valvavel.Editors.Preset.RP
 {
 	public partial class _appWindow : Valvavel.Parameter.Controls.ParamGroupControl 

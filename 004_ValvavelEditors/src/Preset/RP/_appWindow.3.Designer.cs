@@ -3,16 +3,12 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Valvavel.Editors.AIPG;
 using Valvavel.Comm;
-using Valvavel.Devices;
 using Valvavel.Windows.Controls;
 using Valvavel.Windows.Framework;
-using Valvavel.Comm.Bulk;
 using Valvavel.Parameter.Controls;
 using Valvavel.Editors.Properties;
 using Valvavel.Editors;
-using Valvavel.Device.Params;
 namespace Valvavel.Editors.Preset.RP
 {
     public partial class _appWindow : Valvavel.Parameter.Controls.ParamGroupControl

@@ -2,14 +2,12 @@ using System.Windows.Forms;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
 using Valvavel.Comm;
-using Valvavel.Device.Params;
 using System.Drawing.Imaging;
 using System.ComponentModel;
 using System.Windows.Forms.Design;
 using System.Drawing;
 using Valvavel.Editors.Preset;
 using Valvavel.Device;
-using Valvavel.Devices;
 using Valvavel.Parameter;
 
 namespace Valvavel.Editors.Preset.RP

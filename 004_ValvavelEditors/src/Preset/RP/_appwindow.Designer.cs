@@ -8,9 +8,6 @@ using System.Drawing.Drawing2D;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
 using Valvavel.Parameter;
-using Valvavel.Device.Params;
-using Valvavel.Windows.Framework.Controls;
-using Valvavel.Editors.Preset.MFC;
 #endregion
 
 namespace Valvavel.Editors.Preset.RP

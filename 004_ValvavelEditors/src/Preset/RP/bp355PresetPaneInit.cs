@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using Valvavel.Device.Params;
 using Valvavel.Parameter.Controls;
 using Valvavel.Editors.Properties;
-using Valvavel.Controls;
 
 namespace Valvavel.Editors.Preset.RP
 {

@@ -1490,9 +1490,9 @@ namespace Valvavel.Editors.Preset.Vx
 			gateThreshSlider.ConnectParams(new Param[] { presetParams.GetParam(new ParamAddress(ParamID.GateThresh)) });
 
 			// MOD
-			modTypeCombo.ConnectParams(new Param[] { presetParams.GetParam(new ParamAddress(ParamID.ModType)) });
+			modTypeCombo.ConnectParams(new Param[] { presetParams.GetParam(new ParamAddress(ParamID.MOD_TYPE)) });
 			modEnableBtn.ConnectParams(new Param[] { presetParams.GetParam(new ParamAddress(ParamID.ModEnable)) });
-			modPagedPanel.ConnectParams(new Param[] { presetParams.GetParam(new ParamAddress(ParamID.ModType)) });
+			modPagedPanel.ConnectParams(new Param[] { presetParams.GetParam(new ParamAddress(ParamID.MOD_TYPE)) });
 
 			// DELAY
 			dlyTypeCombo.ConnectParams(new Param[] { presetParams.GetParam(new ParamAddress(ParamID.DlyType)) });

@@ -21,15 +21,15 @@ namespace Valvavel.Editors.Preset.Rpx.Amp
 
         public override void ConnectControlsToParams(IParamCollection prms)
         {
-            ampTypeCombo.ConnectParams(prms[320]);
-            ampGainPot.ConnectParams(prms[322]);
-            ampLevelPot.ConnectParams(prms[323]);
-            ampBassLevPot.ConnectParams(prms[450]);
-            ampMidFreqPot.ConnectParams(prms[451]);
-            ampMidLevPot.ConnectParams(prms[452]);
-            ampTrebLevPot.ConnectParams(prms[453]);
-            eqEnableBtn.ConnectParams(prms[449]);
-            cabTypeCombo.ConnectParams(prms[384]);
+            ampTypeCombo.ConnectParams(prms[new ParamAddress(320)]);
+            ampGainPot.ConnectParams(prms[new ParamAddress(322)]);
+            ampLevelPot.ConnectParams(prms[new ParamAddress(323)]);
+            ampBassLevPot.ConnectParams(prms[new ParamAddress(450)]);
+            ampMidFreqPot.ConnectParams(prms[new ParamAddress(451)]);
+            ampMidLevPot.ConnectParams(prms[new ParamAddress(452)]);
+            ampTrebLevPot.ConnectParams(prms[new ParamAddress(453)]);
+            eqEnableBtn.ConnectParams(prms[new ParamAddress(449)]);
+            cabTypeCombo.ConnectParams(prms[new ParamAddress(384)]);
             // The base binding runs last, after this panel's controls are connected.
             base.ConnectControlsToParams(prms);
         }

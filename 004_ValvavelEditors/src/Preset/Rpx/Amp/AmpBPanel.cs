@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Valvavel.Devices;
-using Valvavel.Windows.Forms;
 using Valvavel.Parameter;
 
 namespace Valvavel.Editors.Preset.Rpx.Amp

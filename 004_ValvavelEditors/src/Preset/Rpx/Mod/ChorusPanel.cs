@@ -9,7 +9,6 @@ namespace Valvavel.Editors.Preset.Rpx.Mod
 
     using Valvavel.Windows.Controls;
     using Valvavel.Parameter;
-    using Valvavel.Parameter.Mod.Rpx;
     using Valvavel.Parameter.Controls;
 
     #endregion Using Directives

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using Valvavel;
 using Valvavel.Parameter;
-using Valvavel.Windows.Forms;
 using Valvavel.Windows.Controls;
-using Valvavel.Xml;
 using Valvavel.Parameter.Controls;
 
 namespace Valvavel.Editors.Preset.Rpx.Mod

@@ -37,8 +37,8 @@ namespace Valvavel.Editors.Preset.Rpx.Mod
         /// </summary>
         public override void ConnectControlsToParams(IParamCollection prms)
         {
-            amountPot.ConnectParams(prms[1730]);
-            levelSlider.ConnectParams(prms[1731]);
+            amountPot.ConnectParams(prms[new ParamAddress(1730)]);
+            levelSlider.ConnectParams(prms[new ParamAddress(1731)]);
         }
 
         #region Dispose

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Valvavel.Utilities;
 using Valvavel.Comm;
-using Valvavel.Devices;
 using Valvavel.Parameter;
 
 using Valvavel.Windows.Controls;

@@ -24,7 +24,7 @@ namespace Valvavel.Editors.Preset.Vx.Mod
         {
             // Binds the slider to exactly one parameter from the given collection, so moving it
             // edits that preset's value.
-            this.levelSlider.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID) 2242)) });
+            this.levelSlider.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.DOUBLER_MIX)) });
         }
 
         protected override void Dispose(bool disposing)

@@ -47,17 +47,17 @@ namespace Valvavel.Editors.Preset.Vx.Mod
 
 			rangePot.ConnectParams(new Param[]
 				{
-					prms.GetParam(new ParamAddress((ParamID) 1602))
+					prms.GetParam(new ParamAddress(ParamID.ENV_RANGE))
 				});
 
 			sensPot.ConnectParams(new Param[]
 				{
-					prms.GetParam(new ParamAddress((ParamID) 1603))
+					prms.GetParam(new ParamAddress(ParamID.ENV_SENS))
 				});
 
 			mixSlider.ConnectParams(new Param[]
 				{
-					prms.GetParam(new ParamAddress((ParamID) 1605))
+					prms.GetParam(new ParamAddress(ParamID.ENV_MIX))
 				});
 		}
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter;
-using Valvavel.Devices;
 using Valvavel.Parameter.Controls;
 
 namespace Valvavel.Editors.Preset.Vx.Mod
@@ -28,10 +27,10 @@ public class Whammy2Panel : Valvavel.Parameter.Controls.ParamGroupControl
 		public override void ConnectControlsToParams(IParamCollection prms)
 		{
 			// START MANUAL UPDATE
-			amountPot.ConnectParams			(new Param[] { prms.GetParam(new ParamAddress((ParamID)1797)) });
+			amountPot.ConnectParams			(new Param[] { prms.GetParam(new ParamAddress(ParamID.WHAMMY_TYPE)) });
 			// Each control gets a one-element array, so it drives exactly one parameter.
-			pedalPot.ConnectParams			(new Param[] { prms.GetParam(new ParamAddress((ParamID)1795)) });
-			levelSlider.ConnectParams		(new Param[] { prms.GetParam(new ParamAddress((ParamID)1796)) });
+			pedalPot.ConnectParams			(new Param[] { prms.GetParam(new ParamAddress(ParamID.WHAMMY_VALUE)) });
+			levelSlider.ConnectParams		(new Param[] { prms.GetParam(new ParamAddress(ParamID.WHAMMY_MIX)) });
 			// END MANUAL UPDATE
 		}
 

@@ -2,8 +2,6 @@
 
 using System;
 using System.ComponentModel;
-using Valvavel.Comm.Notification;
-using Valvavel.Device.Params;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;

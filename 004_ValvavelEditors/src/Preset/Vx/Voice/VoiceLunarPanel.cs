@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Valvavel.Windows.Controls;
 using Valvavel.Parameter;
-using Valvavel.Devices;
 using Valvavel.Parameter.Controls;
 
 namespace Valvavel.Editors.Preset.Vx.Voice
@@ -31,8 +30,8 @@ namespace Valvavel.Editors.Preset.Vx.Voice
 		public override void ConnectControlsToParams(IParamCollection prms)
 		{
 			rangePot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)2120)) });
-			levelPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)2114)) });
-			bypassLevelPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)2115)) });
+			levelPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.VOICE_MIX)) });
+			bypassLevelPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.VOICE_BYPASS_MIX)) });
 		}
 
 		#region Windows Form Designer generated code

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using Valvavel.Utilities;
 using Valvavel.Comm;
 using Valvavel.Parameter;
 using Valvavel.Windows.Controls;

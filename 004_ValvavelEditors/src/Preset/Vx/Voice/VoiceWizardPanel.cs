@@ -55,13 +55,13 @@ namespace Valvavel.Editors.Preset.Vx.Voice
 		public override void ConnectControlsToParams(IParamCollection prms)
 		{
 			this.rangePot.ConnectParams(new Param[] {
-				prms.GetParam(new ParamAddress((ParamID)2124)) });
+				prms.GetParam(new ParamAddress(ParamID.VOICE_DETUNE_RANGE)) });
 			
 			this.levelPot.ConnectParams(new Param[] {
-				prms.GetParam(new ParamAddress((ParamID)2114)) });
+				prms.GetParam(new ParamAddress(ParamID.VOICE_MIX)) });
 			
 			this.bypassLevelPot.ConnectParams(new Param[] {
-				prms.GetParam(new ParamAddress((ParamID)2115)) });
+				prms.GetParam(new ParamAddress(ParamID.VOICE_BYPASS_MIX)) });
 		}
 
 		#endregion

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using Valvavel.Windows.Framework;
-using Valvavel.Parameter.Renderer;
 
 
 namespace Valvavel.Parameter.Controls

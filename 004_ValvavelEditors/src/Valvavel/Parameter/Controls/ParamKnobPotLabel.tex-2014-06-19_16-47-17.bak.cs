@@ -242,7 +242,7 @@ namespace Valvavel.Parameter.Controls
 
 
 		// This must be implemented - some or all children classes will have this implement ...
-		public void ConnectParams(Param[] parameters)
+		public void ConnectParams(params Param[] parameters)
 		{
 			// Exactly one param is accepted. Null, empty or longer arrays throw.
 			if ( parameters == null || parameters.Length != 1 ) {

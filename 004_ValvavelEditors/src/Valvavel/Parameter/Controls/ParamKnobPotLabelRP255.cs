@@ -345,7 +345,7 @@ namespace Valvavel.Parameter.Controls
 			this.Enabled = ActiveParam.Active;
 		}
 
-		public void ConnectParams(Param[] parameters)
+		public void ConnectParams(params Param[] parameters)
 		{
 			// Exactly one element is accepted. A single null element is rejected by ConnectParam.
 			if(parameters == null || parameters.Length != 1)

@@ -101,7 +101,7 @@ namespace Valvavel.Parameter.Controls
         }
 
         #region public void ConnectParams( Param[] parameters )
-        public void ConnectParams(Param[] parameters)
+        public void ConnectParams(params Param[] parameters)
         {
             // Exactly one parameter is accepted, and null, empty or two-element arrays all throw.
             if (parameters == null || parameters.Length != 1)

@@ -262,7 +262,7 @@ namespace Valvavel.Parameter.Controls
             this.Enabled = (this.ActiveParam.Active);
         }
 
-        public void ConnectParams(Param[] parameters)
+        public void ConnectParams(params Param[] parameters)
         {
             // The interface takes an array, but this control binds exactly one setting. Null,
             // empty or longer arrays all throw.

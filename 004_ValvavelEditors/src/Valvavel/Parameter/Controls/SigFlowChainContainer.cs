@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Valvavel.Devices.Effects.Rpx;
-using Valvavel.IO;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
@@ -98,7 +96,7 @@ namespace Valvavel.Parameter.Controls
 
 			Synchronize();
 		}
-		public void ConnectParams(Param[] parameters)
+		public void ConnectParams(params Param[] parameters)
 		{
 			if(parameters == null || parameters.Length != 1)
 				throw new ArgumentException("A single parameter is required");

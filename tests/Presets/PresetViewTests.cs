@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Valvavel.Comm;
+using Valvavel.Device;
+using Valvavel.Editors.Preset;
+using Valvavel.Midi;
+using Valvavel.Parameter;
+using Valvavel.Parameter.Controls;
+using Xunit;
+
+namespace Valvavel.Tests.Presets
+{
+    /// <summary>
+    /// Each device's preset view as the app opens it (XDocViewManager.CreateDoc): the device's current
+    /// preset loaded into a PresetDocModel, the view made by PresetDocModel.CreateView, a simulated unit
+    /// behind the MIDI port. Turning one of the view's buttons must reach the unit.
+    /// </summary>
+    public class PresetViewTests : IDisposable
+    {
+        private readonly Form host = new Form();
+        private CommManager comm;
+        private PhysicalDevice physical;
+        private SimulatedUnit unit;
+
+        private XDevice Connect(string unitName, ManufacturerID manufacturer)
+        {
+            MidiSystem.Configure(unitName);
+            unit = MidiSystem.Units[0];
+            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
+            PhysicalDeviceInfo info = Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(manufacturer)));
+            physical = XDeviceFactory.CreatePhysicalDevice(info, comm);
+            return physical.VirtualDevices[0];
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            Release();
+            if (comm != null) comm.Dispose();
+            MidiSystem.Configure(null);
+        }
+
+        private void Release()
+        {
+            if (physical != null)
+                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>Toggles the first button of the view bound to a param of the given collection.</summary>
+        private static Param TurnOneButton(Control view, IParamCollection prms)
+        {
+            ParamButton button = All(view).OfType<ParamButton>()
+                .First(b => b.ActiveParam != null && prms.TryGetParam(b.ActiveParam.Address) == b.ActiveParam);
+            uint before = button.ActiveParam.RawValue;
+            button.On = !button.On;
+            Assert.NotEqual(before, button.ActiveParam.RawValue);
+            return button.ActiveParam;
+        }
+
+        private static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 60 && !condition(); i++) Thread.Sleep(50);
+            Assert.True(condition());
+        }
+
+        [Theory]
+        [InlineData("RP150", typeof(Valvavel.Editors.Preset.RP.RP150PresetView))]
+        [InlineData("RP250", typeof(Valvavel.Editors.Preset.RP.RP250PresetView))]
+        [InlineData("RP350", typeof(Valvavel.Editors.Preset.RP.RP350PresetView))]
+        [InlineData("RP355", typeof(Valvavel.Editors.Preset.RP.RP355PresetView))]
+        [InlineData("RP500", typeof(Valvavel.Editors.Preset.RP.RP500PresetView))]
+        [InlineData("RP155", typeof(Valvavel.Editors.Preset.RP.RP155PresetView))]
+        [InlineData("RP255", typeof(Valvavel.Editors.Preset.RP.RP255PresetView))]
+        [InlineData("BP355", typeof(Valvavel.Editors.Preset.RP.BP355PresetView))]
+        [InlineData("RP1000", typeof(Valvavel.Editors.Preset.RP.RP1000PresetView))]
+        [InlineData("GSP1101", typeof(Valvavel.Editors.Preset.GSP.GSP1101PresetView))]
+        [InlineData("GNX4", typeof(Valvavel.Editors.Preset.Gnx.Gnx4PresetView))]
+        [InlineData("GNX3K", typeof(Valvavel.Editors.Preset.Gnx.Gnx3kPresetView))]
+        [InlineData("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView))]
+        [InlineData("VX400", typeof(Valvavel.Editors.Preset.Vx.Vx400FxView))]
+        [InlineData("MX400STEREO", typeof(Valvavel.Editors.Preset.Mx.Mx400PresetView))]
+        public void TurningAControlInThePresetViewReachesTheUnit(string unitName, Type viewType)
+        {
+            XDevice device = Connect(unitName, unitName.StartsWith("MX") ? ManufacturerID.Lexicon : ManufacturerID.VelmeVik);
+            device.GetCurrentPresetFromDevice();
+            PresetDocModel model = new PresetDocModel(device);
+            model.Load(device.CurrentPreset);
+            Control view = (Control)model.CreateView(viewType, host, null);
+
+            Param changed = TurnOneButton(view, model.Preset.Params);
+
+            WaitFor(() => unit.EditBufferValue((ushort)changed.Address.ID, changed.Address.Position) == changed.RawValue);
+        }
+
+        [Fact]
+        public void Gsp1101GlobalViewChangesAGlobalParamOnTheUnit()
+        {
+            XDevice device = Connect("GSP1101", ManufacturerID.VelmeVik);
+            Control view = (Control)device.CreateView(typeof(Valvavel.Editors.Globals.GSP.GSP1101IoSetupView), host, null);
+
+            Param changed = TurnOneButton(view, device.GlobalParams);
+            ParamAddress address = changed.Address;
+            uint expected = changed.RawValue;
+
+            // A device made afresh reads the unit's globals (XDevice's constructor asks for them).
+            WaitFor(() =>
+            {
+                Release();
+                physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
+                return physical.VirtualDevices[0].GlobalParams.GetParam(address).RawValue == expected;
+            });
+        }
+    }
+}
