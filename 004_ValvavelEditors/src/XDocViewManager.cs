@@ -163,6 +163,40 @@ namespace Valvavel.Editors
 			return true;
 		}
 
+		/// <summary>
+		/// A modified preset is kept through SaveStorePromptDialog: saved to disk, stored to the
+		/// device, or discarded; Cancel (or a save or store that does not happen) gives false.
+		/// </summary>
+		public override bool SaveModifiedDocWithPrompt(DocModel model)
+		{
+			PresetDocModel presetModel = model as PresetDocModel;
+			if(presetModel == null || !model.Dirty)
+			{
+				return base.SaveModifiedDocWithPrompt(model);
+			}
+			using(SaveStorePromptDialog prompt = new SaveStorePromptDialog(model.Name))
+			{
+				DialogResult result = prompt.ShowDialog(MainForm);
+				if(result != DialogResult.Yes)
+				{
+					return result == DialogResult.No;
+				}
+				if(prompt.PersistenceOption == PersistenceOption.SaveToDisk)
+				{
+					return SaveDoc(model);
+				}
+				try
+				{
+					return presetModel.InitiateStore();
+				}
+				catch(Exception ex)
+				{
+					ExceptionMessageBox.Show(MainForm, ex.Message, "Store Failed");
+					return false;
+				}
+			}
+		}
+
 		private void device_libraryPresetOpening(object sender, PresetEventArgs args)
 		{
 			try

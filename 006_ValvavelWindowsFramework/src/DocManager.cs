@@ -357,7 +357,7 @@ namespace Valvavel.Windows.Framework
             return SaveDocAs(activeDoc);
         }
 
-        private bool SaveDoc(DocModel model)
+        protected bool SaveDoc(DocModel model)
         {
             DocDescriptor desc;
             DocFileSubtype subtype;
@@ -411,7 +411,7 @@ namespace Valvavel.Windows.Framework
         /// For a modified document, asks whether to save it: Yes saves (false if that fails or
         /// is cancelled), No goes on without saving, Cancel gives false.
         /// </summary>
-        public bool SaveModifiedDocWithPrompt(DocModel model)
+        public virtual bool SaveModifiedDocWithPrompt(DocModel model)
         {
             if (model == null || !model.Dirty)
                 return true;

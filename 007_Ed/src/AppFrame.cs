@@ -224,8 +224,12 @@ namespace Ed
 					components.Dispose();
 				}
 			}
-			// Runs on both dispose paths, before the base class releases the form.
-			SaveWindowState();
+			// Only on an explicit Dispose: from the finalizer (a failed start ending in
+			// Environment.Exit) the registry can no longer be written under Mono.
+			if (disposing)
+			{
+				SaveWindowState();
+			}
 			base.Dispose(disposing);
 		}
 
@@ -365,7 +369,6 @@ namespace Ed
 			_toolsMenuItem.Name = "_toolsMenuItem";
 			_toolsMenuItem.Size = new System.Drawing.Size(48, 20);
 			_toolsMenuItem.Text = "&Tools";
-			_toolsMenuItem.Visible = false;
 			// 
 			// _optionsMenuItem
 			// 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Valvavel.Windows.Framework;
+using Valvavel.Editors.Librarian;
 
 namespace Ed
 {
@@ -36,6 +37,19 @@ namespace Ed
             // _okBtn and _cancelBtn come from DialogBase, and its constructor has already run, so
             // InitializeComponent only moves them.
             InitializeComponent();
+            _localLibRootTextBox.Text = LibrarianModel.LocalLibraryRoot;
+        }
+
+        /// <summary>
+        /// OK keeps the root as the user's setting; Cancel leaves it.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (DialogResult == DialogResult.OK && _localLibRootTextBox.Text != LibrarianModel.LocalLibraryRoot)
+            {
+                LibrarianModel.LocalLibraryRoot = _localLibRootTextBox.Text;
+            }
         }
 
         #endregion

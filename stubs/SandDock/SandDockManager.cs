@@ -67,9 +67,14 @@ namespace TD.SandDock
             if (pane == null)
             {
                 if (size <= 0)
-                    size = (location == ContainerDockLocation.Left || location == ContainerDockLocation.Right)
-                        ? control.Width + DockPane.GripSize
-                        : control.Height + DockPane.GripSize + DockPane.CaptionHeight;
+                {
+                    // A window that has no size of its own yet (a bare ContainerControl is 0 x 0) gets the default.
+                    bool sideways = location == ContainerDockLocation.Left || location == ContainerDockLocation.Right;
+                    int extent = sideways ? control.Width : control.Height;
+                    if (extent <= 0)
+                        extent = DockPane.DefaultContentSize;
+                    size = sideways ? extent + DockPane.GripSize : extent + DockPane.GripSize + DockPane.CaptionHeight;
+                }
                 pane = new DockPane(this, location, Math.Max(DockPane.MinSize, size));
                 _panes.Add(pane);
                 PlacePane(pane);
@@ -242,6 +247,7 @@ namespace TD.SandDock
             internal const int GripSize = 5;
             internal const int CaptionHeight = 20;
             internal const int MinSize = 40;
+            internal const int DefaultContentSize = 250;
 
             private readonly SandDockManager _manager;
             private readonly Panel _content = new Panel();

@@ -1,7 +1,5 @@
-// DRAFT (helper F, issue 21): not compiled yet (the first test cannot tell a restored library from the default one, both dock Right; the second checks the unreadable-string path) -- 003/004 do not build and Valvavel.Comm's CommManager
-// is not written yet. Rename to .cs once 004 builds; needs ProjectReferences 001,002,003,004,005,006,
-// stubs/SandDock, stubs/Midi. The unit comes from the stand-in MIDI layer (VALVAVEL_UNITS) and is
-// joined the way App.Init/EnumerateDevices/CreateDeviceDocManager join it.
+// Issue 21: the layout save/restore round trip through DevicePane's own code. The unit comes from the
+// stand-in MIDI layer and is joined the way App.Init/EnumerateDevices/CreateDeviceDocManager join it.
 using System;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -12,15 +10,23 @@ using Valvavel.Editors;
 using Valvavel.Editors.Librarian;
 using Valvavel.Editors.Preset;
 using Valvavel.Editors.Preset.RP;
+using Valvavel.Midi;
 using Valvavel.Windows.Framework;
 using Xunit;
 
-public class DockLayoutTests
+[Collection("MidiSystem")]
+public class DockLayoutTests : IDisposable
 {
-    static XDocViewManager OpenUnit(Form form)
+    CommManager comm;
+
+    // DevicePane measures its recent-file list with the first open form, so the test's form is shown;
+    // the library view's icons are those App sets at start.
+    XDocViewManager OpenUnit(Form form)
     {
-        Environment.SetEnvironmentVariable("VALVAVEL_UNITS", "RP500");
-        CommManager comm = new CommManager(DigiComm.CreatePorts(new[] { "VelmeVik RP" }), form);
+        form.Show();
+        EditorConfiguration.PresetIcon = EditorConfiguration.BankClosedIcon = EditorConfiguration.BankOpenIcon = new System.Drawing.Bitmap(16, 16);
+        MidiSystem.Configure("RP500");
+        comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), form);
         PhysicalDeviceInfo info = comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))[0];
         XDevice device = XDeviceFactory.CreatePhysicalDevice(info, comm).VirtualDevices[0];
         LibrarianModel library = new LibrarianModel();
@@ -31,6 +37,12 @@ public class DockLayoutTests
         library.Initialize(manager);
         manager.MruManager = new MruFileManager("DeviceTypeTest\\MRU");
         return manager;
+    }
+
+    public void Dispose()
+    {
+        if (comm != null) comm.Dispose();
+        MidiSystem.Configure(null);
     }
 
     static void StoreLayout(XDocViewManager manager, string layout)

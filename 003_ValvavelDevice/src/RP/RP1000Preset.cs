@@ -1454,9 +1454,8 @@ namespace Valvavel.Device.RP
         public override void SetPreConversionDefaults()
         {
             // This indexer throws or misbehaves if no param is registered at this exact ID and
-            // position, so the pair must match an address added to Params. The same applies to
-            // every write below.
-            this.Params[new ParamAddress((ParamID)0x0C87, EQAPosition)].RawValue = 12;
+            // position, so each pair below must match an address added to Params. (This EQ has no
+            // presence param, so none is set.)
 
             // This rebuilds the address of "Volume Pre FX", not "Volume Post FX" or "Preset
             // Level". All three share ID 0x0A42 and differ only in position, so the position is

@@ -16,7 +16,7 @@ namespace Valvavel.Device.RP
     /// addresses added here.
     /// </summary>
     public RP155Preset()
-      : base (0x8e, 0x0a, "http://www.digitech.com/xml/preset")
+      : base (0x8e, 0x0a, "http://www.velmevik.com/xml/preset")
     {
       #region param definitions
 

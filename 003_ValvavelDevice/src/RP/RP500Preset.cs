@@ -486,186 +486,186 @@ namespace Valvavel.Device.RP
             #endregion
 
             #region コーラスなどエフェクト
-            Param chsEnable = new Param(new ParamAddress(ParamID.Ch_Enable, ModPitchPrePosition), "Chorus/FX Enable", offOnConverter);
+            Param chsEnable = new Param(new ParamAddress(ParamID.Ch_Enable, ModPitchPostPosition), "Chorus/FX Enable", offOnConverter);
             Params.AddParam(chsEnable);
 
-            ComplexParam chsPos = new ComplexParam(new ParamAddress(ParamID.Ch_Position, ModPitchPrePosition),
+            ComplexParam chsPos = new ComplexParam(new ParamAddress(ParamID.Ch_Position, ModPitchPostPosition),
                                                    "Chorus/FX Position",
                                                    fxPosConverter);
             Params.AddParam(chsPos);
 
-            Param chsSpeed = new Param(new ParamAddress(ParamID.Ch_Speed, ModPitchPrePosition), "Chorus Speed", param100Converter);
+            Param chsSpeed = new Param(new ParamAddress(ParamID.Ch_Speed, ModPitchPostPosition), "Chorus Speed", param100Converter);
             Params.AddParam(chsSpeed);
 
-            Param chsDepth = new Param(new ParamAddress(ParamID.Ch_Depth, ModPitchPrePosition), "Chorus Depth", param100Converter);
+            Param chsDepth = new Param(new ParamAddress(ParamID.Ch_Depth, ModPitchPostPosition), "Chorus Depth", param100Converter);
             Params.AddParam(chsDepth);
 
-            Param chsWaveform = new Param(new ParamAddress(ParamID.Ch_Waveform, ModPitchPrePosition), "Chorus Waveform", triSquareWaveConverter);
+            Param chsWaveform = new Param(new ParamAddress(ParamID.Ch_Waveform, ModPitchPostPosition), "Chorus Waveform", triSquareWaveConverter);
             Params.AddParam(chsWaveform);
 
-            Param chsLevel = new Param(new ParamAddress(ParamID.Ch_OutputLevel, ModPitchPrePosition), "Chorus Level", param100Converter);
+            Param chsLevel = new Param(new ParamAddress(ParamID.Ch_OutputLevel, ModPitchPostPosition), "Chorus Level", param100Converter);
             Params.AddParam(chsLevel);
 
-            Param chsWidth = new Param(new ParamAddress(ParamID.Ch_Width, ModPitchPrePosition), "Chorus Width", param100Converter);
+            Param chsWidth = new Param(new ParamAddress(ParamID.Ch_Width, ModPitchPostPosition), "Chorus Width", param100Converter);
             Params.AddParam(chsWidth);
 
-            Param chsIntensity = new Param(new ParamAddress(ParamID.Ch_Intensity, ModPitchPrePosition), "Chorus Intensity", param100Converter);
+            Param chsIntensity = new Param(new ParamAddress(ParamID.Ch_Intensity, ModPitchPostPosition), "Chorus Intensity", param100Converter);
             Params.AddParam(chsIntensity);
 
 
-            Param flgSpeed = new Param(new ParamAddress(ParamID.Fl_Speed, ModPitchPrePosition), "Flanger Speed", param100Converter);
+            Param flgSpeed = new Param(new ParamAddress(ParamID.Fl_Speed, ModPitchPostPosition), "Flanger Speed", param100Converter);
             Params.AddParam(flgSpeed);
 
-            Param flgDepth = new Param(new ParamAddress(ParamID.Fl_Depth, ModPitchPrePosition), "Flanger Depth", param100Converter);
+            Param flgDepth = new Param(new ParamAddress(ParamID.Fl_Depth, ModPitchPostPosition), "Flanger Depth", param100Converter);
             Params.AddParam(flgDepth);
 
-            Param flgRegen = new Param(new ParamAddress(ParamID.Fl_Regen, ModPitchPrePosition), "Flanger Regen", param100Converter);
+            Param flgRegen = new Param(new ParamAddress(ParamID.Fl_Regen, ModPitchPostPosition), "Flanger Regen", param100Converter);
             Params.AddParam(flgRegen);
 
-            Param flgWaveform = new Param(new ParamAddress(ParamID.Fl_Waveform, ModPitchPrePosition), "Flanger Waveform", triSquareWaveConverter);
+            Param flgWaveform = new Param(new ParamAddress(ParamID.Fl_Waveform, ModPitchPostPosition), "Flanger Waveform", triSquareWaveConverter);
             Params.AddParam(flgWaveform);
 
-            Param flgLevel = new Param(new ParamAddress(ParamID.Fl_Level, ModPitchPrePosition), "Flanger Level", param100Converter);
+            Param flgLevel = new Param(new ParamAddress(ParamID.Fl_Level, ModPitchPostPosition), "Flanger Level", param100Converter);
             Params.AddParam(flgLevel);
 
-            Param flgWidth = new Param(new ParamAddress(ParamID.Fl_Width, ModPitchPrePosition), "Flanger Width", param100Converter);
+            Param flgWidth = new Param(new ParamAddress(ParamID.Fl_Width, ModPitchPostPosition), "Flanger Width", param100Converter);
             Params.AddParam(flgWidth);
 
-            Param flgColor = new Param(new ParamAddress(ParamID.Fl_Color, ModPitchPrePosition), "Flanger Color", param100Converter);
+            Param flgColor = new Param(new ParamAddress(ParamID.Fl_Color, ModPitchPostPosition), "Flanger Color", param100Converter);
             Params.AddParam(flgColor);
 
-            Param flgManual = new Param(new ParamAddress(ParamID.Fl_Manual, ModPitchPrePosition), "Flanger Manual", param100Converter);
+            Param flgManual = new Param(new ParamAddress(ParamID.Fl_Manual, ModPitchPostPosition), "Flanger Manual", param100Converter);
             Params.AddParam(flgManual);
 
-            Param flgRate = new Param(new ParamAddress(ParamID.Fl_Rate, ModPitchPrePosition), "Flanger Rate", param100Converter);
+            Param flgRate = new Param(new ParamAddress(ParamID.Fl_Rate, ModPitchPostPosition), "Flanger Rate", param100Converter);
             Params.AddParam(flgRate);
 
-            Param flgRange = new Param(new ParamAddress(ParamID.Fl_Range, ModPitchPrePosition), "Flanger Range", param100Converter);
+            Param flgRange = new Param(new ParamAddress(ParamID.Fl_Range, ModPitchPostPosition), "Flanger Range", param100Converter);
             Params.AddParam(flgRange);
 
-            Param flgEnhance = new Param(new ParamAddress(ParamID.Fl_Enhance, ModPitchPrePosition), "Flanger Enhance", param100Converter);
+            Param flgEnhance = new Param(new ParamAddress(ParamID.Fl_Enhance, ModPitchPostPosition), "Flanger Enhance", param100Converter);
             Params.AddParam(flgEnhance);
 
-            Param flgHarmonics = new Param(new ParamAddress(ParamID.Fl_Harmonics, ModPitchPrePosition), "Flanger Harmonics", evenOddConverter);
+            Param flgHarmonics = new Param(new ParamAddress(ParamID.Fl_Harmonics, ModPitchPostPosition), "Flanger Harmonics", evenOddConverter);
             Params.AddParam(flgHarmonics);
 
-            Param trgFlgSpeed = new Param(new ParamAddress(ParamID.TrigFlg_Speed, ModPitchPrePosition), "Trig Flanger Speed", param100Converter);
+            Param trgFlgSpeed = new Param(new ParamAddress(ParamID.TrigFlg_Speed, ModPitchPostPosition), "Trig Flanger Speed", param100Converter);
             Params.AddParam(trgFlgSpeed);
 
-            Param trgFlgSens = new Param(new ParamAddress(ParamID.TrigFlg_Sens, ModPitchPrePosition), "Trig Flanger Sens", param100Converter);
+            Param trgFlgSens = new Param(new ParamAddress(ParamID.TrigFlg_Sens, ModPitchPostPosition), "Trig Flanger Sens", param100Converter);
             Params.AddParam(trgFlgSens);
 
-            Param trgFlgLfoStart = new Param(new ParamAddress(ParamID.TrigFlg_LfoStart, ModPitchPrePosition), "Trig Flanger Lfo Start", param100Converter);
+            Param trgFlgLfoStart = new Param(new ParamAddress(ParamID.TrigFlg_LfoStart, ModPitchPostPosition), "Trig Flanger Lfo Start", param100Converter);
             Params.AddParam(trgFlgLfoStart);
 
-            Param trgFlgLevel = new Param(new ParamAddress(ParamID.TrigFlg_Level, ModPitchPrePosition), "Trig Flanger Level", param100Converter);
+            Param trgFlgLevel = new Param(new ParamAddress(ParamID.TrigFlg_Level, ModPitchPostPosition), "Trig Flanger Level", param100Converter);
             Params.AddParam(trgFlgLevel);
 
 
-            Param trgPhsSpeed = new Param(new ParamAddress(ParamID.TrigPhs_Speed, ModPitchPrePosition), "Trig Phaser Speed", param100Converter);
+            Param trgPhsSpeed = new Param(new ParamAddress(ParamID.TrigPhs_Speed, ModPitchPostPosition), "Trig Phaser Speed", param100Converter);
             Params.AddParam(trgPhsSpeed);
 
-            Param trgPhsSens = new Param(new ParamAddress(ParamID.TrigPhs_Sens, ModPitchPrePosition), "Trig Phaser Sens", param100Converter);
+            Param trgPhsSens = new Param(new ParamAddress(ParamID.TrigPhs_Sens, ModPitchPostPosition), "Trig Phaser Sens", param100Converter);
             Params.AddParam(trgPhsSens);
 
-            Param trgPhsLfoStart = new Param(new ParamAddress(ParamID.TrigPhs_LfoStart, ModPitchPrePosition), "Trig Phaser Lfo Start", param100Converter);
+            Param trgPhsLfoStart = new Param(new ParamAddress(ParamID.TrigPhs_LfoStart, ModPitchPostPosition), "Trig Phaser Lfo Start", param100Converter);
             Params.AddParam(trgPhsLfoStart);
 
-            Param trgPhsLevel = new Param(new ParamAddress(ParamID.TrigPhs_Level, ModPitchPrePosition), "Trig Phaser Level", param100Converter);
+            Param trgPhsLevel = new Param(new ParamAddress(ParamID.TrigPhs_Level, ModPitchPostPosition), "Trig Phaser Level", param100Converter);
             Params.AddParam(trgPhsLevel);
 
 
-            Param phsSpeed = new Param(new ParamAddress(ParamID.Ph_Speed, ModPitchPrePosition), "Phaser Speed", param100Converter);
+            Param phsSpeed = new Param(new ParamAddress(ParamID.Ph_Speed, ModPitchPostPosition), "Phaser Speed", param100Converter);
             Params.AddParam(phsSpeed);
 
-            Param phsDepth = new Param(new ParamAddress(ParamID.Ph_Depth, ModPitchPrePosition), "Phaser Depth", param100Converter);
+            Param phsDepth = new Param(new ParamAddress(ParamID.Ph_Depth, ModPitchPostPosition), "Phaser Depth", param100Converter);
             Params.AddParam(phsDepth);
 
-            Param phsRegen = new Param(new ParamAddress(ParamID.Ph_Regen, ModPitchPrePosition), "Phaser Regen", param100Converter);
+            Param phsRegen = new Param(new ParamAddress(ParamID.Ph_Regen, ModPitchPostPosition), "Phaser Regen", param100Converter);
             Params.AddParam(phsRegen);
 
-            Param phsWaveform = new Param(new ParamAddress(ParamID.Ph_Waveform, ModPitchPrePosition), "Phaser Waveform", triSquareWaveConverter);
+            Param phsWaveform = new Param(new ParamAddress(ParamID.Ph_Waveform, ModPitchPostPosition), "Phaser Waveform", triSquareWaveConverter);
             Params.AddParam(phsWaveform);
 
-            Param phsLevel = new Param(new ParamAddress(ParamID.Ph_Level, ModPitchPrePosition), "Phaser Level", param100Converter);
+            Param phsLevel = new Param(new ParamAddress(ParamID.Ph_Level, ModPitchPostPosition), "Phaser Level", param100Converter);
             Params.AddParam(phsLevel);
 
-            Param phsColor = new Param(new ParamAddress(ParamID.Ph_Color, ModPitchPrePosition), "Phaser Color", offOnConverter);
+            Param phsColor = new Param(new ParamAddress(ParamID.Ph_Color, ModPitchPostPosition), "Phaser Color", offOnConverter);
             Params.AddParam(phsColor);
 
             // Intensity has only four steps, 1 to 4.
-            Param phsIntensity = new Param(new ParamAddress(ParamID.Ph_Intensity, ModPitchPrePosition), "Phaser Intensity", new ValuePrmConverter(1.0f, 4.0f, 1.0f));
+            Param phsIntensity = new Param(new ParamAddress(ParamID.Ph_Intensity, ModPitchPostPosition), "Phaser Intensity", new ValuePrmConverter(1.0f, 4.0f, 1.0f));
             Params.AddParam(phsIntensity);
 
-            Param phsRate = new Param(new ParamAddress(ParamID.Ph_Rate, ModPitchPrePosition), "Phaser Rate", param100Converter);
+            Param phsRate = new Param(new ParamAddress(ParamID.Ph_Rate, ModPitchPostPosition), "Phaser Rate", param100Converter);
             Params.AddParam(phsRate);
 
 
-            Param trmSpeed = new Param(new ParamAddress(ParamID.Trm_Speed, ModPitchPrePosition), "Tremolo Speed", param100Converter);
+            Param trmSpeed = new Param(new ParamAddress(ParamID.Trm_Speed, ModPitchPostPosition), "Tremolo Speed", param100Converter);
             Params.AddParam(trmSpeed);
 
-            Param trmDepth = new Param(new ParamAddress(ParamID.Trm_Depth, ModPitchPrePosition), "Tremolo Depth", param100Converter);
+            Param trmDepth = new Param(new ParamAddress(ParamID.Trm_Depth, ModPitchPostPosition), "Tremolo Depth", param100Converter);
             Params.AddParam(trmDepth);
 
-            Param trmWaveform = new Param(new ParamAddress(ParamID.Trm_Waveform, ModPitchPrePosition), "Tremolo Waveform", triSquareWaveConverter);
+            Param trmWaveform = new Param(new ParamAddress(ParamID.Trm_Waveform, ModPitchPostPosition), "Tremolo Waveform", triSquareWaveConverter);
             Params.AddParam(trmWaveform);
 
 
-            Param panSpeed = new Param(new ParamAddress(ParamID.Pan_Speed, ModPitchPrePosition), "Panner Speed", param100Converter);
+            Param panSpeed = new Param(new ParamAddress(ParamID.Pan_Speed, ModPitchPostPosition), "Panner Speed", param100Converter);
             Params.AddParam(panSpeed);
 
-            Param panDepth = new Param(new ParamAddress(ParamID.Pan_Depth, ModPitchPrePosition), "Panner Depth", param100Converter);
+            Param panDepth = new Param(new ParamAddress(ParamID.Pan_Depth, ModPitchPostPosition), "Panner Depth", param100Converter);
             Params.AddParam(panDepth);
 
-            Param panWaveform = new Param(new ParamAddress(ParamID.Pan_Waveform, ModPitchPrePosition), "Panner Waveform", triSquareWaveConverter);
+            Param panWaveform = new Param(new ParamAddress(ParamID.Pan_Waveform, ModPitchPostPosition), "Panner Waveform", triSquareWaveConverter);
             Params.AddParam(panWaveform);
 
 
-            Param stkAttack = new Param(new ParamAddress(ParamID.Stk_Attack, ModPitchPrePosition), "SynthTalk Attack", param100Converter);
+            Param stkAttack = new Param(new ParamAddress(ParamID.Stk_Attack, ModPitchPostPosition), "SynthTalk Attack", param100Converter);
             Params.AddParam(stkAttack);
 
-            Param stkRelease = new Param(new ParamAddress(ParamID.Stk_Release, ModPitchPrePosition), "SynthTalk Release", param100Converter);
+            Param stkRelease = new Param(new ParamAddress(ParamID.Stk_Release, ModPitchPostPosition), "SynthTalk Release", param100Converter);
             Params.AddParam(stkRelease);
 
-            Param stkSens = new Param(new ParamAddress(ParamID.Stk_Sens, ModPitchPrePosition), "SynthTalk Sens", param100Converter);
+            Param stkSens = new Param(new ParamAddress(ParamID.Stk_Sens, ModPitchPostPosition), "SynthTalk Sens", param100Converter);
             Params.AddParam(stkSens);
 
-            Param stkBrightness = new Param(new ParamAddress(ParamID.Stk_Brightness, ModPitchPrePosition), "SynthTalk Vox", param100Converter);
+            Param stkBrightness = new Param(new ParamAddress(ParamID.Stk_Brightness, ModPitchPostPosition), "SynthTalk Vox", param100Converter);
             Params.AddParam(stkBrightness);
 
-            Param stkBalance = new Param(new ParamAddress(ParamID.Stk_Balance, ModPitchPrePosition), "SynthTalk Balance", balanceConverter);
+            Param stkBalance = new Param(new ParamAddress(ParamID.Stk_Balance, ModPitchPostPosition), "SynthTalk Balance", balanceConverter);
             Params.AddParam(stkBalance);
 
 
-            Param vibSpeed = new Param(new ParamAddress(ParamID.Vib_Speed, ModPitchPrePosition), "Vibrato Speed", param100Converter);
+            Param vibSpeed = new Param(new ParamAddress(ParamID.Vib_Speed, ModPitchPostPosition), "Vibrato Speed", param100Converter);
             Params.AddParam(vibSpeed);
 
-            Param vibDepth = new Param(new ParamAddress(ParamID.Vib_Depth, ModPitchPrePosition), "Vibrato Depth", param100Converter);
+            Param vibDepth = new Param(new ParamAddress(ParamID.Vib_Depth, ModPitchPostPosition), "Vibrato Depth", param100Converter);
             Params.AddParam(vibDepth);
 
 
-            Param vpnSpeed = new Param(new ParamAddress(ParamID.VPan_Speed, ModPitchPrePosition), "VibroPan Speed", param100Converter);
+            Param vpnSpeed = new Param(new ParamAddress(ParamID.VPan_Speed, ModPitchPostPosition), "VibroPan Speed", param100Converter);
             Params.AddParam(vpnSpeed);
 
-            Param vpnDepth = new Param(new ParamAddress(ParamID.VPan_Depth, ModPitchPrePosition), "VibroPan Depth", param100Converter);
+            Param vpnDepth = new Param(new ParamAddress(ParamID.VPan_Depth, ModPitchPostPosition), "VibroPan Depth", param100Converter);
             Params.AddParam(vpnDepth);
 
-            Param vpnWeight = new Param(new ParamAddress(ParamID.VPan_Weight, ModPitchPrePosition), "VibroPan Vibro/Pan", param100Converter);
+            Param vpnWeight = new Param(new ParamAddress(ParamID.VPan_Weight, ModPitchPostPosition), "VibroPan Vibro/Pan", param100Converter);
             Params.AddParam(vpnWeight);
 
-            Param vpnWaveform = new Param(new ParamAddress(ParamID.VPan_Waveform, ModPitchPrePosition), "VibroPan Waveform", triSquareWaveConverter);
+            Param vpnWaveform = new Param(new ParamAddress(ParamID.VPan_Waveform, ModPitchPostPosition), "VibroPan Waveform", triSquareWaveConverter);
             Params.AddParam(vpnWaveform);
 
-            Param rotSpeed = new Param(new ParamAddress(ParamID.Rot_Speed, ModPitchPrePosition), "Rotary Speed", param100Converter);
+            Param rotSpeed = new Param(new ParamAddress(ParamID.Rot_Speed, ModPitchPostPosition), "Rotary Speed", param100Converter);
             Params.AddParam(rotSpeed);
 
-            Param rotIntensity = new Param(new ParamAddress(ParamID.Rot_Intensity, ModPitchPrePosition), "Rotary Intensity", param100Converter);
+            Param rotIntensity = new Param(new ParamAddress(ParamID.Rot_Intensity, ModPitchPostPosition), "Rotary Intensity", param100Converter);
             Params.AddParam(rotIntensity);
 
-            Param rotDoppler = new Param(new ParamAddress(ParamID.Rot_Doppler, ModPitchPrePosition), "Rotary Doppler", param100Converter);
+            Param rotDoppler = new Param(new ParamAddress(ParamID.Rot_Doppler, ModPitchPostPosition), "Rotary Doppler", param100Converter);
             Params.AddParam(rotDoppler);
 
-            Param rotCrossover = new Param(new ParamAddress(ParamID.Rot_Crossover, ModPitchPrePosition), "Rotary Crossover", param100Converter);
+            Param rotCrossover = new Param(new ParamAddress(ParamID.Rot_Crossover, ModPitchPostPosition), "Rotary Crossover", param100Converter);
             Params.AddParam(rotCrossover);
 
             ParamConverter envFreqConverter = new ValuePrmConverter(200, 990, 10, "Hz");
@@ -674,127 +674,127 @@ namespace Valvavel.Device.RP
             ParamConverter envFreqHighConverter = new ValuePrmConverter(envFreqConverter.RangeMax + 1, 1, 1.5f, 0.01f, "F2", "", "kHz", "");
 
 
-            Param unoSpeed = new Param(new ParamAddress(ParamID.Uno_PedalSpeed, ModPitchPrePosition), "Unovibe Pedal Speed", param100Converter);
+            Param unoSpeed = new Param(new ParamAddress(ParamID.Uno_PedalSpeed, ModPitchPostPosition), "Unovibe Pedal Speed", param100Converter);
             Params.AddParam(unoSpeed);
 
-            Param unoIntensity = new Param(new ParamAddress(ParamID.Uno_Intensity, ModPitchPrePosition), "Unovibe Intensity", param100Converter);
+            Param unoIntensity = new Param(new ParamAddress(ParamID.Uno_Intensity, ModPitchPostPosition), "Unovibe Intensity", param100Converter);
             Params.AddParam(unoIntensity);
 
             // The table starts at the Chorus value of Uno.ChorusVibrato, so the labels line up
             // with that enum from its Chorus member onward.
-            Param unoCVMode = new Param(new ParamAddress(ParamID.Uno_CVMode, ModPitchPrePosition), "Unovibe Chorus/Vibrato", new TablePrmConverter(
+            Param unoCVMode = new Param(new ParamAddress(ParamID.Uno_CVMode, ModPitchPostPosition), "Unovibe Chorus/Vibrato", new TablePrmConverter(
                                                         (int)Uno.ChorusVibrato.Chorus,  "Chorus", "Vibrato"));
             Params.AddParam(unoCVMode);
 
-            Param unoVolume = new Param(new ParamAddress(ParamID.Uno_Volume, ModPitchPrePosition), "Unovibe Volume", param100Converter);
+            Param unoVolume = new Param(new ParamAddress(ParamID.Uno_Volume, ModPitchPostPosition), "Unovibe Volume", param100Converter);
             Params.AddParam(unoVolume);
 
-            Param yavSpeed = new Param(new ParamAddress(ParamID.Yav_Speed, ModPitchPrePosition), "AutoYa Speed", param100Converter);
+            Param yavSpeed = new Param(new ParamAddress(ParamID.Yav_Speed, ModPitchPostPosition), "AutoYa Speed", param100Converter);
             Params.AddParam(yavSpeed);
 
-            Param yavRange = new Param(new ParamAddress(ParamID.Yav_Range, ModPitchPrePosition), "AutoYa Range", rotDividerConverter);
+            Param yavRange = new Param(new ParamAddress(ParamID.Yav_Range, ModPitchPostPosition), "AutoYa Range", rotDividerConverter);
             Params.AddParam(yavRange);
 
-            Param yavIntensity = new Param(new ParamAddress(ParamID.Yav_Intensity, ModPitchPrePosition), "AutoYa Intensity", param100Converter);
+            Param yavIntensity = new Param(new ParamAddress(ParamID.Yav_Intensity, ModPitchPostPosition), "AutoYa Intensity", param100Converter);
             Params.AddParam(yavIntensity);
 
-            Param yahPedal = new Param(new ParamAddress(ParamID.Yah_Pedal, ModPitchPrePosition), "YaYa Pedal", param100Converter);
+            Param yahPedal = new Param(new ParamAddress(ParamID.Yah_Pedal, ModPitchPostPosition), "YaYa Pedal", param100Converter);
             Params.AddParam(yahPedal);
 
-            Param yahRange = new Param(new ParamAddress(ParamID.Yah_Range, ModPitchPrePosition), "YaYa Range", rotDividerConverter);
+            Param yahRange = new Param(new ParamAddress(ParamID.Yah_Range, ModPitchPostPosition), "YaYa Range", rotDividerConverter);
             Params.AddParam(yahRange);
 
-            Param yahIntensity = new Param(new ParamAddress(ParamID.Yah_Intensity, ModPitchPrePosition), "YaYa Intensity", param100Converter);
+            Param yahIntensity = new Param(new ParamAddress(ParamID.Yah_Intensity, ModPitchPostPosition), "YaYa Intensity", param100Converter);
             Params.AddParam(yahIntensity);
 
 
-            Param envRange = new Param(new ParamAddress(ParamID.Env_Range, ModPitchPrePosition), "Envelope Range", param100Converter);
+            Param envRange = new Param(new ParamAddress(ParamID.Env_Range, ModPitchPostPosition), "Envelope Range", param100Converter);
             Params.AddParam(envRange);
 
-            Param envSens = new Param(new ParamAddress(ParamID.Env_Sens, ModPitchPrePosition), "Envelope Sensitivity", param100Converter);
+            Param envSens = new Param(new ParamAddress(ParamID.Env_Sens, ModPitchPostPosition), "Envelope Sensitivity", param100Converter);
             Params.AddParam(envSens);
 
-            Param envBlend = new Param(new ParamAddress(ParamID.Env_Blend, ModPitchPrePosition), "Envelope Blend", param100Converter);
+            Param envBlend = new Param(new ParamAddress(ParamID.Env_Blend, ModPitchPostPosition), "Envelope Blend", param100Converter);
             Params.AddParam(envBlend);
 
 
             // The labels are indexed from Whammy.Mode.Oct1Up, and their order has to follow the
             // enum order.
-            Param whmMode = new Param(new ParamAddress(ParamID.Whm_Mode, ModPitchPrePosition), "Whammy Amount", new TablePrmConverter((
+            Param whmMode = new Param(new ParamAddress(ParamID.Whm_Mode, ModPitchPostPosition), "Whammy Amount", new TablePrmConverter((
                                                         int)Whammy.Mode.Oct1Up, "OctUp", "2OctUp", "2ndDn", "Rv2nd", "4thDn", "OctDn", "2OctDn", "DivBmb", "M3>Ma3", "2ndMa3", "3rd4th", "4th5th", "5thOct", "HOctUp", "HOctDn", "OctU>D"));
             Params.AddParam(whmMode);
 
-            Param whmPedal = new Param(new ParamAddress(ParamID.Whm_Pedal, ModPitchPrePosition), "Whammy Pedal", param100Converter);
+            Param whmPedal = new Param(new ParamAddress(ParamID.Whm_Pedal, ModPitchPostPosition), "Whammy Pedal", param100Converter);
             Params.AddParam(whmPedal);
 
-            Param whmMix = new Param(new ParamAddress(ParamID.Whm_Mix, ModPitchPrePosition), "Whammy Mix", param100Converter);
+            Param whmMix = new Param(new ParamAddress(ParamID.Whm_Mix, ModPitchPostPosition), "Whammy Mix", param100Converter);
             Params.AddParam(whmMix);
 
-            ComplexParam modVar = new ComplexParam(new ParamAddress(ParamID.Mod_Var, ModPitchPrePosition), "Mod Pre/Post", fxPosConverter);
+            ComplexParam modVar = new ComplexParam(new ParamAddress(ParamID.Mod_Var, ModPitchPostPosition), "Mod Pre/Post", fxPosConverter);
             Params.AddParam(modVar);
 
             // The labels start at Harmony.Harmony.down7_0 and run from Oct Dn to Oct Up in enum
             // order.
-            Param hmnAmount= new Param(new ParamAddress(ParamID.Hmn_Amount, ModPitchPrePosition), "Harmony Amount", new TablePrmConverter((
+            Param hmnAmount= new Param(new ParamAddress(ParamID.Hmn_Amount, ModPitchPostPosition), "Harmony Amount", new TablePrmConverter((
                                                         int)Harmony.Harmony.down7_0, "Oct Dn", "7th Dn", "6th Dn", "5th Dn", "4th Dn", "3rd Dn", "2nd Dn", "2nd Up", "3rd Up", "4th Up", "5th Up", "6th Up", "7th Up", "Oct Up"));
             Params.AddParam(hmnAmount);
 
-            Param hmnScale = new Param(new ParamAddress(ParamID.Hmn_Scale, ModPitchPrePosition), "Harmony Scale", new TablePrmConverter((
+            Param hmnScale = new Param(new ParamAddress(ParamID.Hmn_Scale, ModPitchPostPosition), "Harmony Scale", new TablePrmConverter((
                                                         int)Harmony.Scale.Major, "Major", "Minor", "Dorian", "Mixlyd", "Lydian", "HMinor"));
             Params.AddParam(hmnScale);
 
             // The key labels start at Key.eFlat0. Some have a leading space so that single-letter
             // names line up with the two-letter ones.
-            Param hmnKey = new Param(new ParamAddress(ParamID.Hmn_Key, ModPitchPrePosition), "Harmony Key", new TablePrmConverter((
+            Param hmnKey = new Param(new ParamAddress(ParamID.Hmn_Key, ModPitchPostPosition), "Harmony Key", new TablePrmConverter((
                                                         int)Key.eFlat0, "E", " F", "Gb", " G", "Ab", " A", "Bb", " B", " C", "Db", " D", "Eb"));
             Params.AddParam(hmnKey);
 
-            Param hmnLevel = new Param(new ParamAddress(ParamID.Hmn_Level, ModPitchPrePosition), "Harmony Level", param100Converter);
+            Param hmnLevel = new Param(new ParamAddress(ParamID.Hmn_Level, ModPitchPostPosition), "Harmony Level", param100Converter);
             Params.AddParam(hmnLevel);
 
 
             // Detune runs ±24 cents, while pitch shift below runs ±24 semitones.
-            Param dtnAmount = new Param(new ParamAddress(ParamID.Dtn_Amount, ModPitchPrePosition), "Detune Amount", new ValuePrmConverter(-24, 24, 1, " cent"));
+            Param dtnAmount = new Param(new ParamAddress(ParamID.Dtn_Amount, ModPitchPostPosition), "Detune Amount", new ValuePrmConverter(-24, 24, 1, " cent"));
             Params.AddParam(dtnAmount);
 
-            Param dtnLevel = new Param(new ParamAddress(ParamID.Dtn_Level, ModPitchPrePosition), "Detune Level", param100Converter);
+            Param dtnLevel = new Param(new ParamAddress(ParamID.Dtn_Level, ModPitchPostPosition), "Detune Level", param100Converter);
             Params.AddParam(dtnLevel);
 
-            Param psmAmount = new Param(new ParamAddress(ParamID.Psm_Amount, ModPitchPrePosition), "Pitch Shift Amount", new ValuePrmConverter(-24, 24, 1, " semitones"));
+            Param psmAmount = new Param(new ParamAddress(ParamID.Psm_Amount, ModPitchPostPosition), "Pitch Shift Amount", new ValuePrmConverter(-24, 24, 1, " semitones"));
             Params.AddParam(psmAmount);
 
-            Param psmMix = new Param(new ParamAddress(ParamID.Psm_Mix, ModPitchPrePosition), "Pitch Shift Mix", param100Converter);
+            Param psmMix = new Param(new ParamAddress(ParamID.Psm_Mix, ModPitchPostPosition), "Pitch Shift Mix", param100Converter);
             Params.AddParam(psmMix);
 
 
 
-            Param octOct0 = new Param(new ParamAddress(ParamID.Oct_Oct0, ModPitchPrePosition), "Octaver Octave 1", param100Converter);
+            Param octOct0 = new Param(new ParamAddress(ParamID.Oct_Oct0, ModPitchPostPosition), "Octaver Octave 1", param100Converter);
             Params.AddParam(octOct0);
 
-            Param octOct1 = new Param(new ParamAddress(ParamID.Oct_Oct1, ModPitchPrePosition), "Octaver Octave 2", param100Converter);
+            Param octOct1 = new Param(new ParamAddress(ParamID.Oct_Oct1, ModPitchPostPosition), "Octaver Octave 2", param100Converter);
             Params.AddParam(octOct1);
 
-            Param octLevel = new Param(new ParamAddress(ParamID.Oct_Level, ModPitchPrePosition), "Octaver Dry Level", param100Converter);
+            Param octLevel = new Param(new ParamAddress(ParamID.Oct_Level, ModPitchPostPosition), "Octaver Dry Level", param100Converter);
             Params.AddParam(octLevel);
 
 
-            Param stpSpeed = new Param(new ParamAddress(ParamID.Stp_Speed, ModPitchPrePosition), "Step Filter Speed", param100Converter);
+            Param stpSpeed = new Param(new ParamAddress(ParamID.Stp_Speed, ModPitchPostPosition), "Step Filter Speed", param100Converter);
             Params.AddParam(stpSpeed);
 
-            Param stpIntensity = new Param(new ParamAddress(ParamID.Stp_Intensity, ModPitchPrePosition), "Step Filter Intensity", param100Converter);
+            Param stpIntensity = new Param(new ParamAddress(ParamID.Stp_Intensity, ModPitchPostPosition), "Step Filter Intensity", param100Converter);
             Params.AddParam(stpIntensity);
 
 
-            Param shSpeed = new Param(new ParamAddress(ParamID.Sh_Speed, ModPitchPrePosition), "Sample Hold Speed", param100Converter);
+            Param shSpeed = new Param(new ParamAddress(ParamID.Sh_Speed, ModPitchPostPosition), "Sample Hold Speed", param100Converter);
             Params.AddParam(shSpeed);
 
-            Param shIntensity = new Param(new ParamAddress(ParamID.Sh_Intensity, ModPitchPrePosition), "Sample Hold Intensity", param100Converter);
+            Param shIntensity = new Param(new ParamAddress(ParamID.Sh_Intensity, ModPitchPostPosition), "Sample Hold Intensity", param100Converter);
             Params.AddParam(shIntensity);
 
             // Every modulation type except Whammy lists chsPos first, so one stored pre/post
             // setting is shared across these types. Whammy lists modVar instead, which is a
             // separate address that uses the same pre/post converter.
-            MetaParam modType = new MetaParam(new ParamAddress(ParamID.Mod_Bank, ModPitchPrePosition), "Mod Type", new ComplexParamConverter(new ComplexParamItem[]
+            MetaParam modType = new MetaParam(new ParamAddress(ParamID.Mod_Bank, ModPitchPostPosition), "Mod Type", new ComplexParamConverter(new ComplexParamItem[]
                                                  {
                                                     new MetaParamItem(RP500ParamConvData.CHORUS_800, "CE Chorus", new ParamAddress[] {
                                                                                                                 chsPos.Address,
@@ -1530,10 +1530,10 @@ namespace Valvavel.Device.RP
             // 1, LFO 1, LFO 2 is what callers see.
             _userAssignParams = new ModifierAssignParam[] { pedal1Assign, lfo1Assign, lfo2Assign };
 
-            Param pedal2Min = new Param(new ParamAddress(ParamID.Pedal2_Min, WahPosition), "Wah Min", pitch24Converter);
+            Param pedal2Min = new Param(new ParamAddress(ParamID.Pedal2_Min, VSwitchExpPedalPosition), "Wah Min", pitch24Converter);
             Params.AddParam(pedal2Min);
 
-            Param pedal2Max = new Param(new ParamAddress(ParamID.Pedal2_Max, WahPosition), "Wah Min", pitch24Converter);
+            Param pedal2Max = new Param(new ParamAddress(ParamID.Pedal2_Max, VSwitchExpPedalPosition), "Wah Min", pitch24Converter);
             Params.AddParam(pedal2Max);
 
             ModifierAssignParamConverter pedal2Converter = new ModifierAssignParamConverter(new ComplexParamItem[]
@@ -1546,7 +1546,7 @@ namespace Valvavel.Device.RP
             // pedal2Max.
             _vswitchPedalAssignParams = new ModifierAssignParam[]
             {
-                new ModifierAssignParam(new ParamAddress(ParamID.Pedal2_Assign, WahPosition), "V-Switch Pedal Assign",
+                new ModifierAssignParam(new ParamAddress(ParamID.Pedal2_Assign, VSwitchExpPedalPosition), "V-Switch Pedal Assign",
                                                 pedal2Converter, pedal2Min, pedal2Max, Params)
             };
             Params.AddParam(_vswitchPedalAssignParams[0]);

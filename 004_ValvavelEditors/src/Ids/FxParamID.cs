@@ -7,9 +7,9 @@ namespace Valvavel.Editors.Preset
 {
     public static class FxParamID
     {
-        public const ParamID ModWhammAmount = (ParamID)0x2E8E;
-        public const ParamID ModWhammPedal = (ParamID)0x2E8F;
-        public const ParamID ModWhammLevel = (ParamID)0x2E90;
+        public const ParamID ModWhammAmount = ParamID.WhamAmount_1;
+        public const ParamID ModWhammPedal = ParamID.WhamPedal_0_99;
+        public const ParamID ModWhammLevel = ParamID.WhamMix_0_99;
         public const ParamID VrRange = ParamID.VOICE_DETUNE_RANGE;
         public const ParamID VrEdge = ParamID.VOICE_EDGE;
         public const ParamID FxLevel = ParamID.VOICE_MIX;

@@ -7,7 +7,8 @@ namespace Valvavel.Editors.Preset.GSP
 {
     public static class PageID
     {
-        public const byte Gsp1101Global = 0;
+        // Mod type, enable and pre/post sit in GSP1101Preset.ModPitchPostPosition.
+        public const byte Gsp1101Global = 14;
         public const byte Gsp1101Out = 18;
         public const byte Gsp1101Library = 26;
         public const byte Gsp1101Wah = 3;
@@ -23,6 +24,7 @@ namespace Valvavel.Editors.Preset.GSP
 
     public static class Gsp1101PresetType
     {
-        public const uint Parallel = 0x2F00;
+        // The Whammy mod type, the one with its own pre/post param (0x706) in GSP1101Preset.
+        public const uint Parallel = 0x540;
     }
 }

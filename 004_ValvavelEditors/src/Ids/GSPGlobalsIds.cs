@@ -16,6 +16,6 @@ namespace Valvavel.Editors.Globals.GSP
 
     public static class GSP1101ParamIDs
     {
-        public const ParamID SelectINx_Enum20 = (ParamID)0x2E85;
+        public const ParamID SelectINx_Enum20 = ParamID.GlobalControllerMap_1;
     }
 }

@@ -7,8 +7,8 @@ namespace Valvavel.Editors.Preset.Rpx.Mod
 {
     public static class FxItems
     {
-        public const ParamID Mod_YaYa_PedalDepth = ParamID.YaYaPedal_0_99;
-        public const ParamID Mod_YaYa_PedalPosition = (ParamID)0x2E87;
+        public const ParamID Mod_YaYa_PedalDepth = ParamID.YaYaDepth_1_99;
+        public const ParamID Mod_YaYa_PedalPosition = ParamID.YaYaPedal_0_99;
         public const ParamID Mod_YaYa_PedalRange = ParamID.YaYaRange_1_50;
         public const ParamID Mod_YaYa_Level = ParamID.YaYaMix_0_99;
     }
@@ -19,8 +19,8 @@ namespace Valvavel.Editors.Preset.Rpx.Mod
         {
             public const ParamID RK4_TREM_DEPTH = ParamID.TremDepth_0_99;
             public const ParamID RK4_TREM_SPEED = ParamID.TremSpeed_1_99;
-            public const ParamID RK4_PAN_DEPTH = (ParamID)0x2E8C;
-            public const ParamID RK4_PAN_SPEED = (ParamID)0x2E8D;
+            public const ParamID RK4_PAN_DEPTH = ParamID.PannerDepth_0_99;
+            public const ParamID RK4_PAN_SPEED = ParamID.PannerSpeed_1_99;
         }
     }
 

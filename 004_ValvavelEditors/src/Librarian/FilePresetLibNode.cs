@@ -57,6 +57,43 @@ namespace Valvavel.Editors.Librarian
 			return Valvavel.Device.Library.SourceNodeOps.Edit;
 		}
 
+		/// <summary>
+		/// Renames the file; a name typed without the preset extension gets it.
+		/// </summary>
+		public override string Name
+		{
+			get { return base.Name; }
+			set
+			{
+				if (!string.Equals(Path.GetExtension(value), "." + PresetFileExtension, StringComparison.OrdinalIgnoreCase))
+					value += "." + PresetFileExtension;
+
+				string oldFullPath = GetFullPath();
+				string newFullPath = Path.Combine(Path.GetDirectoryName(oldFullPath), value);
+				if (oldFullPath != newFullPath)
+					File.Move(oldFullPath, newFullPath);
+
+				base.Name = value;
+			}
+		}
+
+		/// <summary>The preset XML of the file, as device presets put it on the clipboard or drop it.</summary>
+		public override object GetNodeData()
+		{
+			return File.ReadAllText(GetFullPath());
+		}
+
+		/// <summary>A preset dropped or pasted on the file replaces its contents.</summary>
+		public override void SetNodeData(object data)
+		{
+			File.WriteAllText(GetFullPath(), (string)data);
+		}
+
+		public override string DataFormatName
+		{
+			get { return Root.PresetClipboardFormat; }
+		}
+
 		public override void Open()
 		{
 			base.Open();

@@ -12,16 +12,93 @@ namespace Valvavel.Editors.Librarian
 
 		public FolderLibNode(string folderName, string presetFileExtension)
 			: base(folderName, presetFileExtension)
-		{}
+		{
+			Nodes.NodeAdded += new EventHandler<Device.Library.LibNodeEventArgs>(Nodes_NodeAdded);
+		}
 
 		public override Valvavel.Device.Library.NodeType NodeType
 		{
 			get { return Device.Library.NodeType.Folder; }
 		}
 
+		/// <summary>
+		/// A file or folder dropped here is moved in (appended); a folder has no data to replace. One
+		/// already here, or one whose name is taken here, is refused.
+		/// </summary>
 		public override Valvavel.Device.Library.TargetNodeOps GetTargetNodeOps(Device.Library.LibNodeBase sourceNode)
 		{
-			return Device.Library.TargetNodeOps.File | Device.Library.TargetNodeOps.Folder;
+			if (sourceNode != null && (Nodes.Contains(sourceNode) || !(sourceNode is FileSystemLibNode)
+				|| File.Exists(Path.Combine(GetFullPath(), sourceNode.Name)) || Directory.Exists(Path.Combine(GetFullPath(), sourceNode.Name))))
+				return Device.Library.TargetNodeOps.None;
+			return Device.Library.TargetNodeOps.Folder;
+		}
+
+		/// <summary>
+		/// A node of this library appended here (a drop) still sits in its old folder: the file or
+		/// folder is moved on disk, and the node leaves the old folder.
+		/// </summary>
+		private void Nodes_NodeAdded(object sender, Device.Library.LibNodeEventArgs e)
+		{
+			FileSystemLibNode node = e.Node as FileSystemLibNode;
+			FolderLibNode oldFolder = node == null ? null : TopFolder.FindHolder(node, this);
+			if (oldFolder == null)
+				return;
+
+			string oldPath = Path.Combine(oldFolder.GetFullPath(), node.Name);
+			string newPath = Path.Combine(GetFullPath(), node.Name);
+			if (node is FolderLibNode)
+				Directory.Move(oldPath, newPath);
+			else
+				File.Move(oldPath, newPath);
+
+			// Removing it from the old folder clears its parent, so it is set here again.
+			oldFolder.Nodes.Remove(node);
+			Nodes[Nodes.IndexOf(node)] = node;
+		}
+
+		private FolderLibNode TopFolder
+		{
+			get
+			{
+				FolderLibNode top = this;
+				while (top.Parent is FolderLibNode)
+					top = (FolderLibNode)top.Parent;
+				return top;
+			}
+		}
+
+		private FolderLibNode FindHolder(Device.Library.LibNodeBase node, FolderLibNode except)
+		{
+			if (this != except && Nodes.Contains(node))
+				return this;
+			foreach (Device.Library.LibNodeBase child in Nodes)
+			{
+				FolderLibNode folder = child as FolderLibNode;
+				FolderLibNode holder = (folder == null || folder == node) ? null : folder.FindHolder(node, except);
+				if (holder != null)
+					return holder;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Lists a file or folder that appeared in this folder (the root's watcher reports it); a
+		/// folder is listed only when it holds presets, as in Populate.
+		/// </summary>
+		internal void AddFromDisk(string name)
+		{
+			string path = Path.Combine(GetFullPath(), name);
+			if (Directory.Exists(path))
+			{
+				FolderLibNode node = new FolderLibNode(name, PresetFileExtension);
+				node.Populate(new DirectoryInfo(path));
+				if (node.Nodes.Count > 0)
+					Nodes.Add(node);
+			}
+			else if (string.Equals(Path.GetExtension(name), "." + PresetFileExtension, StringComparison.OrdinalIgnoreCase))
+			{
+				Nodes.Add(new FilePresetLibNode(name, PresetFileExtension));
+			}
 		}
 
 		public override bool CanEditText

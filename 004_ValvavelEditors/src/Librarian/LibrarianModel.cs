@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Drawing.Design;
+using System.IO;
 using System.Windows.Forms;
 
 using System.Reflection;
@@ -30,6 +32,8 @@ namespace Valvavel.Editors.Librarian
 
 		LibNodeBase selectedNode;
 
+		string presetExtension;
+
 		#endregion
 
 		#region Constructors
@@ -50,6 +54,51 @@ namespace Valvavel.Editors.Librarian
 			this.docManager = docManager;
 			Nodes.Add(docManager.Device.LibraryNode);
 
+			// The Local branch lists the files of this extension under the Local Library Root.
+			this.presetExtension = extension;
+			Nodes.Add(CreateLocalBranchNode());
+			Properties.Settings.Default.PropertyChanged += new PropertyChangedEventHandler(Settings_PropertyChanged);
+		}
+
+		/// <summary>
+		/// The folder the Local branch shows (Tools > Options); by default a folder under the user's documents.
+		/// </summary>
+		public static string LocalLibraryRoot
+		{
+			get
+			{
+				string root = Properties.Settings.Default.LocalLibraryRoot;
+				if (string.IsNullOrEmpty(root))
+				{
+					root = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Ed Library");
+				}
+				return root;
+			}
+			set
+			{
+				Properties.Settings.Default.LocalLibraryRoot = value;
+				Properties.Settings.Default.Save();
+			}
+		}
+
+		private RootFolderLibNode CreateLocalBranchNode()
+		{
+			return new RootFolderLibNode("Local", Directory.CreateDirectory(LocalLibraryRoot), presetExtension);
+		}
+
+		/// <summary>
+		/// A new root replaces the Local branch and the tree is loaded again.
+		/// </summary>
+		private void Settings_PropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			if (e.PropertyName != "LocalLibraryRoot" || Nodes.Count <= LocalNodeIndex)
+				return;
+			Nodes[LocalNodeIndex].Dispose();
+			Nodes.Insert(LocalNodeIndex, CreateLocalBranchNode());
+			if (view != null && !((Control)view).IsDisposed)
+			{
+				view.Synchronize(null, false);
+			}
 		}
 
 		protected override void OnDescendentNodeSelected(LibNodeBase node)

@@ -795,14 +795,21 @@ namespace Valvavel.Editors.Librarian
 						{
 							// Dropping below the target takes the next slot: a target at index 3
 							// with insertAbove false gives 4. The model is moved first, then the
-							// clone is inserted at the same index in the tree.
+							// clone is inserted at the same index in the tree, where the original
+							// still stands; the model counts after taking the node out, so a node
+							// moved down lands one lower there.
 							int targetIndex = dropTargetNode.ModelNode.Index;
 							if (!insertAbove)
 							{
 								targetIndex ++;
 							}
+							int modelIndex = targetIndex;
+							if (dropNode.ModelNode.Parent == targetParent && dropNode.ModelNode.Index < targetIndex)
+							{
+								modelIndex --;
+							}
 							this.BeginUpdate();
-							targetParent.Nodes.Move(dropNode.ModelNode, targetIndex);
+							targetParent.Nodes.Move(dropNode.ModelNode, modelIndex);
 							dropTargetNode.Parent.Nodes.Insert(targetIndex, dropNode);
 					
 							this.UpdateNodeAndDescendants((LibTreeNode)dropTargetNode.Parent);

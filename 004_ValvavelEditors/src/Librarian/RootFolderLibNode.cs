@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using Valvavel.Device.Library;
 
 namespace Valvavel.Editors.Librarian
@@ -11,6 +12,8 @@ namespace Valvavel.Editors.Librarian
 		private FileSystemWatcher _fileWatcher;
 
 		private DirectoryInfo _dir;
+
+		private SynchronizationContext _context;
 
 		public RootFolderLibNode(string name, DirectoryInfo dir, string presetFileExtension) : base(name, presetFileExtension)
 		{
@@ -30,8 +33,9 @@ namespace Valvavel.Editors.Librarian
 				_basePath = "";
 			}
 
-			// With no SynchronizingObject set, watcher events arrive on thread-pool threads, not
-			// the UI thread.
+			// Watcher events arrive on thread-pool threads; they are handed to the thread that made
+			// this node (the UI thread), which owns the tree.
+			_context = SynchronizationContext.Current;
 			_fileWatcher = new FileSystemWatcher(dir.FullName);
 			_fileWatcher.IncludeSubdirectories = true;
 			// Only name changes are watched, so edits to file contents raise no events.
@@ -59,23 +63,73 @@ namespace Valvavel.Editors.Librarian
 
 		private void _fileWatcher_Created(object sender, FileSystemEventArgs e)
 		{
+			OnUiThread(delegate { AddPath(e.FullPath); });
 		}
 		
 		private void _fileWatcher_Deleted(object sender, FileSystemEventArgs e)
 		{
-			string relPath = StripBasePath(e.FullPath);
-			// A path with no matching node is ignored.
-			LibNodeBase node = this.FindDescendant(relPath);
-			if(node != null)
-			{
-				node.Dispose();
-			}
+			OnUiThread(delegate { RemovePath(e.FullPath); });
 		}
 		
 		private void _fileWatcher_Renamed(object sender, RenamedEventArgs e)
 		{
+			OnUiThread(delegate
+			{
+				RemovePath(e.OldFullPath);
+				AddPath(e.FullPath);
+			});
 		}
 		#endregion
+
+		private void OnUiThread(SendOrPostCallback work)
+		{
+			if (_context != null)
+				_context.Post(work, null);
+			else
+				work(null);
+		}
+
+		private void RemovePath(string fullPath)
+		{
+			string relPath = StripBasePath(fullPath);
+			// A path with no matching node is ignored.
+			LibNodeBase node = this.FindDescendant(relPath);
+			if(node != null && node != this)
+			{
+				node.Dispose();
+			}
+		}
+
+		/// <summary>
+		/// A path already listed (the librarian renamed or moved it itself) is left alone; a preset
+		/// in a folder not listed yet brings its folders in.
+		/// </summary>
+		private void AddPath(string fullPath)
+		{
+			string relPath = StripBasePath(fullPath);
+			if (this.FindDescendant(relPath) != null)
+				return;
+			string[] names = relPath.Split(new char[] { Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries);
+			FolderLibNode folder = this;
+			for (int i = 0; i < names.Length - 1; i++)
+			{
+				FolderLibNode child = folder.FindDescendant(names[i]) as FolderLibNode;
+				if (child == null)
+				{
+					folder.AddFromDisk(names[i]);
+					return;
+				}
+				folder = child;
+			}
+			folder.AddFromDisk(names[names.Length - 1]);
+		}
+
+		public override void Dispose()
+		{
+			_fileWatcher.EnableRaisingEvents = false;
+			_fileWatcher.Dispose();
+			base.Dispose();
+		}
 
 		public override NodeType NodeType
 		{

@@ -25,5 +25,20 @@ namespace Valvavel.Editors.Properties
 				return ( ( bool )( this["SoundCommunitySupport"] ) );
 			}
 		}
+		
+		[global::System.Configuration.UserScopedSettingAttribute()]
+		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+		[global::System.Configuration.DefaultSettingValueAttribute( "" )]
+		public string LocalLibraryRoot
+		{
+			get
+			{
+				return ( ( string )( this["LocalLibraryRoot"] ) );
+			}
+			set
+			{
+				this["LocalLibraryRoot"] = value;
+			}
+		}
 	}
 }

@@ -97,7 +97,7 @@ namespace Valvavel.Editors.Preset.GSP
             _ampEnableBtn.ConnectParam(_ampAEnableParam);
             _ampAEnableParam.ValueChanged += _ampAEnableParam_ValueChanged;
 
-            _ampATypeParam = prms.GetParam(new ParamAddress(ParamID.AmpType, 0x08));
+            _ampATypeParam = prms.GetParam(new ParamAddress(ParamID.AmpType_1, 0x08));
             _ampTypeCombo.ConnectParam(_ampATypeParam);
             // The amp type reports through RawValueSet, while the amp enable and mod type use
             // ValueChanged. Keep that event if the handler is moved or renamed.
@@ -114,7 +114,7 @@ namespace Valvavel.Editors.Preset.GSP
             // The four amp tone pots use the indexer and the single-param ConnectParam with true
             // as the second argument, unlike the array form used almost everywhere else.
             // Converting them to ConnectParams with an array drops that true argument.
-            _ampAGainPot.ConnectParam(prms[new ParamAddress(ParamID.AmpGain, 0x08)], true);
+            _ampAGainPot.ConnectParam(prms[new ParamAddress(ParamID.AmpGain_0_99, 0x08)], true);
             // Control names and param IDs do not line up one to one here: the bass pot is AmpLo,
             // the mid range pot is AmpLoMid and the treble pot is AmpHiMid. The binding goes by
             // ParamID, so renaming either side must keep this pairing.
@@ -143,7 +143,7 @@ namespace Valvavel.Editors.Preset.GSP
             _modTypeParam = prms.GetParam(new ParamAddress(ParamID.ModType, 0x0E));
             // Enable needs only its button binding, so it stays local. The type and both pre/post
             // params go into fields before anything below reads them.
-            var modEnableParam = prms.GetParam(new ParamAddress(ParamID.ModEnable, 0x0E));
+            var modEnableParam = prms.GetParam(new ParamAddress(ParamID.ModPitchEnable, 0x0E));
             _modPrePostParam = prms.GetParam(new ParamAddress(ParamID.ModPrePost, 0x0E));
             _whamPrePostParam = prms.GetParam(new ParamAddress(ParamID.WhamPrePost, 0x0E));
             _modTypeCombo.ConnectParam(_modTypeParam);

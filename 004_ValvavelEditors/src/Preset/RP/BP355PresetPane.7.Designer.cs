@@ -159,7 +159,7 @@ namespace Valvavel.Editors.Preset.RP
             _modEHFlangerRatePot.ConnectParams(flangerDigiRateParam);
 
             /// Ctrl for Modulator Trigger Analog Phaser
-            Param phaserTrigSpeedParam = prms.GetParam(new ParamAddress(ParamID.PHASER_SPEED, (byte)Instances.MODULATOR));
+            Param phaserTrigSpeedParam = prms.GetParam(new ParamAddress(ParamID.TriPhaserSpeed, (byte)Instances.MODULATOR));
             Param phaserTrigSensitivityParam = prms.GetParam(new ParamAddress(ParamID.PHASER_SENSITIVITY, (byte)Instances.MODULATOR));
             Param phaserTrigLFOStartParam = prms.GetParam(new ParamAddress(ParamID.PHASER_START, (byte)Instances.MODULATOR));
             Param phaserTrigLevelParam = prms.GetParam(new ParamAddress(ParamID.PHASER_LEVEL, (byte)Instances.MODULATOR));
@@ -224,8 +224,8 @@ namespace Valvavel.Editors.Preset.RP
             _modUnovibeVolumePot.ConnectParams(unoVibeVolumeParam);
             _modUnovibeChorusVibratoPot.ConnectParams(unoVibeChorusVibratoParam);
 
-            Param modTremoloSpeedParam = prms.GetParam(new ParamAddress(ParamID.TREMOLO_SPEED, (byte)Instances.MODULATOR));
-            Param modTremoloDepthParam = prms.GetParam(new ParamAddress(ParamID.TREMOLO_DEPTH, (byte)Instances.MODULATOR));
+            Param modTremoloSpeedParam = prms.GetParam(new ParamAddress(ParamID.TremoloSpeed, (byte)Instances.MODULATOR));
+            Param modTremoloDepthParam = prms.GetParam(new ParamAddress(ParamID.TremoloDepth, (byte)Instances.MODULATOR));
             Param modTremoloWaveform = prms.GetParam(new ParamAddress(ParamID.TREMOLO_WAVEFORM, (byte)Instances.MODULATOR));
 
             _modTremoloSpeedPot.ConnectParams(modTremoloSpeedParam);
@@ -241,14 +241,14 @@ namespace Valvavel.Editors.Preset.RP
             _modPannerDepthPot.ConnectParams(modPannerDepthParam);
             _modPannerWaveformPot.ConnectParams(modPannerWaveform);
 
-            Param modOptoTremoloSpeedParam = prms.GetParam(new ParamAddress(ParamID.TREMOLO_SPEED, (byte)Instances.MODULATOR));
-            Param modOptoTremoloDepthParam = prms.GetParam(new ParamAddress(ParamID.TREMOLO_DEPTH, (byte)Instances.MODULATOR));
+            Param modOptoTremoloSpeedParam = prms.GetParam(new ParamAddress(ParamID.TremoloSpeed, (byte)Instances.MODULATOR));
+            Param modOptoTremoloDepthParam = prms.GetParam(new ParamAddress(ParamID.TremoloDepth, (byte)Instances.MODULATOR));
             _modOptoTremoloDepthPot.ConnectParams(modOptoTremoloDepthParam);
             _modOptoTremoloSpeedPot.ConnectParams(modOptoTremoloSpeedParam);
 
 
-            Param modVibBiasSpeedParam = prms.GetParam(new ParamAddress(ParamID.TREMOLO_SPEED, (byte)Instances.MODULATOR));
-            Param modVibBiasDepthParam = prms.GetParam(new ParamAddress(ParamID.TREMOLO_DEPTH, (byte)Instances.MODULATOR));
+            Param modVibBiasSpeedParam = prms.GetParam(new ParamAddress(ParamID.TremoloSpeed, (byte)Instances.MODULATOR));
+            Param modVibBiasDepthParam = prms.GetParam(new ParamAddress(ParamID.TremoloDepth, (byte)Instances.MODULATOR));
             _modBiasTremoloDepthPot.ConnectParams(modVibBiasDepthParam);
             _modBiasTremoloSpeedPot.ConnectParams(modVibBiasSpeedParam);
 
@@ -458,8 +458,8 @@ namespace Valvavel.Editors.Preset.RP
             _reverbEMTPredelayPot.ConnectParams(reverbPredelayParam);
 
 
-            Param delayFeedBackParam = prms.GetParam(new ParamAddress(ParamID.DELAY_FEEDBACK, (byte)Instances.DELAY));
-            Param delayTimeParam = prms.GetParam(new ParamAddress(ParamID.DELAY_TIME, (byte)Instances.DELAY));
+            Param delayFeedBackParam = prms.GetParam(new ParamAddress(ParamID.DelayRepeats, (byte)Instances.DELAY));
+            Param delayTimeParam = prms.GetParam(new ParamAddress(ParamID.DelayTime, (byte)Instances.DELAY));
 
             _delayEnableBtn.ConnectParams(prms.GetParam(new ParamAddress(ParamID.DELAY_ENABLE, (byte)Instances.DELAY)));
             _delayTypeCmb.ConnectParams(prms.GetParam(new ParamAddress(ParamID.DELAY_TYPE, (byte)Instances.DELAY)));
@@ -495,7 +495,7 @@ namespace Valvavel.Editors.Preset.RP
             _delayDM2EchoPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.DELAY_FREQUENCY_SHIFT, (byte)Instances.DELAY)));
             _delayDM2IntensityPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.DELAY_MOD_DEPTH, (byte)Instances.DELAY)));
             _delayEchoplexTimePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.DELAY_TIME_COARSE, (byte)Instances.DELAY)));
-            _delayEchoplexRepeatsPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.DELAY_REPEATS, (byte)Instances.DELAY)));
+            _delayEchoplexRepeatsPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.Delay2Repeats, (byte)Instances.DELAY)));
             _delayEchoplexVolumePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.DELAY_VOLUME, (byte)Instances.DELAY)));
 
             Param gateTypeParam = prms.GetParam(new ParamAddress(ParamID.NOISE_GATE_TYPE, (byte)Instances.NOISEGATE));

@@ -60,7 +60,7 @@ namespace Valvavel.Editors.Preset.RP
 
             _eqATypeCmb.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqType, 24)));
 
-            _ampATypeParam = prms.GetParam(new ParamAddress(ParamID.AmpType, 8));
+            _ampATypeParam = prms.GetParam(new ParamAddress(ParamID.AmpType_1, 8));
             _ampACombo.ConnectParam(_ampATypeParam);
             // The amp type is watched through RawValueSet, not ValueChanged, unlike the amp
             // channel above.
@@ -73,11 +73,11 @@ namespace Valvavel.Editors.Preset.RP
             _ampALevelPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.AmpLevel, 8)));
             // Gain goes through the prms indexer and the two-argument ConnectParam overload,
             // unlike the neighbouring pots.
-            _ampAGainPot.ConnectParam(prms[new ParamAddress(ParamID.AmpGain, 8)], true);
+            _ampAGainPot.ConnectParam(prms[new ParamAddress(ParamID.AmpGain_0_99, 8)], true);
             _ampABassPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqBass, 24)));
             _ampAMidRangePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqMidLevel, 24)));
             _ampATreblePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqTreble, 24)));
-            _ampAMidFreqPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqMidFreq, 24)));
+            _ampAMidFreqPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EQMidFreq_300Hz_5kHz, 24)));
             _ampAPresencePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqPresence, 24)));
             _ampATrebFreqPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqTrebleFreq, 24)));
 
@@ -89,18 +89,18 @@ namespace Valvavel.Editors.Preset.RP
             _eqBEnable = prms.GetParam(new ParamAddress(ParamID.EqEnable, 25));
             _eqBEnableBtn.ConnectParams(_eqBEnable);
 
-            _ampBTypeParam = prms.GetParam(new ParamAddress(ParamID.AmpType, 10));
+            _ampBTypeParam = prms.GetParam(new ParamAddress(ParamID.AmpType_1, 10));
             _ampBCombo.ConnectParam(_ampBTypeParam);
             _ampBTypeParam.RawValueSet += new ParamSetEventHandler(ampBTypeChanged);
             // This is the same initial sync as channel A, applied to the channel B amp type.
             ampCabBTypeSync(_ampBTypeParam);
 
             _ampBLevelPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.AmpLevel, 10)));
-            _ampBGainPot.ConnectParam(prms[new ParamAddress(ParamID.AmpGain, 10)], true);
+            _ampBGainPot.ConnectParam(prms[new ParamAddress(ParamID.AmpGain_0_99, 10)], true);
             _ampBBassPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqBass, 25)));
             _ampBMidRangePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqMidLevel, 25)));
             _ampBTreblePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqTreble, 25)));
-            _ampBMidFreqPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqMidFreq, 25)));
+            _ampBMidFreqPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EQMidFreq_300Hz_5kHz, 25)));
             _eqBTypeCmb.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqType, 25)));
             _ampBPresncePot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqPresence, 25)));
             _ampBTrebFreqPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.EqTrebleFreq, 25)));
@@ -121,7 +121,7 @@ namespace Valvavel.Editors.Preset.RP
             _modTypeParams = new Param[] { prms.GetParam(new ParamAddress(ParamID.ModType, 14)) };
             // This is kept in a local because the signal-flow mod button further down binds to the
             // same enable param.
-            Param M_ModEnableParam = prms.GetParam(new ParamAddress(ParamID.ModEnable, 14));
+            Param M_ModEnableParam = prms.GetParam(new ParamAddress(ParamID.ModPitchEnable, 14));
             _modPrePost = new Param[] { prms.GetParam(new ParamAddress(ParamID.ModPosition, 14)) };
             // The whammy position is fetched from section 14, the same section as the modulation
             // params.
@@ -460,9 +460,9 @@ namespace Valvavel.Editors.Preset.RP
             delayPagedParams.ConnectParams(delayTypeParam);
             // Time, level and feedback are shared by the analog, digital, modulated, ping-pong and
             // tape pages. DM2 and Echoplex bind only their own params.
-            Param dP9delaytime = prms.GetParam(new ParamAddress(ParamID.DelayTime, 15));
+            Param dP9delaytime = prms.GetParam(new ParamAddress(ParamID.DelayTime_10m_5s, 15));
             Param dP9delayLevevl = prms.GetParam(new ParamAddress(ParamID.DelayLevel, 15));
-            Param dP9delayFeedback = prms.GetParam(new ParamAddress(ParamID.DelayFeedback, 15));
+            Param dP9delayFeedback = prms.GetParam(new ParamAddress(ParamID.DelayFeedback_0_RHold, 15));
 			Param dP9EchoTime = prms.GetParam(new ParamAddress(ParamID.EchoplexTime, 15));
 			Param echoplexRepeats = prms.GetParam(new ParamAddress(ParamID.EchoplexRepeats, 15));
 			Param echoplexVolume = prms.GetParam(new ParamAddress(ParamID.EchoplexVolume, 15));

@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using Ed;
+using Valvavel.Comm;
+using Valvavel.Editors;
+using Valvavel.Editors.Preset;
+using Valvavel.Midi;
+using Valvavel.Windows.Framework;
+using Xunit;
+
+/// <summary>
+/// Ed's start as App.Init runs it: ports, duplicate filter, discovery, per-unit UI, first documents.
+/// </summary>
+[Collection("MidiSystem")]
+public class AppStartTests : IDisposable
+{
+    private static readonly Type App = typeof(AppFrame).Assembly.GetType("Ed.App");
+    private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Static;
+    private AppFrame frame;
+
+    private static object Call(string method, params object[] args)
+    {
+        try { return App.GetMethod(method, Private).Invoke(null, args); }
+        catch (TargetInvocationException e) { throw e.InnerException; }
+    }
+
+    private static object Field(string name) { return App.GetField(name, Private).GetValue(null); }
+    private static void Field(string name, object value) { App.GetField(name, Private).SetValue(null, value); }
+
+    public void Dispose()
+    {
+        Splash.HideSplash();
+        if (frame != null) frame.Dispose();
+        if (Field("_deviceDocViewManagers") != null)
+            foreach (XDocViewManager m in (List<XDocViewManager>)Field("_deviceDocViewManagers")) m.Device.Dispose();
+        if (Field("_commManager") != null) ((CommManager)Field("_commManager")).Dispose();
+        Field("_deviceDocViewManagers", null);
+        Field("_commManager", null);
+        MidiSystem.Configure(null);
+    }
+
+    [Fact]
+    public void StartOpensTheFileInItsUnitsEditorAndTheOtherUnitsCurrentPreset()
+    {
+        // RP350 seen on two ports, plus a GSP1101; a saved RP350 preset named on the command line.
+        MidiSystem.Configure("RP350*2,GSP1101");
+        string file = Path.Combine(Path.GetTempPath(), "app-start.rp350p");
+        using (CommManager c = new CommManager(DigiComm.CreatePorts(new string[] { "VelmeVik RP" }), null))
+        {
+            var dev = Valvavel.Device.XDeviceFactory.CreatePhysicalDevice(
+                c.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))[0], c).VirtualDevices[0];
+            PresetDocModel saved = new PresetDocModel(dev);
+            saved.Load(dev.CreatePreset());
+            saved.Preset.Name = "FromFile";
+            saved.Save(file);
+            dev.Dispose();
+        }
+
+        frame = new AppFrame();
+        Field("_appFrame", frame);
+        IStatusMonitor status = Splash.ShowSplash(typeof(XSplashForm));
+        Call("InitEditorConfiguration");
+        Field("_deviceDocViewManagers", new List<XDocViewManager>());
+        IPort[] ports = (IPort[])Call("FilterDuplicateDevicePorts", new object[] { DigiComm.CreatePorts((string[])Field("_basePortNames")) });
+        Assert.Equal(2, ports.Length);
+        Field("_commManager", new CommManager(ports, frame));
+        ((CommManager)Field("_commManager")).StatusMonitor = status;
+        Call("EnumerateDevices");
+        frame.CreateDeviceUi();
+        Call("CreateDeviceDocuments", new string[] { file }, true);
+
+        List<XDocViewManager> managers = (List<XDocViewManager>)Field("_deviceDocViewManagers");
+        Assert.Equal(new[] { "RP350", "GSP1101" }, managers.ConvertAll(m => m.Device.Name).ToArray());
+        Assert.Equal("FromFile", ((PresetDocModel)Assert.Single(managers[0].DocModels)).Preset.Name);
+        Assert.Equal(MidiSystem.Units[1].PresetName(1, 0), ((PresetDocModel)Assert.Single(managers[1].DocModels)).Preset.Name);
+        Assert.NotEmpty(managers[1].ViewParent.Controls);
+        File.Delete(file);
+    }
+
+    [Fact]
+    public void WithoutUnitsEdSaysDeviceDiscoveryFailedAndExitsOne()
+    {
+        // Ed runs in a child process (Environment.Exit ends it); a small launcher closes the error
+        // box once it shows, so the exit code can be read.
+        string dir = Path.GetDirectoryName(typeof(AppFrame).Assembly.Location);
+        // Short: the single-instance socket's path inside it must fit a Unix socket name.
+        string tmp = Path.Combine(Path.GetTempPath(), "ed" + Guid.NewGuid().ToString("N").Substring(0, 8));
+        Directory.CreateDirectory(tmp);
+        File.WriteAllText(Path.Combine(tmp, "launch.cs"),
+            "using System; using System.Threading; using System.Windows.Forms;\n" +
+            "static class L { [STAThread] static void Main() {\n" +
+            "  Thread t = new Thread(delegate() { while (true) { Thread.Sleep(200);\n" +
+            "    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))\n" +
+            "      if (f.Text == \"Device Discovery Failed\") { Console.WriteLine(\"shown: \" + f.Text); f.BeginInvoke((MethodInvoker)f.Close); } } });\n" +
+            "  t.IsBackground = true; t.Start();\n" +
+            "  System.Reflection.Assembly.LoadFrom(\"" + Path.Combine(dir, "Ed.exe") + "\").EntryPoint.Invoke(null, new object[] { new string[0] }); } }\n");
+        Process mcs = Process.Start(new ProcessStartInfo("mcs", "-r:System.Windows.Forms.dll -out:launch.exe launch.cs") { WorkingDirectory = tmp, UseShellExecute = false });
+        mcs.WaitForExit();
+        Assert.Equal(0, mcs.ExitCode);
+
+        ProcessStartInfo psi = new ProcessStartInfo("mono", Path.Combine(tmp, "launch.exe"))
+            { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true };
+        psi.EnvironmentVariables["VALVAVEL_UNITS"] = "";
+        psi.EnvironmentVariables["TMPDIR"] = tmp;
+        psi.EnvironmentVariables["MONO_PATH"] = dir;
+        Process ed = Process.Start(psi);
+        string output = ed.StandardOutput.ReadToEnd();
+        Assert.True(ed.WaitForExit(60000));
+        Assert.Contains("shown: Device Discovery Failed", output);
+        Assert.Equal(1, ed.ExitCode);
+        Directory.Delete(tmp, true);
+    }
+}

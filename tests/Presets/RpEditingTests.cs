@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Valvavel.Comm;
+using Valvavel.Device;
+using Valvavel.Editors.Preset;
+using Valvavel.Midi;
+using Valvavel.Parameter;
+using Valvavel.Parameter.Controls;
+using Valvavel.Windows.Controls;
+using Xunit;
+
+namespace Valvavel.Tests.Presets
+{
+    /// <summary>
+    /// Preset editing jobs on the RP250/RP350/RP355/RP500 editors, each run as the app joins them:
+    /// the unit's current preset in a PresetDocModel, the view its CreateView makes, a simulated unit
+    /// behind the MIDI port.
+    /// </summary>
+    public class RpEditingTests : IDisposable
+    {
+        private readonly Form host = new Form();
+        private readonly List<string> files = new List<string>();
+        private CommManager comm;
+        private PhysicalDevice physical;
+        private SimulatedUnit unit;
+
+        private XDevice Connect(string unitName)
+        {
+            MidiSystem.Configure(unitName);
+            unit = MidiSystem.Units[0];
+            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
+            physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
+            return physical.VirtualDevices[0];
+        }
+
+        private PresetDocModel OpenEditor(XDevice device, Type viewType, out Control view)
+        {
+            device.GetCurrentPresetFromDevice();
+            PresetDocModel model = new PresetDocModel(device);
+            model.Load(device.CurrentPreset);
+            view = (Control)model.CreateView(viewType, host, null);
+            return model;
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            if (physical != null)
+                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
+            if (comm != null) comm.Dispose();
+            MidiSystem.Configure(null);
+            foreach (string f in files) File.Delete(f);
+        }
+
+        private string TempFile(string ext)
+        {
+            string f = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
+            files.Add(f);
+            return f;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>The view's knob bound to the preset param of that name.</summary>
+        private static ParamPot Pot(Control view, PresetDocModel model, string paramName)
+        {
+            return All(view).OfType<ParamPot>().First(p => p.ActiveParam != null && p.ActiveParam.Name == paramName
+                && model.Preset.Params.TryGetParam(p.ActiveParam.Address) == p.ActiveParam);
+        }
+
+        private static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 60 && !condition(); i++) { Application.DoEvents(); Thread.Sleep(50); }
+            Assert.True(condition());
+        }
+
+        [Fact]
+        public void AKnobTurnedOnTheUnitMovesTheRP250Knob()
+        {
+            XDevice device = Connect("RP250");
+            Control view;
+            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP250PresetView), out view);
+            ParamPot pot = Pot(view, model, "Amp Level");
+            Param level = pot.ActiveParam;
+            Assert.Same(model.Preset.Params.GetParam(level.Address), level);
+            uint pushed = level.RawValue == 7 ? 8u : 7u;
+
+            unit.SendParamValChange((ushort)level.Address.ID, level.Address.Position, pushed);
+
+            WaitFor(() => pot.ActiveParam.RawValue == pushed);
+        }
+
+        [Fact]
+        public void RenamingInTheRP355NameLabelRenamesTheUnitsPresetAndALongNameIsRefused()
+        {
+            XDevice device = Connect("RP355");
+            Control view;
+            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP355PresetView), out view);
+            EditLabel label = All(view).OfType<EditLabel>().First(l => l.Name == "_presetEditLabel");
+            MethodInfo entered = typeof(EditLabel).GetMethod("OnTextEntered", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+
+            label.Text = "Renamed";
+            entered.Invoke(label, new object[] { EventArgs.Empty });
+            label.Text = new string('x', model.Preset.MaxNameLength + 1);
+            Exception refused = Record.Exception(() => entered.Invoke(label, new object[] { EventArgs.Empty }));
+
+            Assert.IsType<ArgumentException>(refused.InnerException);
+            Assert.Equal("Renamed", model.Preset.Name);
+            device.GetCurrentPresetFromDevice();
+            Assert.Equal("Renamed", device.CurrentPreset.Name);
+        }
+
+        [Fact]
+        public void AnRP350PresetSavedToAFileOpensAgainWithItsValues()
+        {
+            XDevice device = Connect("RP350");
+            Control view;
+            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP350PresetView), out view);
+            ParamPot pot = Pot(view, model, "Amp A Gain");
+            pot.ActiveParam.RawValue = pot.ActiveParam.RawValue == 3 ? 4u : 3u;
+            string file = TempFile("rp350p");
+
+            model.Save(file);
+            PresetDocModel reopened = new PresetDocModel(device);
+            reopened.Load(file);
+
+            Assert.Equal(pot.ActiveParam.RawValue, reopened.Preset.Params.GetParam(pot.ActiveParam.Address).RawValue);
+            Assert.Equal(model.Preset.Name, reopened.Preset.Name);
+        }
+
+        [Fact]
+        public void AnRP250FileIsRefusedByTheRP500Editor()
+        {
+            XDevice rp250 = Connect("RP250");
+            rp250.GetCurrentPresetFromDevice();
+            PresetDocModel model = new PresetDocModel(rp250);
+            model.Load(rp250.CurrentPreset);
+            string file = TempFile("rp250p");
+            model.Save(file);
+            Dispose();
+
+            XDevice rp500 = Connect("RP500");
+            Assert.ThrowsAny<Exception>(() => new PresetDocModel(rp500).Load(file));
+        }
+
+        [Fact]
+        public void StoringTheEditedRP500PresetPutsItInTheChosenUserSlot()
+        {
+            XDevice device = Connect("RP500");
+            Control view;
+            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP500PresetView), out view);
+
+            model.Store("Stored 3", Bank.User, 3);
+
+            Assert.Equal("Stored 3", unit.PresetName((byte)Bank.User, 3));
+            Assert.Equal("Stored 3", device.LibraryNode.GetBankNode(Bank.User).Nodes[3].Name);
+            Assert.False(model.Dirty);
+        }
+
+        [Fact]
+        public void TheRP500PedalAssignComboListsTheUnitsLinkablesAndAssignsOne()
+        {
+            XDevice device = Connect("RP500");
+            Control view;
+            OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP500PresetView), out view);
+            ParamCombo combo = All(view).OfType<ParamCombo>().First(c => c.Name == "_expPedalAssignmentCmb");
+            Param assign = combo.ActiveParam;
+            Assert.True(combo.ListMenu.MenuItems.Count > 1);
+
+            combo.SelectedIndex = combo.SelectedIndex == 1 ? 2 : 1;
+
+            WaitFor(() => unit.EditBufferValue((ushort)assign.Address.ID, assign.Address.Position) == assign.RawValue);
+        }
+    }
+}
