@@ -59,6 +59,9 @@ namespace Valvavel.Editors
 
             _deviceNameMenuTextBox.Text = docViewManager.Device.ParentDevice.Info.InstanceName;
             _deviceRenameMenuItem.Enabled = docViewManager.Device.ParentDevice.Info.CanRename;
+            // Under Mono the name box gets neither Leave nor the Enter key inside its drop-down;
+            // the drop-down closing (Enter or a click elsewhere) commits the name instead.
+            _deviceRenameMenuItem.DropDown.Closed += delegate { _deviceNameMenuTextBox_Leave(this, EventArgs.Empty); _deviceNameMenuTextBox.Modified = false; };
 
             // Create secondary view window menu items
             if (docViewManager.SecondaryViewInfos != null && docViewManager.SecondaryViewInfos.Length > 0)

@@ -187,6 +187,12 @@ namespace Valvavel.Editors
 				}
 				try
 				{
+					// The device stores its edit buffer, which a selection in the librarian may
+					// already have replaced; the prompted preset is sent back first.
+					if(!device.IsCurrentPreset(presetModel.Preset))
+					{
+						device.CurrentPreset = presetModel.Preset;
+					}
 					return presetModel.InitiateStore();
 				}
 				catch(Exception ex)

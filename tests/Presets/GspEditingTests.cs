@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Valvavel.Comm;
+using Valvavel.Device;
+using Valvavel.Editors.Globals.GSP;
+using Valvavel.Editors.Preset;
+using Valvavel.Editors.Preset.GSP;
+using Valvavel.Midi;
+using Valvavel.Parameter;
+using Valvavel.Parameter.Controls;
+using Valvavel.Windows.Controls;
+using Xunit;
+
+namespace Valvavel.Tests.Presets
+{
+    /// <summary>
+    /// GSP1101 editing jobs as the app joins them: the unit's current preset in a PresetDocModel,
+    /// the GSP1101PresetView its CreateView makes, the global views XDevice.CreateView makes, and a
+    /// simulated GSP1101 behind the MIDI port.
+    /// </summary>
+    public class GspEditingTests : IDisposable
+    {
+        private readonly Form host = new Form();
+        private readonly List<string> files = new List<string>();
+        private CommManager comm;
+        private PhysicalDevice physical;
+        private SimulatedUnit unit;
+
+        private XDevice Connect(string unitName = "GSP1101")
+        {
+            MidiSystem.Configure(unitName);
+            unit = MidiSystem.Units[0];
+            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
+            physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
+            return physical.VirtualDevices[0];
+        }
+
+        private PresetDocModel OpenEditor(XDevice device, out Control view)
+        {
+            device.GetCurrentPresetFromDevice();
+            PresetDocModel model = new PresetDocModel(device);
+            model.Load(device.CurrentPreset);
+            view = (Control)model.CreateView(typeof(GSP1101PresetView), host, null);
+            return model;
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            if (physical != null)
+                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
+            if (comm != null) comm.Dispose();
+            MidiSystem.Configure(null);
+            foreach (string f in files) File.Delete(f);
+        }
+
+        private string TempFile(string ext)
+        {
+            string f = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
+            files.Add(f);
+            return f;
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        private static T Named<T>(Control view, string name) where T : Control
+        {
+            return All(view).OfType<T>().First(c => c.Name == name);
+        }
+
+        private static void WaitFor(Func<bool> condition)
+        {
+            for (int i = 0; i < 60 && !condition(); i++) { Application.DoEvents(); Thread.Sleep(50); }
+            Assert.True(condition());
+        }
+
+        [Fact]
+        public void TheGsp1101EditorShowsTheUnitsCurrentPresetAndItsValues()
+        {
+            XDevice device = Connect();
+            unit.SendParamValChange(0x9c1, 8, 42);   // Amp Gain in the unit's edit buffer
+            Thread.Sleep(300);
+            Control view;
+            PresetDocModel model = OpenEditor(device, out view);
+
+            Assert.Equal(unit.EditBufferValue(0x9c1, 8), model.Preset.Params.GetParam(new ParamAddress(0x9c1, 8)).RawValue);
+            Assert.Equal("42", Named<ParamPotLabel>(view, "_ampAGainPot").Pot.ActiveParam.ValueString);
+            Assert.Equal(model.Preset.Name, Named<EditLabel>(view, "_presetEditLabel").Text);
+        }
+
+        [Fact]
+        public void TurningTheGsp1101AmpGainKnobReachesTheUnit()
+        {
+            XDevice device = Connect();
+            Control view;
+            OpenEditor(device, out view);
+            ParamPot pot = Named<ParamPotLabel>(view, "_ampAGainPot").Pot;
+
+            pot.Position = pot.Position > 0.5M ? 0.25M : 0.75M;
+
+            Param gain = pot.ActiveParam;
+            WaitFor(() => unit.EditBufferValue((ushort)gain.Address.ID, gain.Address.Position) == gain.RawValue);
+        }
+
+        [Fact]
+        public void AKnobTurnedOnTheUnitMovesTheGsp1101KnobWithoutEchoingIt()
+        {
+            XDevice device = Connect();
+            Control view;
+            PresetDocModel model = OpenEditor(device, out view);
+            ParamPot pot = Named<ParamPotLabel>(view, "_ampAGainPot").Pot;
+            int sent = 0;
+            model.Preset.Params.OutgoingParamValSet += delegate { sent++; };
+            uint pushed = pot.ActiveParam.RawValue == 7 ? 8u : 7u;
+
+            unit.SendParamValChange((ushort)pot.ActiveParam.Address.ID, pot.ActiveParam.Address.Position, pushed);
+
+            WaitFor(() => pot.ActiveParam.RawValue == pushed && pot.Position != 0);
+            Assert.Equal(0, sent);
+        }
+
+        [Fact]
+        public void RenamingInTheGsp1101NameLabelRenamesTheUnitsPresetAndALongNameIsRefused()
+        {
+            XDevice device = Connect();
+            Control view;
+            PresetDocModel model = OpenEditor(device, out view);
+            EditLabel label = Named<EditLabel>(view, "_presetEditLabel");
+            MethodInfo entered = typeof(EditLabel).GetMethod("OnTextEntered", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+
+            label.Text = "Gsp Renamed";
+            entered.Invoke(label, new object[] { EventArgs.Empty });
+            label.Text = new string('x', model.Preset.MaxNameLength + 1);
+            Exception refused = Record.Exception(() => entered.Invoke(label, new object[] { EventArgs.Empty }));
+
+            Assert.IsType<ArgumentException>(refused.InnerException);
+            device.GetCurrentPresetFromDevice();
+            Assert.Equal("Gsp Renamed", device.CurrentPreset.Name);
+        }
+
+        [Fact]
+        public void AGsp1101PresetSavedToAFileOpensAgainWithItsValuesAndAnotherModelsFileIsRefused()
+        {
+            XDevice device = Connect();
+            Control view;
+            PresetDocModel model = OpenEditor(device, out view);
+            Param gain = Named<ParamPotLabel>(view, "_ampAGainPot").Pot.ActiveParam;
+            gain.RawValue = gain.RawValue == 3 ? 4u : 3u;
+            string file = TempFile("gsp1101p");
+
+            model.Save(file);
+            PresetDocModel reopened = new PresetDocModel(device);
+            reopened.Load(file);
+
+            Assert.Equal(gain.RawValue, reopened.Preset.Params.GetParam(gain.Address).RawValue);
+            Dispose();
+            Assert.ThrowsAny<Exception>(() => new PresetDocModel(Connect("RP500")).Load(file));
+        }
+
+        [Fact]
+        public void StoringTheEditedGsp1101PresetPutsItInTheChosenUserSlot()
+        {
+            XDevice device = Connect();
+            Control view;
+            PresetDocModel model = OpenEditor(device, out view);
+
+            model.Store("Gsp Stored", Bank.User, 5);
+
+            Assert.Equal("Gsp Stored", unit.PresetName((byte)Bank.User, 5));
+            Assert.Equal("Gsp Stored", device.LibraryNode.GetBankNode(Bank.User).Nodes[5].Name);
+        }
+
+        [Fact]
+        public void TheGsp1101LinkParamComboListsTheUnitsLinkablesAndAssignsOne()
+        {
+            XDevice device = Connect();
+            Control view;
+            OpenEditor(device, out view);
+            ParamCombo combo = Named<ParamCombo>(view, "_l1ParamCombo");
+            Param assign = combo.ActiveParam;
+            Assert.True(combo.ListMenu.MenuItems.Count > 1);
+
+            combo.SelectedIndex = combo.SelectedIndex == 1 ? 2 : 1;
+
+            WaitFor(() => unit.EditBufferValue((ushort)assign.Address.ID, assign.Address.Position) == assign.RawValue);
+        }
+
+        [Theory]
+        [InlineData(typeof(GSP1101GraphicEqView))]
+        [InlineData(typeof(GSP1101UsbSetupView))]
+        [InlineData(typeof(GSP1101MidiSetupView))]
+        [InlineData(typeof(GSP1101ControllerSetupView))]
+        public void EachGsp1101GlobalViewChangesAGlobalParamOnTheUnit(Type viewType)
+        {
+            XDevice device = Connect();
+            Control view = (Control)device.CreateView(viewType, host, null);
+            Control control = All(view).First(c => (c is ParamButton || c is ParamCombo || c is ParamSlider || c is ParamPot) && ((IParamControl)c).ActiveParam != null
+                && device.GlobalParams.TryGetParam(((IParamControl)c).ActiveParam.Address) == ((IParamControl)c).ActiveParam);
+            Param changed = ((IParamControl)control).ActiveParam;
+            uint before = changed.RawValue;
+
+            if (control is ParamButton) ((ParamButton)control).On = !((ParamButton)control).On;
+            else if (control is ParamCombo) ((ParamCombo)control).SelectedIndex = ((ParamCombo)control).SelectedIndex == 1 ? 2 : 1;
+            else if (control is ParamSlider) ((ParamSlider)control).Position = ((ParamSlider)control).Position > 0.5M ? 0.25M : 0.75M;
+            else ((ParamPot)control).Position = ((ParamPot)control).Position > 0.5M ? 0.25M : 0.75M;
+
+            Assert.NotEqual(before, changed.RawValue);
+            ParamAddress address = changed.Address;
+            WaitFor(() =>
+            {
+                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
+                physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
+                return physical.VirtualDevices[0].GlobalParams.GetParam(address).RawValue == changed.RawValue;
+            });
+        }
+    }
+}
