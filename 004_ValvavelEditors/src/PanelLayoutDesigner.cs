@@ -43,7 +43,8 @@ namespace Valvavel.Editors
                 }
             }
 
-            // Example: bounds 0..200 and knobs spanning 20..120 give 20 - 0 - (120 - 200) = 100.
+            // Example: bounds 0..200 and knobs spanning 20..120 give 0 - 0 - (120 - 200) = 80, so
+            // the knobs end flush with the right bound.
             int offset = minLeft - this.centeringRect.Left - (maxRight - this.centeringRect.Right);
 
             foreach (System.Windows.Forms.Control control in this.Control.Controls)

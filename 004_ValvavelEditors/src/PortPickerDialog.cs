@@ -19,11 +19,12 @@ namespace Valvavel.Editors
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
+        private Microsoft.Win32.RegistryKey settingsKey;
+
         public PortPickerDialog(Microsoft.Win32.RegistryKey settingsKey, string[] inNames, string[] outNames)
 		{
-            MessageBox.Show("Start PortPickerDialog constructor");
-
 			InitializeComponent();
+            this.settingsKey = settingsKey;
             try
             {
                 
@@ -36,37 +37,29 @@ namespace Valvavel.Editors
             {
                 MessageBox.Show(ex.Message);
             }
-            finally
-            {
-                // The caller's key is closed here, so the caller must not use it after
-                // construction.
-                settingsKey.Close();
-
-            }
        
             LoadPorts(inNames, outNames);
-            MessageBox.Show("LoadPorts done");
 		}
 
         private void LoadPorts(string[] inNames, string[] outNames)
 		{
             inCombo.Items.AddRange(inNames);
             // Both name arrays must be non-empty. Index 0 is selected before the saved names are
-            // applied, so a saved name absent from the list leaves the first entry selected.
+            // applied, so a saved name absent from the list, or none saved yet, leaves the first
+            // entry selected.
             inCombo.SelectedIndex = 0;
 
             outCombo.Items.AddRange(outNames);
             outCombo.SelectedIndex = 0;
 
-			Microsoft.Win32.RegistryKey key = System.Windows.Forms.Application.UserAppDataRegistry;
+			Microsoft.Win32.RegistryKey key = settingsKey;
 			try
 			{
-                inCombo.SelectedItem   = (string)key.GetValue("InPort");
-                outCombo.SelectedItem  = (string)key.GetValue("OutPort");
+                inCombo.SelectedItem   = (string)key.GetValue("InPort", inCombo.SelectedItem);
+                outCombo.SelectedItem  = (string)key.GetValue("OutPort", outCombo.SelectedItem);
 			}
 			catch(Exception)
 			{}
-			key.Close();
 		}
 
 		public int InPortIndex
@@ -119,15 +112,17 @@ namespace Valvavel.Editors
 
 			// Settings are saved only when the dialog closed with OK; okBtn is also the
 			// AcceptButton, so Enter saves too. This runs before base.Dispose, while the combos
-			// can still be read.
+			// can still be read. The caller's key is closed here, so the caller must not use it
+			// after handing it to the dialog.
 			if(DialogResult == DialogResult.OK)
 			{
-				Microsoft.Win32.RegistryKey key = System.Windows.Forms.Application.UserAppDataRegistry;
+				Microsoft.Win32.RegistryKey key = settingsKey;
 				key.SetValue("UseUSB", usbBtn.Checked);
 				key.SetValue("InPort", (string)inCombo.SelectedItem);
 				key.SetValue("OutPort", (string)outCombo.SelectedItem);
-				key.Close();
 			}
+			if(disposing)
+				settingsKey.Close();
 
 			base.Dispose( disposing );
 		}

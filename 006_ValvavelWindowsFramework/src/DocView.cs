@@ -21,6 +21,9 @@ namespace Valvavel.Windows.Framework
         public DocView()
         {
             this.docMenu = new MainMenu();
+            // The views' own menus follow this one (PresetDocView places its Device menu at index
+            // 1); it merges into the frame's File menu.
+            this.docMenu.MenuItems.Add(new MenuItem("&File") { MergeType = MenuMerge.MergeItems });
         }
 
         public DocView(DocModel model) : this()

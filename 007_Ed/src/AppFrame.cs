@@ -9,6 +9,7 @@ using Microsoft.Win32;
 using Valvavel.Device;
 using Valvavel.Editors;
 using Valvavel.Windows.Framework;
+using Valvavel.Windows.Utilities;
 using TD.SandDock;
 using TD.SandDock.Rendering;
 
@@ -655,8 +656,8 @@ namespace Ed
 
 			// _connectedDevicesMenuItem is MatchOnly, so its entries join the main "&Device" menu
 			// rather than adding a second top-level item.
-			ToolStripManager.Merge(_physicalDeviceMenuStrip, _mainMenuStrip);
-			ToolStripManager.Merge(_physicalDeviceToolstrip, _mainToolStrip);
+			ToolStripMerge.Merge(_physicalDeviceMenuStrip, _mainMenuStrip);
+			ToolStripMerge.Merge(_physicalDeviceToolstrip, _mainToolStrip);
 
 			// Activation runs once, after the device strips are merged, instead of once per
 			// device. At that point _activePhysicalDeviceUiInfo is still null, so nothing is
@@ -675,8 +676,8 @@ namespace Ed
 		private void devicePane_NestedToolStripMergeReverting(object sender, System.EventArgs e)
 		{
 			_mainToolStrip.SuspendLayout();
-			ToolStripManager.RevertMerge(_mainMenuStrip, ((DevicePane) sender).MenuStrip);
-			ToolStripManager.RevertMerge(_mainToolStrip, ((DevicePane) sender).ToolStrip);
+			ToolStripMerge.RevertMerge(_mainMenuStrip, ((DevicePane) sender).MenuStrip);
+			ToolStripMerge.RevertMerge(_mainToolStrip, ((DevicePane) sender).ToolStrip);
 		}
 
 		/// <summary>
@@ -689,8 +690,8 @@ namespace Ed
 			if ((_activePhysicalDeviceUiInfo != null) && (dp == _activePhysicalDeviceUiInfo.ActiveDevicePane))
 			{
 				Console.WriteLine("** Merging main and device menus (devicePane_NestedToolStripMerged)");
-				ToolStripManager.Merge(((DevicePane) sender).MenuStrip, _mainMenuStrip);
-				ToolStripManager.Merge(((DevicePane) sender).ToolStrip, _mainToolStrip);
+				ToolStripMerge.Merge(((DevicePane) sender).MenuStrip, _mainMenuStrip);
+				ToolStripMerge.Merge(((DevicePane) sender).ToolStrip, _mainToolStrip);
 			}
 			_mainToolStrip.ResumeLayout();
 		}
@@ -741,12 +742,12 @@ namespace Ed
 			{
 				// The outgoing pane is reverted before the incoming one is merged, so the main
 				// strips only ever hold one pane's items.
-				ToolStripManager.RevertMerge(_mainMenuStrip, deactivatingPane.MenuStrip);
-				ToolStripManager.RevertMerge(_mainToolStrip, deactivatingPane.ToolStrip);
+				ToolStripMerge.RevertMerge(_mainMenuStrip, deactivatingPane.MenuStrip);
+				ToolStripMerge.RevertMerge(_mainToolStrip, deactivatingPane.ToolStrip);
 			}
 
-			ToolStripManager.Merge(activatingPane.MenuStrip, _mainMenuStrip);
-			ToolStripManager.Merge(activatingPane.ToolStrip, _mainToolStrip);
+			ToolStripMerge.Merge(activatingPane.MenuStrip, _mainMenuStrip);
+			ToolStripMerge.Merge(activatingPane.ToolStrip, _mainToolStrip);
 			_mainToolStrip.ResumeLayout();
 
 			// Moves keyboard focus to the pane whose menus were just merged.

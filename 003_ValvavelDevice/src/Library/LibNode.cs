@@ -48,6 +48,14 @@ namespace Valvavel.Device.Library
             get { return this.Name; }
         }
 
+        /// <summary>
+        /// Lists and combos that hold nodes (StoreToBankForm's bank list) show the node's text.
+        /// </summary>
+        public override string ToString()
+        {
+            return this.Text;
+        }
+
         public LibNodeBase Parent
         {
             get { return this.parent; }

@@ -468,6 +468,7 @@ namespace Valvavel.Editors.Preset.Vx
 			this.paramValLabel.TabIndex = 0;
 			this.paramValLabel.TabStop = false;
 			this.paramValLabel.Text = "";
+			this.paramValLabel.TextEntered += new System.EventHandler(this.paramValLabel_TextEntered);
 			// 
 			// presetNameLabel
 			// 
@@ -481,6 +482,7 @@ namespace Valvavel.Editors.Preset.Vx
 			this.presetNameLabel.Size = new System.Drawing.Size(145, 30);
 			this.presetNameLabel.TabIndex = 200;
 			this.presetNameLabel.Text = "DISP";
+			this.presetNameLabel.TextEntered += new System.EventHandler(this.presetNameLabel_TextEntered);
 			// 
 			// smoothLabel4
 			// 
