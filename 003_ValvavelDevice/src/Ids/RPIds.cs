@@ -73,7 +73,7 @@ namespace Valvavel.Device.RP
             public static readonly ParamAddress CompressorTone = new ParamAddress(ParamID.G_COMP_DIGI_TONE, RP150Preset.CompressorPosition);
             public static readonly ParamAddress CompressorLevel = new ParamAddress(ParamID.G_COMP_DIGI_LEVEL, RP150Preset.CompressorPosition);
             public static readonly ParamAddress CompressorAttack = new ParamAddress(ParamID.G_COMP_DIGI_ATTACK, RP150Preset.CompressorPosition);
-            public const uint CompTypeDigi = 0x0A28;
+            public const uint CompTypeDigi = 0x00C3;
             public const uint CompTypeCS = 0x0A29;
             public static readonly ParamAddress CompType = new ParamAddress(ParamID.G_COMP_TYPE, RP150Preset.CompressorPosition);
             public static readonly ParamAddress WhammyPitch = new ParamAddress(ParamID.G_MOD_WHAMMY_INTERVAL, RP150Preset.ModPitchPostPosition);
@@ -127,7 +127,7 @@ namespace Valvavel.Device.RP
             public static readonly ParamAddress FilterEnvelopeSensitivity = new ParamAddress(ParamID.G_MOD_ENV_SENS, RP150Preset.ModPitchPostPosition);
             public static readonly ParamAddress StepFilterSpeed = new ParamAddress(ParamID.G_MOD_STF_RATE, RP150Preset.ModPitchPostPosition);
             public static readonly ParamAddress StepFilterIntensity = new ParamAddress(ParamID.G_MOD_STF_INTENSITY, RP150Preset.ModPitchPostPosition);
-            public const uint ModPitchTypeChorusCE = 0x0A2C;
+            public const uint ModPitchTypeChorusCE = 0x037B;
             public const uint ModPitchTypeChorusDual = 0x0A2D;
             public const uint ModPitchTypeChorusMulti = 0x0A2E;
             public const uint ModPitchTypeFlanger = 0x0A2F;
@@ -154,7 +154,7 @@ namespace Valvavel.Device.RP
             public static readonly ParamAddress DelayDuckLevel = new ParamAddress(ParamID.G_DELAY_DIG_DUCK_AMOUNT, RP150Preset.DelayPosition);
             public static readonly ParamAddress DelayTapeWow = new ParamAddress(ParamID.G_DELAY_TAPE_WOW, RP150Preset.DelayPosition);
             public static readonly ParamAddress DelayTapeFlut = new ParamAddress(ParamID.G_DELAY_TAPE_FLUTTER, RP150Preset.DelayPosition);
-            public const uint DelayTypeAnalog = 0x0A3D;
+            public const uint DelayTypeAnalog = 0x0416;
             public const uint DelayTypeDigital = 0x0A3E;
             public const uint DelayTypeModulated = 0x0A3F;
             public const uint DelayTypePong = 0x0A40;
@@ -203,7 +203,7 @@ namespace Valvavel.Device.RP
             public static readonly ParamAddress StompBigMpSustain = new ParamAddress(ParamID.G_STOMP_BIGMUFF_SUSTAIN, RP150Preset.StompboxPosition);
             public static readonly ParamAddress StompBigMpTone = new ParamAddress(ParamID.G_STOMP_BIGMUFF_TONE, RP150Preset.StompboxPosition);
             public static readonly ParamAddress StompBigMpVol = new ParamAddress(ParamID.G_STOMP_BIGMUFF_VOLUME, RP150Preset.StompboxPosition);
-            public const uint StompTypeScreamer = 0x0A48;
+            public const uint StompTypeScreamer = 0x0500;
             public const uint StompTypeDod250 = 0x0A49;
             public const uint StompTypeRodent = 0x0A4A;
             public const uint StompTypeDist = 0x0A4B;
