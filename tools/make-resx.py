@@ -12,9 +12,9 @@ import base64, glob, os, re, struct, subprocess, zlib
 from collections import defaultdict
 
 PARTS = ['001_ValvavelParameterControls', '004_ValvavelEditors', '005_ValvavelWindowsControls', '007_Ed']
-MGR = re.compile(r'(\w+)\s*=\s*new\s+(?:System\.ComponentModel\.|System\.Resources\.)?(?:Component)?ResourceManager\s*\(\s*typeof\s*\(\s*([\w.]+)\s*\)\s*\)')
+MGR = re.compile(r'(\w+)\s*=\s*new\s+(?:global::)?(?:System\.ComponentModel\.|System\.Resources\.)?(?:Component)?ResourceManager\s*\(\s*typeof\s*\(\s*([\w.]+)\s*\)\s*\)')
 NS = re.compile(r'^\s*namespace\s+([\w.]+)', re.M)
-SIZE = re.compile(r'(?:this\.)?([\w$]+)\.(?:Client)?Size\s*=\s*new\s+(?:System\.Drawing\.)?Size\s*\(\s*(\d+)\s*,\s*(\d+)\s*\)')
+SIZE = re.compile(r'(?:this\.)?([\w$]+)\.(?:Client)?Size\s*=\s*new\s+(?:global::)?(?:System\.Drawing\.)?Size\s*\(\s*(\d+)\s*,\s*(\d+)\s*\)')
 # PointF as written by BinaryFormatter (System.Drawing 4.0.0.0); the two floats sit before the last byte.
 POINTF = base64.b64decode('AAEAAAD/////AQAAAAAAAAAMAgAAAFFTeXN0ZW0uRHJhd2luZywgVmVyc2lvbj00LjAuMC4wLCBDdWx0dXJlPW5ldXRyYWwsIFB1YmxpY0tleVRva2VuPWIwM2Y1ZjdmMTFkNTBhM2EFAQAAABVTeXN0ZW0uRHJhd2luZy5Qb2ludEYCAAAAAXgBeQAACwsCAAAAAACgQQAAoEEL')
 HEAD = '''<?xml version="1.0" encoding="utf-8"?>
@@ -61,7 +61,7 @@ def main():
                 c = classes[full]
                 c['part'] = part
                 c['files'].add(path)
-                for cast, key in re.findall(r'\(\s*\(?\s*([\w.]+)\s*\)\s*\(?\s*' + var + r'\.GetObject\(\s*"([^"]+)"', text):
+                for cast, key in re.findall(r'\(\s*\(?\s*([\w.:]+)\s*\)\s*\(?\s*' + var + r'\.GetObject\(\s*"([^"]+)"', text):
                     c['keys'][key] = cast.split('.')[-1]
     for full, c in sorted(classes.items()):
         sizes, texts = {}, ''

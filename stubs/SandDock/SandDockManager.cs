@@ -68,12 +68,18 @@ namespace TD.SandDock
             {
                 if (size <= 0)
                 {
-                    // A window that has no size of its own yet (a bare ContainerControl is 0 x 0) gets the default.
+                    // A window that has no size of its own yet (a bare ContainerControl is 0 x 0, and 1 x 1 under
+                    // Mono once it has a parent) gets the default.
                     bool sideways = location == ContainerDockLocation.Left || location == ContainerDockLocation.Right;
                     int extent = sideways ? control.Width : control.Height;
-                    if (extent <= 0)
+                    if (extent < DockPane.MinSize)
                         extent = DockPane.DefaultContentSize;
                     size = sideways ? extent + DockPane.GripSize : extent + DockPane.GripSize + DockPane.CaptionHeight;
+                    // A tall window (the views scroll) takes at most a quarter of the dock area's height, so
+                    // containers at the top, centre and bottom still leave the middle control in view.
+                    int room = DockSystemContainer.ClientSize.Height;
+                    if (!sideways && room > 0)
+                        size = Math.Min(size, room / 4);
                 }
                 pane = new DockPane(this, location, Math.Max(DockPane.MinSize, size));
                 _panes.Add(pane);
@@ -253,7 +259,8 @@ namespace TD.SandDock
             private readonly Panel _content = new Panel();
             private readonly Panel _caption = new Panel();
             private readonly Label _title = new Label();
-            private readonly Button _close = new Button();
+            // A label, not a button: Mono clips a button's text in a 20-pixel-high caption, hiding the "x".
+            private readonly Label _close = new Label();
             private readonly ToolStrip _tabs = new ToolStrip();
             private readonly Control _grip = new Control();
             private Point _dragStart;
@@ -303,9 +310,8 @@ namespace TD.SandDock
                 _close.Dock = DockStyle.Right;
                 _close.Width = CaptionHeight;
                 _close.Text = "x";
-                _close.FlatStyle = FlatStyle.Flat;
-                _close.FlatAppearance.BorderSize = 0;
-                _close.TabStop = false;
+                _close.ForeColor = SystemColors.ActiveCaptionText;
+                _close.TextAlign = ContentAlignment.MiddleCenter;
                 _close.Click += delegate { if (Selected != null) Selected.Close(); };
                 _caption.Controls.Add(_title);
                 _caption.Controls.Add(_close);
