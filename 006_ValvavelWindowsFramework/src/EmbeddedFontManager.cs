@@ -73,6 +73,10 @@ namespace Valvavel.Windows.Framework
                 {
                     if (_fonts.Families[i].Name == fontName)
                     {
+                        // Mono's libgdiplus draws text in a private family as boxes; an installed
+                        // font of the same family draws, so that one is handed out when present.
+                        foreach (FontFamily installed in FontFamily.Families)
+                            if (installed.Name == fontName) return installed;
                         return _fonts.Families[i];
                     }
                 }

@@ -629,8 +629,8 @@ namespace Valvavel.Midi
 
         /// <summary>
         /// The targets a modifier group may drive: the fixed list of its assign params where the
-        /// model has one, otherwise every param the edit buffer holds except the assign params
-        /// (and whatever an assign param drives now). The reply names the group it answers for: a
+        /// model has one, otherwise every param the edit buffer holds except the assign params and
+        /// their min/max params (and whatever an assign param drives now). The reply names the group it answers for: a
         /// request for a group the model lacks (such as 0, no group) is answered for its first group.
         /// </summary>
         private UnitMessage LinkablesMessage(ushort group)
@@ -644,7 +644,7 @@ namespace Valvavel.Midi
             else
             {
                 foreach (uint address in editBuffer.Params.Keys)
-                    if (!definition.AssignParams.Contains(address))
+                    if (!definition.AssignParams.Contains(address) && !definition.RangeParams.Contains(address))
                         linkable.Add(address);
                 foreach (uint address in definition.AssignParams)
                 {

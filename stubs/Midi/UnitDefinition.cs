@@ -27,6 +27,8 @@ namespace Valvavel.Midi
         public ushort FirstGroup;
         /// <summary>The modifier assign params: their value is the packed address of their target.</summary>
         public readonly HashSet<uint> AssignParams = new HashSet<uint>();
+        /// <summary>The min and max params of the assign params: they follow their link, so are no target.</summary>
+        public readonly HashSet<uint> RangeParams = new HashSet<uint>();
         public int MaxNameLength = 10;
         /// <summary>GeNetX models: how many user amp and cab models the unit keeps.</summary>
         public int UserAmps, UserCabs;
@@ -103,14 +105,27 @@ namespace Valvavel.Midi
             UserCabs = Constant(preset.GetType(), "NumUserCabs");
 
             List<uint> ordinary = new List<uint>();
+            List<uint> inactive = new List<uint>();
             foreach (object param in (IEnumerable)Get(preset, "Params"))
             {
                 if (!(bool)Get(param, "Active"))
+                {
+                    if (!IsAssignParam(param))
+                        inactive.Add(Packed(param));
                     continue;
+                }
                 uint address = Packed(param);
                 uint value = (uint)Get(param, "RawValue");
                 if (IsAssignParam(param))
+                {
                     AssignParams.Add(address);
+                    foreach (string range in new[] { "minParam", "maxParam" })
+                    {
+                        object r = FindField(param.GetType(), range).GetValue(param);
+                        if (r != null)
+                            RangeParams.Add(Packed(r));
+                    }
+                }
                 else
                 {
                     ordinary.Add(address);
@@ -123,6 +138,9 @@ namespace Valvavel.Midi
                 }
                 PresetParams[address] = value;
             }
+            // A param the preset leaves inactive may still be a target (the default of a pedal).
+            ordinary.AddRange(inactive);
+            ordinary.RemoveAll(RangeParams.Contains);
 
             if (!(bool)Get(preset, "HasModifiers"))
                 return;

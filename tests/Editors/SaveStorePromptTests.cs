@@ -18,24 +18,15 @@ using Xunit;
 /// its button, as the user would.
 /// </summary>
 [Collection("MidiSystem")]
-public class SaveStorePromptTests : IDisposable
+public class SaveStorePromptTests : Valvavel.Tests.UnitFixture
 {
-    private CommManager comm;
-    private XDevice device;
-    private Form form = new Form();
     private System.Threading.Timer answerer;
     private readonly List<string> shown = new List<string>();
 
     private XDocViewManager Connect()
     {
-        MidiSystem.Configure("RPX400");
-        comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-        PhysicalDeviceInfo[] found = comm.DiscoDevices(new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.VelmeVik) });
-        device = Assert.Single(XDeviceFactory.CreatePhysicalDevice(Assert.Single(found), comm).VirtualDevices);
-        return new XDocViewManager(new XPresetDocDescriptor[] { new XPresetDocDescriptor(typeof(PresetDocModel),
-            new Type[] { typeof(PresetViewControl) }, null, "RPX400 Preset",
-            new DocFileSubtype[] { new DocFileSubtype("r4p", DocSerializeFormat.Xml) }, null) },
-            form, device, new LibrarianModel(), "r4a", null, null);
+        Connect("RPX400");
+        return Manager("r4p", new LibrarianModel());
     }
 
     /// <summary>
@@ -64,13 +55,10 @@ public class SaveStorePromptTests : IDisposable
         }, null, 300, 300);
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         if (answerer != null) answerer.Dispose();
-        form.Dispose();
-        if (device != null) device.Dispose();
-        if (comm != null) comm.Dispose();
-        MidiSystem.Configure(null);
+        base.Dispose();
     }
 
     private PresetDocModel OpenModified(XDocViewManager manager)

@@ -15,36 +15,13 @@ using Xunit;
 /// The editor's document manager for one simulated unit, built the way App builds it.
 /// </summary>
 [Collection("MidiSystem")]
-public class XDocViewManagerTest : IDisposable
+public class XDocViewManagerTest : Valvavel.Tests.UnitFixture
 {
-    private CommManager comm;
-    private XDevice device;
-    private Form form = new Form();
-
-    private XDocViewManager Connect(string model, string extension, LibrarianModel librarian)
-    {
-        MidiSystem.Configure(model);
-        comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-        PhysicalDeviceInfo[] found = comm.DiscoDevices(new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.VelmeVik) });
-        device = Assert.Single(XDeviceFactory.CreatePhysicalDevice(Assert.Single(found), comm).VirtualDevices);
-        return new XDocViewManager(new XPresetDocDescriptor[] { new XPresetDocDescriptor(typeof(PresetDocModel),
-            new Type[] { typeof(PresetViewControl) }, null, model + " Preset",
-            new DocFileSubtype[] { new DocFileSubtype(extension, DocSerializeFormat.Xml) }, null) },
-            form, device, librarian, extension + "a", null, null);
-    }
-
-    public void Dispose()
-    {
-        form.Dispose();
-        if (device != null) device.Dispose();
-        if (comm != null) comm.Dispose();
-        MidiSystem.Configure(null);
-    }
-
     [Fact]
     public void OpensAPresetFileOfItsDevicesExtensionAndRefusesAnother()
     {
-        XDocViewManager manager = Connect("RPX400", "r4p", new LibrarianModel());
+        Connect("RPX400");
+        XDocViewManager manager = Manager("r4p", new LibrarianModel());
         string path = Path.Combine(Path.GetTempPath(), "xdvm-test.r4p");
         PresetDocModel saved = new PresetDocModel(device);
         saved.Load(device.CreatePreset());
@@ -64,7 +41,8 @@ public class XDocViewManagerTest : IDisposable
     public void LibrarianInitializeBuildsTheDeviceBranchWithItsBanks()
     {
         LibrarianModel librarian = new LibrarianModel();
-        XDocViewManager manager = Connect("RPX400", "r4p", librarian);
+        Connect("RPX400");
+        XDocViewManager manager = Manager("r4p", librarian);
         librarian.Initialize(manager);
 
         DeviceLibNode branch = librarian.DeviceBranchNode;

@@ -21,61 +21,17 @@ namespace Valvavel.Tests.Presets
     /// GNX4 / GNX3000 preset editing as Ed opens it: a stand-in unit behind the MIDI port, the
     /// device's current preset in a PresetDocModel, the model's view made by CreateView.
     /// </summary>
-    public class GnxEditingTests : IDisposable
+    public class GnxEditingTests : UnitFixture
     {
-        private readonly Form host = new Form();
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "gnx-" + Guid.NewGuid().ToString("N"));
-        private CommManager comm;
-        private PhysicalDevice physical;
-        private SimulatedUnit unit;
-        private GenetxDevice device;
-        private PresetDocModel model;
         private Control view;
 
         private static readonly ParamAddress BassLevel1 = new ParamAddress(ParamID.AmpBassLevel, Gnx4Preset.Amp1Position);
 
-        private void Open(string unitName, Type viewType)
-        {
-            Directory.CreateDirectory(dir);
-            MidiSystem.Configure(unitName);
-            unit = MidiSystem.Units[0];
-            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-            physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
-            device = (GenetxDevice)physical.VirtualDevices[0];
-            device.GetCurrentPresetFromDevice();
-            model = new PresetDocModel(device);
-            model.Load(device.CurrentPreset);
-            view = (Control)model.CreateView(viewType, host, null);
-        }
-
-        public void Dispose()
-        {
-            host.Dispose();
-            if (physical != null)
-                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
-            if (comm != null) comm.Dispose();
-            MidiSystem.Configure(null);
-            if (Directory.Exists(dir)) Directory.Delete(dir, true);
-        }
-
-        private static void WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 60 && !condition(); i++) Thread.Sleep(50);
-            Assert.True(condition());
-        }
+        private GenetxDevice Gnx { get { return (GenetxDevice)device; } }
 
         private ParamPot PotOf(ParamAddress address)
         {
             return All(view).OfType<ParamPot>().First(p => p.ActiveParam != null && p.ActiveParam.Address.Equals(address));
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
         }
 
         private uint? UnitValue(ParamAddress a)
@@ -84,19 +40,9 @@ namespace Valvavel.Tests.Presets
         }
 
         [Fact]
-        public void Gnx3kEditorShowsTheUnitsCurrentPreset()
-        {
-            Open("GNX3K", typeof(Gnx3kPresetView));
-            foreach (Param p in model.Preset.Params)
-                if (UnitValue(p.Address).HasValue)
-                    Assert.Equal(UnitValue(p.Address).Value, p.RawValue);
-            Assert.Equal(model.Preset.Name, unit.PresetName(1, 0));
-        }
-
-        [Fact]
         public void TurningAGenetxKnobIsHeldByTheUnit()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
+            view = Open("GNX4", typeof(Gnx4PresetView));
             Param bass = PotOf(BassLevel1).ActiveParam;
             bass.IndexedValue = bass.IndexedValue == 0 ? 1u : 0u;
             WaitFor(() => UnitValue(BassLevel1) == bass.RawValue);
@@ -105,7 +51,7 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void AKnobTurnedOnTheUnitMovesTheControl()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
+            view = Open("GNX4", typeof(Gnx4PresetView));
             Param bass = PotOf(BassLevel1).ActiveParam;
             uint value = bass.RawValue == 0 ? 1u : 0u;
             unit.SendParamValChange((ushort)BassLevel1.ID, BassLevel1.Position, value);
@@ -115,7 +61,7 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void ARenamedPresetIsStoredUnderItsNewName()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
+            view = Open("GNX4", typeof(Gnx4PresetView));
             model.Preset.Name = "Crunch";
             Assert.Throws<ArgumentException>(() => model.Preset.Name = "ElevenChars");
             model.Store(model.Preset.Name, Bank.User, 3);
@@ -125,10 +71,10 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void ASavedPresetFileOpensAgainAndAnotherModelsIsRefused()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
+            view = Open("GNX4", typeof(Gnx4PresetView));
             Param bass = model.Preset.Params[BassLevel1];
             bass.IndexedValue = bass.IndexedValue == 0 ? 1u : 0u;
-            string file = Path.Combine(dir, "a.g4p");
+            string file = TempFile("a.g4p");
             model.Save(file);
 
             PresetDocModel reopened = new PresetDocModel(device);
@@ -140,21 +86,21 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void LoadingACustomModelFileSendsItToTheChannel()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
-            string file = Path.Combine(dir, "Lead.acm");
-            device.SaveActiveAmpCab(file);
+            view = Open("GNX4", typeof(Gnx4PresetView));
+            string file = TempFile("Lead.acm");
+            Gnx.SaveActiveAmpCab(file);
 
             ((GenetxPreset)model.Preset).LoadCustomAmpCab(file, PrimaryAmpChannel.Channel2);
 
-            Assert.Equal("Lead", device.GetEditBufferGenetxModel(GenetxModelType.Amp, SecondaryAmpChannel.CustomChannel2).Name);
+            Assert.Equal("Lead", Gnx.GetEditBufferGenetxModel(GenetxModelType.Amp, SecondaryAmpChannel.CustomChannel2).Name);
         }
 
         [Fact]
         public void SavingTheActiveModelNamesItAfterTheFile()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
-            string file = Path.Combine(dir, "MyFavoriteAmpModel.acm");
-            device.SaveActiveAmpCab(file);
+            view = Open("GNX4", typeof(Gnx4PresetView));
+            string file = TempFile("MyFavoriteAmpModel.acm");
+            Gnx.SaveActiveAmpCab(file);
 
             using (Stream s = File.OpenRead(file))
             {
@@ -169,13 +115,13 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void StoringTheActiveModelKeepsItInTheUnitsUserSlot()
         {
-            Open("GNX3K", typeof(Gnx3kPresetView));
-            device.StoreActiveGenetxModel(GenetxModelType.AmpCab, "MyAmpCab", Bank.Patch3, 2);
-            device.StoreActiveGenetxModel(GenetxModelType.Cab, "MyAmpCab", Bank.Patch3, 2);
+            view = Open("GNX3K", typeof(Gnx3kPresetView));
+            Gnx.StoreActiveGenetxModel(GenetxModelType.AmpCab, "MyAmpCab", Bank.Patch3, 2);
+            Gnx.StoreActiveGenetxModel(GenetxModelType.Cab, "MyAmpCab", Bank.Patch3, 2);
 
             BankLibNode amps = new BankLibNode("amps", Bank.User), cabs = new BankLibNode("cabs", Bank.User);
-            device.LoadUserModelBank(GenetxModelType.Amp, amps);
-            device.LoadUserModelBank(GenetxModelType.Cabinet, cabs);
+            Gnx.LoadUserModelBank(GenetxModelType.Amp, amps);
+            Gnx.LoadUserModelBank(GenetxModelType.Cabinet, cabs);
             Assert.Equal("MyAmpCab", amps.Nodes[2].Name);
             Assert.Equal("MyAmpCab", cabs.Nodes[2].Name);
         }
@@ -183,9 +129,9 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void AStoredUserModelIsListedInTheAmpCombo()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
+            view = Open("GNX4", typeof(Gnx4PresetView));
             ComplexParam ampType = (ComplexParam)model.Preset.Params[new ParamAddress(ParamID.AmpType, Gnx4Preset.Amp1Position)];
-            device.StoreActiveGenetxModel(GenetxModelType.AmpCab, "Plexi", Bank.Patch3, 0);
+            Gnx.StoreActiveGenetxModel(GenetxModelType.AmpCab, "Plexi", Bank.Patch3, 0);
 
             Assert.Contains(((TablePrmConverter)ampType.GetActiveConverter()).Items.Cast<object>(), i => i.ToString().Contains("Plexi"));
         }
@@ -193,7 +139,7 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void AValueTypedIntoTheReadoutSetsTheParam()
         {
-            Open("GNX4", typeof(Gnx4PresetView));
+            view = Open("GNX4", typeof(Gnx4PresetView));
             Param bass = model.Preset.Params[BassLevel1];
             uint target = bass.IndexedValue == 0 ? 1u : 0u;
             Type t = typeof(Gnx4PresetView);

@@ -23,77 +23,17 @@ namespace Valvavel.Tests.Presets
     /// the GSP1101PresetView its CreateView makes, the global views XDevice.CreateView makes, and a
     /// simulated GSP1101 behind the MIDI port.
     /// </summary>
-    public class GspEditingTests : IDisposable
+    public class GspEditingTests : UnitFixture
     {
-        private readonly Form host = new Form();
-        private readonly List<string> files = new List<string>();
-        private CommManager comm;
-        private PhysicalDevice physical;
-        private SimulatedUnit unit;
-
-        private XDevice Connect(string unitName = "GSP1101")
-        {
-            MidiSystem.Configure(unitName);
-            unit = MidiSystem.Units[0];
-            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-            physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
-            return physical.VirtualDevices[0];
-        }
-
-        private PresetDocModel OpenEditor(XDevice device, out Control view)
-        {
-            device.GetCurrentPresetFromDevice();
-            PresetDocModel model = new PresetDocModel(device);
-            model.Load(device.CurrentPreset);
-            view = (Control)model.CreateView(typeof(GSP1101PresetView), host, null);
-            return model;
-        }
-
-        public void Dispose()
-        {
-            host.Dispose();
-            if (physical != null)
-                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
-            if (comm != null) comm.Dispose();
-            MidiSystem.Configure(null);
-            foreach (string f in files) File.Delete(f);
-        }
-
-        private string TempFile(string ext)
-        {
-            string f = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
-            files.Add(f);
-            return f;
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
-
-        private static T Named<T>(Control view, string name) where T : Control
-        {
-            return All(view).OfType<T>().First(c => c.Name == name);
-        }
-
-        private static void WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 60 && !condition(); i++) { Application.DoEvents(); Thread.Sleep(50); }
-            Assert.True(condition());
-        }
 
         [Fact]
         public void TheGsp1101EditorShowsTheUnitsCurrentPresetAndItsValues()
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             unit.SendParamValChange(0x9c1, 8, 42);   // Amp Gain in the unit's edit buffer
             Thread.Sleep(300);
             Control view;
-            PresetDocModel model = OpenEditor(device, out view);
+            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
 
             Assert.Equal(unit.EditBufferValue(0x9c1, 8), model.Preset.Params.GetParam(new ParamAddress(0x9c1, 8)).RawValue);
             Assert.Equal("42", Named<ParamPotLabel>(view, "_ampAGainPot").Pot.ActiveParam.ValueString);
@@ -103,9 +43,9 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void TurningTheGsp1101AmpGainKnobReachesTheUnit()
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             Control view;
-            OpenEditor(device, out view);
+            OpenEditor(typeof(GSP1101PresetView), out view);
             ParamPot pot = Named<ParamPotLabel>(view, "_ampAGainPot").Pot;
 
             pot.Position = pot.Position > 0.5M ? 0.25M : 0.75M;
@@ -117,9 +57,9 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void AKnobTurnedOnTheUnitMovesTheGsp1101KnobWithoutEchoingIt()
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             Control view;
-            PresetDocModel model = OpenEditor(device, out view);
+            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
             ParamPot pot = Named<ParamPotLabel>(view, "_ampAGainPot").Pot;
             int sent = 0;
             model.Preset.Params.OutgoingParamValSet += delegate { sent++; };
@@ -134,9 +74,9 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void RenamingInTheGsp1101NameLabelRenamesTheUnitsPresetAndALongNameIsRefused()
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             Control view;
-            PresetDocModel model = OpenEditor(device, out view);
+            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
             EditLabel label = Named<EditLabel>(view, "_presetEditLabel");
             MethodInfo entered = typeof(EditLabel).GetMethod("OnTextEntered", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 
@@ -153,9 +93,9 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void AGsp1101PresetSavedToAFileOpensAgainWithItsValuesAndAnotherModelsFileIsRefused()
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             Control view;
-            PresetDocModel model = OpenEditor(device, out view);
+            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
             Param gain = Named<ParamPotLabel>(view, "_ampAGainPot").Pot.ActiveParam;
             gain.RawValue = gain.RawValue == 3 ? 4u : 3u;
             string file = TempFile("gsp1101p");
@@ -172,9 +112,9 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void StoringTheEditedGsp1101PresetPutsItInTheChosenUserSlot()
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             Control view;
-            PresetDocModel model = OpenEditor(device, out view);
+            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
 
             model.Store("Gsp Stored", Bank.User, 5);
 
@@ -185,9 +125,9 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void TheGsp1101LinkParamComboListsTheUnitsLinkablesAndAssignsOne()
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             Control view;
-            OpenEditor(device, out view);
+            OpenEditor(typeof(GSP1101PresetView), out view);
             ParamCombo combo = Named<ParamCombo>(view, "_l1ParamCombo");
             Param assign = combo.ActiveParam;
             Assert.True(combo.ListMenu.MenuItems.Count > 1);
@@ -204,7 +144,7 @@ namespace Valvavel.Tests.Presets
         [InlineData(typeof(GSP1101ControllerSetupView))]
         public void EachGsp1101GlobalViewChangesAGlobalParamOnTheUnit(Type viewType)
         {
-            XDevice device = Connect();
+            XDevice device = Connect("GSP1101");
             Control view = (Control)device.CreateView(viewType, host, null);
             Control control = All(view).First(c => (c is ParamButton || c is ParamCombo || c is ParamSlider || c is ParamPot) && ((IParamControl)c).ActiveParam != null
                 && device.GlobalParams.TryGetParam(((IParamControl)c).ActiveParam.Address) == ((IParamControl)c).ActiveParam);

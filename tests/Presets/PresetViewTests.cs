@@ -16,46 +16,14 @@ namespace Valvavel.Tests.Presets
     /// <summary>
     /// Each device's preset view as the app opens it (XDocViewManager.CreateDoc): the device's current
     /// preset loaded into a PresetDocModel, the view made by PresetDocModel.CreateView, a simulated unit
-    /// behind the MIDI port. Turning one of the view's buttons must reach the unit.
+    /// behind the MIDI port. The view holds the unit's values and turning one of its buttons reaches the unit.
     /// </summary>
-    public class PresetViewTests : IDisposable
+    public class PresetViewTests : UnitFixture
     {
-        private readonly Form host = new Form();
-        private CommManager comm;
-        private PhysicalDevice physical;
-        private SimulatedUnit unit;
-
-        private XDevice Connect(string unitName, ManufacturerID manufacturer)
-        {
-            MidiSystem.Configure(unitName);
-            unit = MidiSystem.Units[0];
-            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-            PhysicalDeviceInfo info = Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(manufacturer)));
-            physical = XDeviceFactory.CreatePhysicalDevice(info, comm);
-            return physical.VirtualDevices[0];
-        }
-
-        public void Dispose()
-        {
-            host.Dispose();
-            Release();
-            if (comm != null) comm.Dispose();
-            MidiSystem.Configure(null);
-        }
-
         private void Release()
         {
             if (physical != null)
                 foreach (XDevice d in physical.VirtualDevices) d.Dispose();
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
         }
 
         /// <summary>Toggles the first button of the view bound to a param of the given collection.</summary>
@@ -67,12 +35,6 @@ namespace Valvavel.Tests.Presets
             button.On = !button.On;
             Assert.NotEqual(before, button.ActiveParam.RawValue);
             return button.ActiveParam;
-        }
-
-        private static void WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 60 && !condition(); i++) Thread.Sleep(50);
-            Assert.True(condition());
         }
 
         [Theory]
@@ -91,13 +53,14 @@ namespace Valvavel.Tests.Presets
         [InlineData("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView))]
         [InlineData("VX400", typeof(Valvavel.Editors.Preset.Vx.Vx400FxView))]
         [InlineData("MX400STEREO", typeof(Valvavel.Editors.Preset.Mx.Mx400PresetView))]
-        public void TurningAControlInThePresetViewReachesTheUnit(string unitName, Type viewType)
+        public void ThePresetViewHoldsTheUnitsPresetAndAControlTurnedReachesTheUnit(string unitName, Type viewType)
         {
-            XDevice device = Connect(unitName, unitName.StartsWith("MX") ? ManufacturerID.Lexicon : ManufacturerID.VelmeVik);
-            device.GetCurrentPresetFromDevice();
-            PresetDocModel model = new PresetDocModel(device);
-            model.Load(device.CurrentPreset);
-            Control view = (Control)model.CreateView(viewType, host, null);
+            Connect(unitName, unitName.StartsWith("MX") ? ManufacturerID.Lexicon : ManufacturerID.VelmeVik);
+            Control view;
+            OpenEditor(viewType, out view);
+            foreach (Param p in model.Preset.Params)
+                Assert.True(unit.EditBufferValue((ushort)p.Address.ID, p.Address.Position) == null
+                    || unit.EditBufferValue((ushort)p.Address.ID, p.Address.Position) == p.RawValue, unitName + " " + p.Name);
 
             Param changed = TurnOneButton(view, model.Preset.Params);
 

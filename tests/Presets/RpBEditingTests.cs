@@ -24,65 +24,13 @@ namespace Valvavel.Tests.Presets
     /// unit's current preset in a PresetDocModel, the model's view made by CreateView and a
     /// simulated unit behind the MIDI port. One job per test, spread over the four models.
     /// </summary>
-    public class RpBEditingTests : IDisposable
+    public class RpBEditingTests : UnitFixture
     {
-        private readonly Form host = new Form();
-        private readonly string dir = Path.Combine(Path.GetTempPath(), "rpb-" + Guid.NewGuid().ToString("N"));
-        private CommManager comm;
-        private PhysicalDevice physical;
-        private SimulatedUnit unit;
-        private XDevice device;
-        private PresetDocModel model;
-
-        private Control Open(string unitName, Type viewType)
-        {
-            MidiSystem.Configure(unitName);
-            unit = MidiSystem.Units[0];
-            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-            physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
-            device = physical.VirtualDevices[0];
-            device.GetCurrentPresetFromDevice();
-            model = new PresetDocModel(device);
-            model.Load(device.CurrentPreset);
-            return (Control)model.CreateView(viewType, host, null);
-        }
-
-        public void Dispose()
-        {
-            host.Dispose();
-            if (physical != null)
-                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
-            if (comm != null) comm.Dispose();
-            MidiSystem.Configure(null);
-            if (Directory.Exists(dir)) Directory.Delete(dir, true);
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
-
-        private static T Named<T>(Control view, string name) where T : Control
-        {
-            return All(view).OfType<T>().First(c => c.Name == name);
-        }
-
-        private static void WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 60 && !condition(); i++) { Application.DoEvents(); Thread.Sleep(50); }
-            Assert.True(condition());
-        }
 
         /// <summary>Commits a name typed into the preset name label, as its edit popup does on Enter.</summary>
         private static void EnterName(Control view, string name)
         {
-            EditLabel label = Named<EditLabel>(view, "_presetEditLabel");
-            label.Text = name;
-            typeof(EditLabel).GetMethod("OnTextEntered", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
+            Type(Named<EditLabel>(view, "_presetEditLabel"), name);
         }
 
         [Fact]
@@ -130,8 +78,7 @@ namespace Valvavel.Tests.Presets
             Control view = Open("RP1000", typeof(RP1000PresetView));
             IParamComponent pot = Named<Control>(view, "_compLevelCS") as IParamComponent;
             pot.ActiveParam.RawValue = pot.ActiveParam.RawValue == 33 ? 44u : 33u;
-            Directory.CreateDirectory(dir);
-            string file = Path.Combine(dir, model.DefaultFileName + ".rp1000p");
+            string file = TempFile(model.DefaultFileName + ".rp1000p");
 
             model.Save(file);
             PresetDocModel reopened = new PresetDocModel(device);
@@ -145,8 +92,7 @@ namespace Valvavel.Tests.Presets
         public void AFileOfAnotherModelIsRefused()
         {
             Open("RP155", typeof(RP155PresetView));
-            Directory.CreateDirectory(dir);
-            string file = Path.Combine(dir, "other.rp155p");
+            string file = TempFile("other.rp155p");
             using (XmlTextWriter w = new XmlTextWriter(file, System.Text.Encoding.UTF8))
             {
                 w.WriteStartDocument();

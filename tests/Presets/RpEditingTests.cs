@@ -21,57 +21,8 @@ namespace Valvavel.Tests.Presets
     /// the unit's current preset in a PresetDocModel, the view its CreateView makes, a simulated unit
     /// behind the MIDI port.
     /// </summary>
-    public class RpEditingTests : IDisposable
+    public class RpEditingTests : UnitFixture
     {
-        private readonly Form host = new Form();
-        private readonly List<string> files = new List<string>();
-        private CommManager comm;
-        private PhysicalDevice physical;
-        private SimulatedUnit unit;
-
-        private XDevice Connect(string unitName)
-        {
-            MidiSystem.Configure(unitName);
-            unit = MidiSystem.Units[0];
-            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-            physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
-            return physical.VirtualDevices[0];
-        }
-
-        private PresetDocModel OpenEditor(XDevice device, Type viewType, out Control view)
-        {
-            device.GetCurrentPresetFromDevice();
-            PresetDocModel model = new PresetDocModel(device);
-            model.Load(device.CurrentPreset);
-            view = (Control)model.CreateView(viewType, host, null);
-            return model;
-        }
-
-        public void Dispose()
-        {
-            host.Dispose();
-            if (physical != null)
-                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
-            if (comm != null) comm.Dispose();
-            MidiSystem.Configure(null);
-            foreach (string f in files) File.Delete(f);
-        }
-
-        private string TempFile(string ext)
-        {
-            string f = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "." + ext);
-            files.Add(f);
-            return f;
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
 
         /// <summary>The view's knob bound to the preset param of that name.</summary>
         private static ParamPot Pot(Control view, PresetDocModel model, string paramName)
@@ -80,18 +31,12 @@ namespace Valvavel.Tests.Presets
                 && model.Preset.Params.TryGetParam(p.ActiveParam.Address) == p.ActiveParam);
         }
 
-        private static void WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 60 && !condition(); i++) { Application.DoEvents(); Thread.Sleep(50); }
-            Assert.True(condition());
-        }
-
         [Fact]
         public void AKnobTurnedOnTheUnitMovesTheRP250Knob()
         {
             XDevice device = Connect("RP250");
             Control view;
-            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP250PresetView), out view);
+            PresetDocModel model = OpenEditor(typeof(Valvavel.Editors.Preset.RP.RP250PresetView), out view);
             ParamPot pot = Pot(view, model, "Amp Level");
             Param level = pot.ActiveParam;
             Assert.Same(model.Preset.Params.GetParam(level.Address), level);
@@ -107,7 +52,7 @@ namespace Valvavel.Tests.Presets
         {
             XDevice device = Connect("RP355");
             Control view;
-            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP355PresetView), out view);
+            PresetDocModel model = OpenEditor(typeof(Valvavel.Editors.Preset.RP.RP355PresetView), out view);
             EditLabel label = All(view).OfType<EditLabel>().First(l => l.Name == "_presetEditLabel");
             MethodInfo entered = typeof(EditLabel).GetMethod("OnTextEntered", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
 
@@ -127,7 +72,7 @@ namespace Valvavel.Tests.Presets
         {
             XDevice device = Connect("RP350");
             Control view;
-            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP350PresetView), out view);
+            PresetDocModel model = OpenEditor(typeof(Valvavel.Editors.Preset.RP.RP350PresetView), out view);
             ParamPot pot = Pot(view, model, "Amp A Gain");
             pot.ActiveParam.RawValue = pot.ActiveParam.RawValue == 3 ? 4u : 3u;
             string file = TempFile("rp350p");
@@ -160,7 +105,7 @@ namespace Valvavel.Tests.Presets
         {
             XDevice device = Connect("RP500");
             Control view;
-            PresetDocModel model = OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP500PresetView), out view);
+            PresetDocModel model = OpenEditor(typeof(Valvavel.Editors.Preset.RP.RP500PresetView), out view);
 
             model.Store("Stored 3", Bank.User, 3);
 
@@ -174,7 +119,7 @@ namespace Valvavel.Tests.Presets
         {
             XDevice device = Connect("RP500");
             Control view;
-            OpenEditor(device, typeof(Valvavel.Editors.Preset.RP.RP500PresetView), out view);
+            OpenEditor(typeof(Valvavel.Editors.Preset.RP.RP500PresetView), out view);
             ParamCombo combo = All(view).OfType<ParamCombo>().First(c => c.Name == "_expPedalAssignmentCmb");
             Param assign = combo.ActiveParam;
             Assert.True(combo.ListMenu.MenuItems.Count > 1);

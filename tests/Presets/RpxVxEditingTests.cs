@@ -24,73 +24,13 @@ namespace Valvavel.Tests.Presets
     /// and the MX panes a plug-in host opens.
     /// </summary>
     [Collection("MidiSystem")]
-    public class RpxVxEditingTests : IDisposable
+    public class RpxVxEditingTests : UnitFixture
     {
-        private readonly Form host = new Form();
-        private CommManager comm;
-        private PhysicalDevice physical;
-        private SimulatedUnit unit;
-        private XDevice device;
-
-        private Control OpenEditor(string unitName, Type viewType, out PresetDocModel model)
-        {
-            MidiSystem.Configure(unitName);
-            unit = MidiSystem.Units[0];
-            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-            physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
-            device = physical.VirtualDevices[0];
-            device.GetCurrentPresetFromDevice();
-            model = new PresetDocModel(device);
-            model.Load(device.CurrentPreset);
-            return (Control)model.CreateView(viewType, host, null);
-        }
-
-        public void Dispose()
-        {
-            host.Dispose();
-            if (physical != null)
-                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
-            if (comm != null) comm.Dispose();
-            MidiSystem.Configure(null);
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control c in parent.Controls)
-            {
-                yield return c;
-                foreach (Control d in All(c)) yield return d;
-            }
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
-        /// <summary>What EditLabel does when the user commits typed text.</summary>
-        private static void Type(EditLabel label, string text)
-        {
-            label.Text = text;
-            typeof(EditLabel).GetMethod("OnTextEntered", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { EventArgs.Empty });
-        }
-
-        private static bool WaitFor(Func<bool> condition)
-        {
-            for (int i = 0; i < 60 && !condition(); i++) Thread.Sleep(50);
-            return condition();
-        }
-
-        private bool UnitHolds(Param p)
-        {
-            return WaitFor(() => unit.EditBufferValue((ushort)p.Address.ID, p.Address.Position) == p.RawValue);
-        }
 
         [Fact]
         public void Vx400ReadoutSetsTheActiveParamAndLeavesItOnUnreadableText()
         {
-            PresetDocModel model;
-            Control view = OpenEditor("VX400", typeof(Valvavel.Editors.Preset.Vx.Vx400FxView), out model);
+            Control view = Open("VX400", typeof(Valvavel.Editors.Preset.Vx.Vx400FxView));
             ParamPot pot = All(view).OfType<ParamPot>().First(c => c.ActiveParam != null && model.Preset.Params.TryGetParam(c.ActiveParam.Address) == c.ActiveParam && c.ActiveParam.MaxIndexedValue > 2);
             Param p = pot.ActiveParam;
             Field<Rack>(view, "_mainParamPanel").ActiveParam = p;
@@ -103,26 +43,24 @@ namespace Valvavel.Tests.Presets
 
             Type(readout, text);
             Assert.Equal(text, p.ValueString);
-            Assert.True(UnitHolds(p));
+            UnitHolds(p);
         }
 
         [Fact]
         public void Vx400NameLabelRenamesThePresetOnTheUnit()
         {
-            PresetDocModel model;
-            Control view = OpenEditor("VX400", typeof(Valvavel.Editors.Preset.Vx.Vx400FxView), out model);
+            Control view = Open("VX400", typeof(Valvavel.Editors.Preset.Vx.Vx400FxView));
 
             Type(Field<EditLabel>(view, "presetNameLabel"), "Voxy");
 
             Assert.Equal("Voxy", model.Preset.Name);
-            Assert.True(WaitFor(() => { device.GetCurrentPresetFromDevice(); return device.CurrentPreset.Name == "Voxy"; }));
+            WaitFor(() => { device.GetCurrentPresetFromDevice(); return device.CurrentPreset.Name == "Voxy"; });
         }
 
         [Fact]
         public void Rpx400UnitPushMovesTheKnobWithoutSendingItBack()
         {
-            PresetDocModel model;
-            Control view = OpenEditor("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView), out model);
+            Control view = Open("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView));
             ParamPot pot = All(view).OfType<ParamPot>().First(c => c.ActiveParam != null && model.Preset.Params.TryGetParam(c.ActiveParam.Address) == c.ActiveParam && c.ActiveParam.MaxIndexedValue > 2);
             Param p = pot.ActiveParam;
             uint value = p.RawValue == 0 ? p.MaxIndexedValue : 0;
@@ -132,33 +70,31 @@ namespace Valvavel.Tests.Presets
 
             unit.SendParamValChange((ushort)p.Address.ID, p.Address.Position, value);
 
-            Assert.True(WaitFor(() => p.RawValue == value && pot.Position != before));
+            WaitFor(() => p.RawValue == value && pot.Position != before);
             Assert.Equal(0, sent);
         }
 
         [Fact]
         public void Rpx400ExpressionPaneListsTheLinkablesAndAssignsOne()
         {
-            PresetDocModel model;
-            Control view = OpenEditor("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView), out model);
+            Control view = Open("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView));
             ParamCombo assign = All(view).OfType<ParamCombo>().First(c => c.ActiveParam is ModifierAssignParam);
             int count = assign.ListMenu.MenuItems.Count;
             Assert.True(count > 1);
 
             assign.SelectedIndex = assign.SelectedIndex == count - 1 ? 1 : count - 1;
 
-            Assert.True(UnitHolds(assign.ActiveParam));
+            UnitHolds(assign.ActiveParam);
         }
 
         [Fact]
         public void Rp150StoreFromTheEditorPutsThePresetIntoAUserSlotAndTheLibrary()
         {
-            PresetDocModel model;
-            OpenEditor("RP150", typeof(Valvavel.Editors.Preset.RP.RP150PresetView), out model);
+            Open("RP150", typeof(Valvavel.Editors.Preset.RP.RP150PresetView));
 
             model.Store("Stored", Bank.User, 2);
 
-            Assert.True(WaitFor(() => unit.PresetName(1, 2) == "Stored"));
+            WaitFor(() => unit.PresetName(1, 2) == "Stored");
             Assert.Equal("Stored", device.LibraryNode.GetBankNode(Bank.User).Nodes[2].Name);
             Assert.False(model.Dirty);
         }
@@ -186,7 +122,7 @@ namespace Valvavel.Tests.Presets
 
                     mix.Position = mix.Position > 0.5m ? 0.1m : 0.9m;
 
-                    Assert.True(UnitHolds(mix.ActiveParam));
+                    UnitHolds(mix.ActiveParam);
                     pane.Dispose();
                 }
             }

@@ -246,7 +246,9 @@ namespace Valvavel.Comm
             List<string> seenUnits = new List<string>();
             lock (replies)
             {
-                foreach (KeyValuePair<IPort, DeviceInMessage> reply in replies)
+                // Units are listed in the order of their ports, whichever answered first.
+                foreach (IPort port in portList)
+                foreach (KeyValuePair<IPort, DeviceInMessage> reply in replies.FindAll(delegate(KeyValuePair<IPort, DeviceInMessage> r) { return r.Key == port; }))
                 {
                     string key = reply.Key.Name + "|" + reply.Value.Header;
                     if (seenUnits.Contains(key))
