@@ -16,38 +16,25 @@ using Xunit;
 /// The librarian of a simulated RPx400, joined the way App joins it: device branch and Local branch.
 /// </summary>
 [Collection("MidiSystem")]
-public class LibrarianTests : IDisposable
+public class LibrarianTests : Valvavel.Tests.UnitFixture
 {
-    private CommManager comm;
-    private XDevice device;
-    private Form form = new Form();
-    private readonly string root = Path.Combine(Path.GetTempPath(), "librarian-test-" + Guid.NewGuid().ToString("N"));
     private readonly string savedRoot = LibrarianModel.LocalLibraryRoot;
 
     private LibrarianModel Open()
     {
-        MidiSystem.Configure("RPX400");
-        comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-        device = XDeviceFactory.CreatePhysicalDevice(comm.DiscoDevices(new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.VelmeVik) })[0], comm).VirtualDevices[0];
+        Connect("RPX400");
         LibrarianModel librarian = new LibrarianModel();
-        XDocViewManager manager = new XDocViewManager(new XPresetDocDescriptor[] { new XPresetDocDescriptor(typeof(PresetDocModel),
-            new Type[] { typeof(PresetViewControl) }, null, "RPX400 Preset",
-            new DocFileSubtype[] { new DocFileSubtype("r4p", DocSerializeFormat.Xml) }, null) },
-            form, device, librarian, "r4pa", null, null);
-        Directory.CreateDirectory(root);
-        LibrarianModel.LocalLibraryRoot = root;
+        XDocViewManager manager = Manager("r4p", librarian);
+        Directory.CreateDirectory(dir);
+        LibrarianModel.LocalLibraryRoot = dir;
         librarian.Initialize(manager);
         return librarian;
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
         LibrarianModel.LocalLibraryRoot = savedRoot;
-        form.Dispose();
-        if (device != null) device.Dispose();
-        if (comm != null) comm.Dispose();
-        MidiSystem.Configure(null);
-        if (Directory.Exists(root)) Directory.Delete(root, true);
+        base.Dispose();
     }
 
     private static BankLibNode User(LibrarianModel librarian)
@@ -99,11 +86,11 @@ public class LibrarianTests : IDisposable
     [Fact]
     public void LocalBranchListsThePresetFilesOfTheRootAndMovesOneBetweenFolders()
     {
-        Directory.CreateDirectory(Path.Combine(root, "Blues"));
-        Directory.CreateDirectory(Path.Combine(root, "Empty"));
-        File.WriteAllText(Path.Combine(root, "Lead.r4p"), "<x/>");
-        File.WriteAllText(Path.Combine(root, "notes.txt"), "");
-        File.WriteAllText(Path.Combine(root, "Blues", "Slow.r4p"), "<x/>");
+        Directory.CreateDirectory(Path.Combine(dir, "Blues"));
+        Directory.CreateDirectory(Path.Combine(dir, "Empty"));
+        File.WriteAllText(Path.Combine(dir, "Lead.r4p"), "<x/>");
+        File.WriteAllText(Path.Combine(dir, "notes.txt"), "");
+        File.WriteAllText(Path.Combine(dir, "Blues", "Slow.r4p"), "<x/>");
         LibrarianModel librarian = Open();
 
         LibNodeBase local = librarian.Nodes[1];
@@ -115,8 +102,40 @@ public class LibrarianTests : IDisposable
         Assert.Equal(TargetNodeOps.Folder, blues.GetTargetNodeOps(lead));
         blues.Nodes.Add(lead);                       // what a drop on the folder does
 
-        Assert.True(File.Exists(Path.Combine(root, "Blues", "Lead.r4p")));
+        Assert.True(File.Exists(Path.Combine(dir, "Blues", "Lead.r4p")));
         Assert.Same(blues, lead.Parent);
         Assert.Equal(new[] { "Blues" }, local.Nodes.Select(n => n.Text));
+    }
+
+    [Fact]
+    public void AFilePresetDroppedOnAUserSlotIsStoredThereUnderItsOwnName()
+    {
+        LibrarianModel librarian = Open();
+        LibNodeBase factoryPreset = librarian.DeviceBranchNode.GetBankNode(Bank.Factory).Nodes[3];
+        File.WriteAllText(Path.Combine(dir, "Lead.r4p"), (string)factoryPreset.GetNodeData());
+        LibrarianModel.LocalLibraryRoot = dir;      // lists the root again
+        LibNodeBase file = librarian.Nodes[1].Nodes[0];
+        LibNodeBase slot = User(librarian).Nodes[6];
+
+        slot.SetNodeData(file.GetNodeData());        // what a drop that replaces the slot does
+        slot.CopyFrom(file);
+
+        Assert.Equal(factoryPreset.Name, MidiSystem.Units[0].PresetName(1, 6));
+        Assert.Equal("7 - " + factoryPreset.Name, slot.Text);
+    }
+
+    [Fact]
+    public void ADevicePresetDroppedOnAFileInAWritableFolderReplacesItsContents()
+    {
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(Path.Combine(dir, "Lead.r4p"), "<x/>");
+        LibrarianModel librarian = Open();
+        LibNodeBase file = librarian.Nodes[1].Nodes[0];
+        LibNodeBase preset = User(librarian).Nodes[3];
+        Assert.Equal(TargetNodeOps.File, file.GetTargetNodeOps(preset));
+
+        file.SetNodeData(preset.GetNodeData());      // what a drop that replaces the file does
+
+        Assert.Contains(preset.Name, (string)file.GetNodeData());
     }
 }

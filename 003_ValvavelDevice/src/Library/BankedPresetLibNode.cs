@@ -51,10 +51,12 @@
  		/// <param name="node">the node to be copied from</param>
 		public override void CopyFrom(LibNodeBase node)
  		{
+			// A file preset carries its file name; SetNodeData has already named the slot after
+			// the preset it stored, so only device presets copy name and data.
+			BankedPresetLibNode source = node as BankedPresetLibNode;
+			if (source == null) return;
             base.CopyFrom(node);
-			// The cast requires the source to be a BankedPresetLibNode; any other LibNodeBase
-			// throws InvalidCastException after base.CopyFrom has already run.
-			cachedData = ((BankedPresetLibNode)node).cachedData;
+			cachedData = source.cachedData;
 		}
 		#endregion
 		#endregion

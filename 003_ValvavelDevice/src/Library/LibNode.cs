@@ -132,12 +132,16 @@ namespace Valvavel.Device.Library
                 this.Opening(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// The node is recorded before Selecting is raised: a handler that focuses the library
+        /// view makes it select the recorded node again, which must be this one.
+        /// </summary>
         public virtual void Select()
         {
-            if (this.Selecting != null)
-                this.Selecting(this, EventArgs.Empty);
             if (this.parent != null)
                 this.parent.OnDescendentNodeSelected(this);
+            if (this.Selecting != null)
+                this.Selecting(this, EventArgs.Empty);
         }
 
         public void Remove()

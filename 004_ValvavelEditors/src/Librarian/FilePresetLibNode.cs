@@ -83,10 +83,13 @@ namespace Valvavel.Editors.Librarian
 			return File.ReadAllText(GetFullPath());
 		}
 
-		/// <summary>A preset dropped or pasted on the file replaces its contents.</summary>
+		/// <summary>A preset dropped or pasted on the file replaces its contents, written in the
+		/// encoding its XML declaration names (device presets come as utf-16), so Open can read it.</summary>
 		public override void SetNodeData(object data)
 		{
-			File.WriteAllText(GetFullPath(), (string)data);
+			XmlDocument doc = new XmlDocument() { XmlResolver = null };
+			doc.LoadXml((string)data);
+			doc.Save(GetFullPath());
 		}
 
 		public override string DataFormatName

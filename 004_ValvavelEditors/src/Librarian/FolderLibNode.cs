@@ -110,6 +110,12 @@ namespace Valvavel.Editors.Librarian
 			}
 		}
 
+		/// <summary>A file in this folder takes a dropped preset while the folder is not read-only.</summary>
+		public override bool Writable
+		{
+			get { return CanEditText; }
+		}
+
 		public override bool IsDynamicallyPopulated
 		{
 			get

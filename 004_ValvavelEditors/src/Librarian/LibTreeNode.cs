@@ -153,7 +153,16 @@ namespace Valvavel.Editors.Librarian
         {
             // Appends at the end, so indices match the model only while the model also adds at the
             // end.
-            Nodes.Add(new LibTreeNode(e.Node));
+            LibTreeNode treeNode = new LibTreeNode(e.Node);
+            Nodes.Add(treeNode);
+            // A folder listed from disk comes already filled; its children are shown as LoadTree
+            // shows them, in place of the dummy.
+            if (e.Node.Nodes.Count > 0)
+            {
+                treeNode.Nodes.Clear();
+                foreach (LibNodeBase child in e.Node.Nodes)
+                    treeNode.ModelNodeAdded(e.Node.Nodes, new LibNodeEventArgs(child, treeNode.Nodes.Count));
+            }
         }
 
         protected void ModelNodeRemoved(object sender, Valvavel.Device.Library.LibNodeEventArgs e)

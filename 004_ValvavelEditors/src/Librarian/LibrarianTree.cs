@@ -720,7 +720,7 @@ namespace Valvavel.Editors.Librarian
                 return;
 			}
 
-            if ((dragDropOp & DragDropNodeOp.ReplaceTarget) != DragDropNodeOp.None)
+            if ((dragDropOp & (DragDropNodeOp.ReplaceTarget | DragDropNodeOp.AppendTarget)) != DragDropNodeOp.None)
 			{
                 targetNode.DropHilited = true;
                 // Limited to the effects the drag source offered.
