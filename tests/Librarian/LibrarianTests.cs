@@ -138,4 +138,19 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
 
         Assert.Contains(preset.Name, (string)file.GetNodeData());
     }
+
+    [Fact]
+    public void AMemoryCardTheGnx4ReportsIsListedAsABankAndGoesWhenRemoved()
+    {
+        XDevice gnx4 = Connect("GNX4");
+        Func<bool> listed = () => gnx4.LibraryNode.Nodes.Cast<BankLibNode>().Any(b => b.Bank == Bank.MediaCard);
+        Assert.False(listed());
+
+        unit.SendChangeNotify(7, 1);                 // MediaCardStatusChange: a card is in
+        WaitFor(() => listed() && gnx4.LibraryNode.GetBankNode(Bank.MediaCard).Nodes.Count == 64);
+        Assert.Equal(unit.PresetName((byte)Bank.MediaCard, 0), gnx4.LibraryNode.GetBankNode(Bank.MediaCard).Nodes[0].Name);
+
+        unit.SendChangeNotify(7, 0);
+        WaitFor(() => !listed());
+    }
 }
