@@ -399,7 +399,7 @@ namespace Valvavel.Device
 				model.Load(stream);
 
 				if(device != null)
-					device.SetEditBufferGenetxModel(model, (SecondaryAmpChannel)channel);
+					device.SetEditBufferGenetxModel(model, channel == PrimaryAmpChannel.Channel1 ? SecondaryAmpChannel.CustomChannel1 : SecondaryAmpChannel.CustomChannel2);
 
 				OnCustomModelLoaded(model, true);
 			}

@@ -96,6 +96,18 @@ namespace Valvavel.Tests.Presets
         }
 
         [Fact]
+        public void ACabinetModelFileLoadsIntoTheChannelsCustomSlot()
+        {
+            view = Open("GNX4", typeof(Gnx4PresetView));
+            string file = TempFile("Stack.cbm");
+            Gnx.SaveActiveCab(file);
+
+            ((GenetxPreset)model.Preset).LoadCustomCab(file, PrimaryAmpChannel.Channel1);
+
+            Assert.Equal("Stack", Gnx.GetEditBufferGenetxModel(GenetxModelType.Cabinet, SecondaryAmpChannel.CustomChannel1).Name);
+        }
+
+        [Fact]
         public void SavingTheActiveModelNamesItAfterTheFile()
         {
             view = Open("GNX4", typeof(Gnx4PresetView));
