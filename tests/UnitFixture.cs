@@ -33,13 +33,15 @@ namespace Valvavel.Tests
         protected XDevice device;
         protected PresetDocModel model;
 
+        /// <summary>Connects to a new unit; what an earlier Connect of the test made is released first.</summary>
         protected XDevice Connect(string unitName, ManufacturerID manufacturer = ManufacturerID.VelmeVik)
         {
+            Release();
             MidiSystem.Configure(unitName);
             unit = MidiSystem.Units[0];
             comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
             physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(manufacturer))), comm);
-            return device = physical.VirtualDevices[0];
+            return device = Assert.Single(physical.VirtualDevices);
         }
 
         /// <summary>Opens the connected unit's current preset in a view of the given type.</summary>
@@ -69,12 +71,19 @@ namespace Valvavel.Tests
                 host, device, librarian, extension + "a", null, null);
         }
 
-        public virtual void Dispose()
+        private void Release()
         {
-            host.Dispose();
             if (physical != null)
                 foreach (XDevice d in physical.VirtualDevices) d.Dispose();
             if (comm != null) comm.Dispose();
+            physical = null;
+            comm = null;
+        }
+
+        public virtual void Dispose()
+        {
+            host.Dispose();
+            Release();
             MidiSystem.Configure(null);
             if (Directory.Exists(dir)) Directory.Delete(dir, true);
         }

@@ -15,30 +15,8 @@ namespace Valvavel.Tests.Device
     /// what SendBulkDump sends back.
     /// </summary>
     [Collection("MidiSystem")]
-    public class BackupRestoreTests : IDisposable
+    public class BackupRestoreTests : UnitFixture
     {
-        private CommManager comm;
-        private XDevice device;
-
-        private XDevice Connect(string model)
-        {
-            Dispose();
-            MidiSystem.Configure(model);
-            comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), null);
-            PhysicalDeviceInfo[] found = comm.DiscoDevices(new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.VelmeVik) });
-            device = Assert.Single(XDeviceFactory.CreatePhysicalDevice(Assert.Single(found), comm).VirtualDevices);
-            return device;
-        }
-
-        public void Dispose()
-        {
-            if (device != null) device.Dispose();
-            if (comm != null) comm.Dispose();
-            device = null;
-            comm = null;
-            MidiSystem.Configure(null);
-        }
-
         private static string[] UnitBank(int count)
         {
             return Enumerable.Range(0, count).Select(i => MidiSystem.Units[0].PresetName(1, i)).ToArray();

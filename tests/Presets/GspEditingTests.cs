@@ -142,6 +142,7 @@ namespace Valvavel.Tests.Presets
         [InlineData(typeof(GSP1101UsbSetupView))]
         [InlineData(typeof(GSP1101MidiSetupView))]
         [InlineData(typeof(GSP1101ControllerSetupView))]
+        [InlineData(typeof(GSP1101IoSetupView))]
         public void EachGsp1101GlobalViewChangesAGlobalParamOnTheUnit(Type viewType)
         {
             XDevice device = Connect("GSP1101");

@@ -20,13 +20,7 @@ namespace Valvavel.Tests.Presets
     /// </summary>
     public class PresetViewTests : UnitFixture
     {
-        private void Release()
-        {
-            if (physical != null)
-                foreach (XDevice d in physical.VirtualDevices) d.Dispose();
-        }
-
-        /// <summary>Toggles the first button of the view bound to a param of the given collection.</summary>
+        /// <summary>Toggles the first button of the view bound to a param of the preset.</summary>
         private static Param TurnOneButton(Control view, IParamCollection prms)
         {
             ParamButton button = All(view).OfType<ParamButton>()
@@ -65,25 +59,6 @@ namespace Valvavel.Tests.Presets
             Param changed = TurnOneButton(view, model.Preset.Params);
 
             WaitFor(() => unit.EditBufferValue((ushort)changed.Address.ID, changed.Address.Position) == changed.RawValue);
-        }
-
-        [Fact]
-        public void Gsp1101GlobalViewChangesAGlobalParamOnTheUnit()
-        {
-            XDevice device = Connect("GSP1101", ManufacturerID.VelmeVik);
-            Control view = (Control)device.CreateView(typeof(Valvavel.Editors.Globals.GSP.GSP1101IoSetupView), host, null);
-
-            Param changed = TurnOneButton(view, device.GlobalParams);
-            ParamAddress address = changed.Address;
-            uint expected = changed.RawValue;
-
-            // A device made afresh reads the unit's globals (XDevice's constructor asks for them).
-            WaitFor(() =>
-            {
-                Release();
-                physical = XDeviceFactory.CreatePhysicalDevice(Assert.Single(comm.DiscoDevices(new DeviceMessageHeader(ManufacturerID.VelmeVik))), comm);
-                return physical.VirtualDevices[0].GlobalParams.GetParam(address).RawValue == expected;
-            });
         }
     }
 }

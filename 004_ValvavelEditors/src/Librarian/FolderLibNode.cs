@@ -40,12 +40,16 @@ namespace Valvavel.Editors.Librarian
 		private void Nodes_NodeAdded(object sender, Device.Library.LibNodeEventArgs e)
 		{
 			FileSystemLibNode node = e.Node as FileSystemLibNode;
-			FolderLibNode oldFolder = node == null ? null : TopFolder.FindHolder(node, this);
+			if (node == null)
+				return;
+			// A node listed from disk (Populate, the watcher) is already in place; the whole
+			// library is searched only for one that is not.
+			string newPath = Path.Combine(GetFullPath(), node.Name);
+			FolderLibNode oldFolder = (File.Exists(newPath) || Directory.Exists(newPath)) ? null : TopFolder.FindHolder(node, this);
 			if (oldFolder == null)
 				return;
 
 			string oldPath = Path.Combine(oldFolder.GetFullPath(), node.Name);
-			string newPath = Path.Combine(GetFullPath(), node.Name);
 			if (node is FolderLibNode)
 				Directory.Move(oldPath, newPath);
 			else
