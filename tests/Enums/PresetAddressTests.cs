@@ -11,7 +11,7 @@ using Xunit;
 namespace Valvavel.Tests.Enums
 {
     /// <summary>
-    /// Issue 5: every device model's own CreatePreset() builds a preset whose params each sit at a
+    /// Every device model's own CreatePreset() builds a preset whose params each sit at a
     /// distinct address and read back by it. Two names that should be one value would leave a
     /// param unreachable; two params given one address make the preset fail to build.
     /// </summary>

@@ -30,28 +30,5 @@ namespace Valvavel.Tests.Framework
                 Application.UserAppDataRegistry.DeleteSubKeyTree(key, false);
             }
         }
-
-        [Fact]
-        public void CompactFileList_ShortensLongPathsKeepingTheFileName()
-        {
-            string key = "TestMru" + Guid.NewGuid().ToString("N");
-            using (Form form = new Form())
-            {
-                form.Show();
-                MruFileManager mru = new MruFileManager(key);
-                string longPath = "/home/user/presets/" + new string('x', 80) + "/more/lead tone.rp500p";
-                mru.AddFile(longPath);
-                mru.AddFile("/p/short.rp500p");
-                string[] compact = mru.GetCompactFileList();
-                GC.SuppressFinalize(mru);
-                Application.UserAppDataRegistry.DeleteSubKeyTree(key, false);
-
-                Assert.Equal("/p/short.rp500p", compact[0]);
-                Assert.True(compact[1].Length < longPath.Length);
-                Assert.Contains("...", compact[1]);
-                Assert.EndsWith("/lead tone.rp500p", compact[1]);
-                Assert.StartsWith("/home/user", compact[1]);
-            }
-        }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Threading;
 using Valvavel.Comm;
 using Valvavel.Device;
@@ -22,6 +23,7 @@ namespace Valvavel.Tests.Plugin
     {
         private readonly SimulatedUnit unit;
         private readonly PluginEditorModel model;
+        private readonly PhysicalDeviceInfo found;
 
         public PluginEditorModelTests()
         {
@@ -30,7 +32,7 @@ namespace Valvavel.Tests.Plugin
             PluginDeviceManager.Init(null);
             PluginDeviceManager.Acquire();
             Assert.True(PluginDeviceManager.AddNamedPorts("USB Audio Device"));
-            PhysicalDeviceInfo found = Assert.Single(PluginDeviceManager.DiscoAvailableDevices(
+            found = Assert.Single(PluginDeviceManager.DiscoAvailableDevices(
                 new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.Lexicon, FamilyID.Lexicon_MX) }));
             XDevice device = PluginDeviceManager.CreateDevice(new PhysicalDevice(found), found.VirtualDeviceInfos[0]);
             model = new Mx200PluginEditorModel((Mx200Device)device);
@@ -84,6 +86,41 @@ namespace Valvavel.Tests.Plugin
         public void CommitBeforeBeginIsRefused()
         {
             Assert.Throws<InvalidOperationException>(() => model.CommitPresetDump());
+        }
+
+        [Fact]
+        public void ASecondEditorForTheUnitIsRefused()
+        {
+            Assert.Null(PluginDeviceManager.CreateDevice(new PhysicalDevice(found), found.VirtualDeviceInfos[0]));
+            PhysicalDeviceInfo again = Assert.Single(PluginDeviceManager.DiscoAvailableDevices(new DeviceMessageHeader[] { found.VirtualDeviceInfos[0].MessageHeader }));
+            Assert.Empty(again.VirtualDeviceInfos);
+        }
+
+        [Fact]
+        public void AProgramTheHostDumpsBecomesCurrentAndReachesTheUnit()
+        {
+            model.BeginPresetDump("Dumped");
+            model.OnParamChanged(1, 1.0f);
+            model.CommitPresetDump();
+
+            XPreset current = model.VirtualDevice.CurrentPreset;
+            Param mix = current.Params[new ParamAddress(Mx200.Param.ProcessorMix, Mx200.ParamPosition.Processor1)];
+            Assert.Equal("Dumped", current.Name);
+            Assert.Equal(mix.MaxIndexedValue, mix.IndexedValue);
+            Assert.True(WaitUntil(() => unit.EditBufferValue((ushort)mix.Address.ID, mix.Address.Position) == mix.RawValue));
+        }
+
+        [Fact]
+        public void TheHeaderFileHoldsTheNameTheHostGave()
+        {
+            string file = Path.GetTempFileName();
+            Assert.True(model.SetCurrentPresetName("Big Hall 2 and more"));
+            ((Mx200PluginEditorModel)model).SaveVstPresetHeader(file);
+
+            string header = File.ReadAllText(file);
+            File.Delete(file);
+            Assert.Contains("FACTORY_PRESET _Big_Hall_2_and_m = ", header);
+            Assert.Contains("\t\"Big Hall 2 and m\",", header);
         }
     }
 }

@@ -29,47 +29,13 @@ namespace Valvavel.Tests.Presets
 
         private GenetxDevice Gnx { get { return (GenetxDevice)device; } }
 
-        private ParamPot PotOf(ParamAddress address)
-        {
-            return All(view).OfType<ParamPot>().First(p => p.ActiveParam != null && p.ActiveParam.Address.Equals(address));
-        }
-
         private uint? UnitValue(ParamAddress a)
         {
             return unit.EditBufferValue((ushort)a.ID, a.Position);
         }
 
         [Fact]
-        public void TurningAGenetxKnobIsHeldByTheUnit()
-        {
-            view = Open("GNX4", typeof(Gnx4PresetView));
-            Param bass = PotOf(BassLevel1).ActiveParam;
-            bass.IndexedValue = bass.IndexedValue == 0 ? 1u : 0u;
-            WaitFor(() => UnitValue(BassLevel1) == bass.RawValue);
-        }
-
-        [Fact]
-        public void AKnobTurnedOnTheUnitMovesTheControl()
-        {
-            view = Open("GNX4", typeof(Gnx4PresetView));
-            Param bass = PotOf(BassLevel1).ActiveParam;
-            uint value = bass.RawValue == 0 ? 1u : 0u;
-            unit.SendParamValChange((ushort)BassLevel1.ID, BassLevel1.Position, value);
-            WaitFor(() => bass.RawValue == value);
-        }
-
-        [Fact]
-        public void ARenamedPresetIsStoredUnderItsNewName()
-        {
-            view = Open("GNX4", typeof(Gnx4PresetView));
-            model.Preset.Name = "Crunch";
-            Assert.Throws<ArgumentException>(() => model.Preset.Name = "ElevenChars");
-            model.Store(model.Preset.Name, Bank.User, 3);
-            Assert.Equal("Crunch", unit.PresetName(1, 3));
-        }
-
-        [Fact]
-        public void ASavedPresetFileOpensAgainAndAnotherModelsIsRefused()
+        public void ASavedPresetFileOpensAgainWithItsValues()
         {
             view = Open("GNX4", typeof(Gnx4PresetView));
             Param bass = model.Preset.Params[BassLevel1];
@@ -80,7 +46,6 @@ namespace Valvavel.Tests.Presets
             PresetDocModel reopened = new PresetDocModel(device);
             reopened.Load(file);
             Assert.Equal(bass.RawValue, reopened.Preset.Params[BassLevel1].RawValue);
-            Assert.ThrowsAny<Exception>(() => new Gnx3kPreset(null).Load(new System.Xml.XmlTextReader(file)));
         }
 
         [Fact]

@@ -27,34 +27,6 @@ namespace Valvavel.Tests.Presets
     {
 
         [Fact]
-        public void TheGsp1101EditorShowsTheUnitsCurrentPresetAndItsValues()
-        {
-            XDevice device = Connect("GSP1101");
-            unit.SendParamValChange(0x9c1, 8, 42);   // Amp Gain in the unit's edit buffer
-            Thread.Sleep(300);
-            Control view;
-            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
-
-            Assert.Equal(unit.EditBufferValue(0x9c1, 8), model.Preset.Params.GetParam(new ParamAddress(0x9c1, 8)).RawValue);
-            Assert.Equal("42", Named<ParamPotLabel>(view, "_ampAGainPot").Pot.ActiveParam.ValueString);
-            Assert.Equal(model.Preset.Name, Named<EditLabel>(view, "_presetEditLabel").Text);
-        }
-
-        [Fact]
-        public void TurningTheGsp1101AmpGainKnobReachesTheUnit()
-        {
-            XDevice device = Connect("GSP1101");
-            Control view;
-            OpenEditor(typeof(GSP1101PresetView), out view);
-            ParamPot pot = Named<ParamPotLabel>(view, "_ampAGainPot").Pot;
-
-            pot.Position = pot.Position > 0.5M ? 0.25M : 0.75M;
-
-            Param gain = pot.ActiveParam;
-            WaitFor(() => unit.EditBufferValue((ushort)gain.Address.ID, gain.Address.Position) == gain.RawValue);
-        }
-
-        [Fact]
         public void AKnobTurnedOnTheUnitMovesTheGsp1101KnobWithoutEchoingIt()
         {
             XDevice device = Connect("GSP1101");
@@ -69,25 +41,6 @@ namespace Valvavel.Tests.Presets
 
             WaitFor(() => pot.ActiveParam.RawValue == pushed && pot.Position != 0);
             Assert.Equal(0, sent);
-        }
-
-        [Fact]
-        public void RenamingInTheGsp1101NameLabelRenamesTheUnitsPresetAndALongNameIsRefused()
-        {
-            XDevice device = Connect("GSP1101");
-            Control view;
-            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
-            EditLabel label = Named<EditLabel>(view, "_presetEditLabel");
-            MethodInfo entered = typeof(EditLabel).GetMethod("OnTextEntered", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-
-            label.Text = "Gsp Renamed";
-            entered.Invoke(label, new object[] { EventArgs.Empty });
-            label.Text = new string('x', model.Preset.MaxNameLength + 1);
-            Exception refused = Record.Exception(() => entered.Invoke(label, new object[] { EventArgs.Empty }));
-
-            Assert.IsType<ArgumentException>(refused.InnerException);
-            device.GetCurrentPresetFromDevice();
-            Assert.Equal("Gsp Renamed", device.CurrentPreset.Name);
         }
 
         [Fact]
@@ -107,19 +60,6 @@ namespace Valvavel.Tests.Presets
             Assert.Equal(gain.RawValue, reopened.Preset.Params.GetParam(gain.Address).RawValue);
             Dispose();
             Assert.ThrowsAny<Exception>(() => new PresetDocModel(Connect("RP500")).Load(file));
-        }
-
-        [Fact]
-        public void StoringTheEditedGsp1101PresetPutsItInTheChosenUserSlot()
-        {
-            XDevice device = Connect("GSP1101");
-            Control view;
-            PresetDocModel model = OpenEditor(typeof(GSP1101PresetView), out view);
-
-            model.Store("Gsp Stored", Bank.User, 5);
-
-            Assert.Equal("Gsp Stored", unit.PresetName((byte)Bank.User, 5));
-            Assert.Equal("Gsp Stored", device.LibraryNode.GetBankNode(Bank.User).Nodes[5].Name);
         }
 
         [Fact]

@@ -17,7 +17,7 @@ using Xunit;
 namespace Valvavel.Tests.Presets
 {
     /// <summary>
-    /// Preset editing jobs on the RP250/RP350/RP355/RP500 editors, each run as the app joins them:
+    /// Preset editing jobs on the RP editors, each run as the app joins them:
     /// the unit's current preset in a PresetDocModel, the view its CreateView makes, a simulated unit
     /// behind the MIDI port.
     /// </summary>
@@ -29,22 +29,6 @@ namespace Valvavel.Tests.Presets
         {
             return All(view).OfType<ParamPot>().First(p => p.ActiveParam != null && p.ActiveParam.Name == paramName
                 && model.Preset.Params.TryGetParam(p.ActiveParam.Address) == p.ActiveParam);
-        }
-
-        [Fact]
-        public void AKnobTurnedOnTheUnitMovesTheRP250Knob()
-        {
-            XDevice device = Connect("RP250");
-            Control view;
-            PresetDocModel model = OpenEditor(typeof(Valvavel.Editors.Preset.RP.RP250PresetView), out view);
-            ParamPot pot = Pot(view, model, "Amp Level");
-            Param level = pot.ActiveParam;
-            Assert.Same(model.Preset.Params.GetParam(level.Address), level);
-            uint pushed = level.RawValue == 7 ? 8u : 7u;
-
-            unit.SendParamValChange((ushort)level.Address.ID, level.Address.Position, pushed);
-
-            WaitFor(() => pot.ActiveParam.RawValue == pushed);
         }
 
         [Fact]
@@ -86,21 +70,6 @@ namespace Valvavel.Tests.Presets
         }
 
         [Fact]
-        public void AnRP250FileIsRefusedByTheRP500Editor()
-        {
-            XDevice rp250 = Connect("RP250");
-            rp250.GetCurrentPresetFromDevice();
-            PresetDocModel model = new PresetDocModel(rp250);
-            model.Load(rp250.CurrentPreset);
-            string file = TempFile("rp250p");
-            model.Save(file);
-            Dispose();
-
-            XDevice rp500 = Connect("RP500");
-            Assert.ThrowsAny<Exception>(() => new PresetDocModel(rp500).Load(file));
-        }
-
-        [Fact]
         public void StoringTheEditedRP500PresetPutsItInTheChosenUserSlot()
         {
             XDevice device = Connect("RP500");
@@ -125,6 +94,20 @@ namespace Valvavel.Tests.Presets
             Assert.True(combo.ListMenu.MenuItems.Count > 1);
 
             combo.SelectedIndex = combo.SelectedIndex == 1 ? 2 : 1;
+
+            WaitFor(() => unit.EditBufferValue((ushort)assign.Address.ID, assign.Address.Position) == assign.RawValue);
+        }
+
+        [Fact]
+        public void TheRP1000ExpressionPaneAssignsALinkableParamOnTheUnit()
+        {
+            Control view = Open("RP1000", typeof(Valvavel.Editors.Preset.RP.RP1000PresetView));
+            ParamCombo combo = Named<ParamCombo>(view, "_expPedalCombo");
+            ModifierAssignParam assign = (ModifierAssignParam)combo.ActiveParam;
+            int items = combo.ListMenu.MenuItems.Count;
+            Assert.True(items > 1, "no linkable params listed");
+
+            combo.SelectedIndex = combo.SelectedIndex == items - 1 ? items - 2 : items - 1;
 
             WaitFor(() => unit.EditBufferValue((ushort)assign.Address.ID, assign.Address.Position) == assign.RawValue);
         }

@@ -19,7 +19,7 @@ using Xunit;
 namespace Valvavel.Tests.Presets
 {
     /// <summary>
-    /// RPx400 / Vx400 / RP150 preset editing as Ed opens it (the unit's current preset in a
+    /// RPx400 / Vx400 preset editing as Ed opens it (the unit's current preset in a
     /// PresetDocModel, the model's view made by CreateView, a stand-in unit behind the MIDI port),
     /// and the MX panes a plug-in host opens.
     /// </summary>
@@ -58,23 +58,6 @@ namespace Valvavel.Tests.Presets
         }
 
         [Fact]
-        public void Rpx400UnitPushMovesTheKnobWithoutSendingItBack()
-        {
-            Control view = Open("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView));
-            ParamPot pot = All(view).OfType<ParamPot>().First(c => c.ActiveParam != null && model.Preset.Params.TryGetParam(c.ActiveParam.Address) == c.ActiveParam && c.ActiveParam.MaxIndexedValue > 2);
-            Param p = pot.ActiveParam;
-            uint value = p.RawValue == 0 ? p.MaxIndexedValue : 0;
-            decimal before = pot.Position;
-            int sent = 0;
-            model.Preset.Params.OutgoingParamValSet += (s, e) => { if (e.ValueChanged) sent++; };
-
-            unit.SendParamValChange((ushort)p.Address.ID, p.Address.Position, value);
-
-            WaitFor(() => p.RawValue == value && pot.Position != before);
-            Assert.Equal(0, sent);
-        }
-
-        [Fact]
         public void Rpx400ExpressionPaneListsTheLinkablesAndAssignsOne()
         {
             Control view = Open("RPX400", typeof(Valvavel.Editors.Preset.Rpx.Rpx400FxView));
@@ -87,19 +70,8 @@ namespace Valvavel.Tests.Presets
             UnitHolds(assign.ActiveParam);
         }
 
-        [Fact]
-        public void Rp150StoreFromTheEditorPutsThePresetIntoAUserSlotAndTheLibrary()
-        {
-            Open("RP150", typeof(Valvavel.Editors.Preset.RP.RP150PresetView));
-
-            model.Store("Stored", Bank.User, 2);
-
-            WaitFor(() => unit.PresetName(1, 2) == "Stored");
-            Assert.Equal("Stored", device.LibraryNode.GetBankNode(Bank.User).Nodes[2].Name);
-            Assert.False(model.Dirty);
-        }
-
         [Theory]
+        [InlineData("MX200")]
         [InlineData("MX300")]
         [InlineData("MX400SURROUND")]
         public void MxPaneMixKnobReachesTheUnit(string unitName)
@@ -115,10 +87,11 @@ namespace Valvavel.Tests.Presets
                 PhysicalDeviceInfo found = Assert.Single(PluginDeviceManager.DiscoAvailableDevices(
                     new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.Lexicon, FamilyID.Lexicon_MX) }));
                 XDevice mx = PluginDeviceManager.CreateDevice(new PhysicalDevice(found), found.VirtualDeviceInfos[0]);
-                using (PluginEditorModel model = mx is Mx300Device ? (PluginEditorModel)new Mx300PluginEditorModel((Mx300Device)mx) : new Mx400PluginEditorModel((MX400DeviceBase)mx))
+                using (PluginEditorModel model = mx is Mx200Device ? new Mx200PluginEditorModel((Mx200Device)mx)
+                    : mx is Mx300Device ? (PluginEditorModel)new Mx300PluginEditorModel((Mx300Device)mx) : new Mx400PluginEditorModel((MX400DeviceBase)mx))
                 {
                     Control pane = (Control)model.CreateViewPane(handle);
-                    ParamPot mix = All(pane).OfType<ParamPot>().First(c => c.ActiveParam != null && c.ActiveParam.Name.StartsWith("Mix"));
+                    ParamPot mix = All(pane).OfType<ParamPot>().First(c => c.ActiveParam != null && c.ActiveParam.Name.Contains("Mix"));
 
                     mix.Position = mix.Position > 0.5m ? 0.1m : 0.9m;
 

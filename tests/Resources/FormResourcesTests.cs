@@ -12,7 +12,7 @@ using Xunit;
 namespace Valvavel.Tests.Resources
 {
     /// <summary>
-    /// Issue 13: every form of Valvavel.Editors and Ed, and every pane of Valvavel.Editors with a parameterless
+    /// Every form of Valvavel.Editors and Ed, and every pane of Valvavel.Editors with a parameterless
     /// constructor, is created once, so a class whose designer code reads resources it lacks fails.
     /// The preset views and DevicePane, made from a device's DocModel/XDocViewManager, are created by
     /// tests/Presets/PresetViewTests.cs and tests/SandDock/DockLayoutTests.cs.

@@ -1,4 +1,4 @@
-// Issue 21: the layout save/restore round trip through DevicePane's own code. The unit comes from the
+// The layout save/restore round trip through DevicePane's own code. The unit comes from the
 // stand-in MIDI layer and is joined the way App.Init/EnumerateDevices/CreateDeviceDocManager join it.
 using System;
 using System.Windows.Forms;
