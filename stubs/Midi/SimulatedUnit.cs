@@ -23,7 +23,7 @@ namespace Valvavel.Midi
             DataSectionReq = 0x1B, GetEditModel = 0x1C, UserModel = 0x1D, GetUserModelNames = 0x1E,
             UserModelNames = 0x1F, StoreUserModel = 0x20, Nack = 0x7E, Ack = 0x7F;
         // Banks.
-        private const byte Factory = 0, User = 1, EditBuffer = 4;
+        private const byte Factory = 0, User = 1, MediaCard = 3, EditBuffer = 4;
         private const byte Any = 0x7F;
         private const byte ProductConfigSection = 0;
 
@@ -285,7 +285,7 @@ namespace Valvavel.Midi
             {
                 case IdentityReq:
                     Send(new UnitMessage(IdentitySend).Byte(0x01).Byte(0x20).Byte(guid.ToByteArray()[0] & 0x7F).Byte(0)
-                        .Byte(model.Protocol).Byte(currentBank).Byte(currentIndex).Byte(0));
+                        .Byte(model.Protocol).Byte(currentBank).Byte(currentIndex).Byte(banks.ContainsKey(MediaCard) ? 1 : 0));
                     break;
 
                 case GlobalParamsReq:
@@ -595,6 +595,10 @@ namespace Valvavel.Midi
         {
             ushort channel = (ushort)((payload[2] << 8) | payload[3]);
             editModels[(ushort)(payload[0] << 8 | channel)] = payload;
+            // The edit buffer's preset carries the model from now on, as its dump sends it.
+            int i = editBuffer.Extended.FindIndex(e => e.Value[0] == payload[0] && e.Value[2] == payload[2] && e.Value[3] == payload[3]);
+            if (i >= 0)
+                editBuffer.Extended[i] = new KeyValuePair<byte, byte[]>(DataSectionReq, payload);
         }
 
         private UnitMessage GlobalsMessage()

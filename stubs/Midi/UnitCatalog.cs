@@ -85,7 +85,7 @@ namespace Valvavel.Midi
             list.Add(M("VX400", "Vx400", VelmeVik, FamilyRPx00, 2, "Vx400 MIDI", 40, 40));
             list.Add(m = M("GNX4", "GNX4", VelmeVik, FamilyRPx00, 3, DuplicatePortName, 64, 64));
             m.ModelSections = new byte[] { 1, 2 };   // CustomAmp, CustomCab
-            m.ExtraBanks = new byte[] { 3 };   // Memory Card: shown once SendChangeNotify reports the card (code 7)
+            m.ExtraBanks = new byte[] { 3 };   // Memory Card: in from the start (identity reply); SendChangeNotify code 7 reports it out or in
             list.Add(m = M("GNX3K", "GNX3000", VelmeVik, FamilyRPx00, 4, DuplicatePortName, 64, 64));
             m.ModelSections = new byte[] { 3, 4 };   // CustomAmp_v2, CustomCab_v2
             m.ExtraBanks = new byte[] { 5 };   // Factory 2

@@ -140,17 +140,53 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
     }
 
     [Fact]
-    public void AMemoryCardTheGnx4ReportsIsListedAsABankAndGoesWhenRemoved()
+    public void TheMemoryCardOfTheGnx4IsListedAsABankAndGoesWhenRemoved()
     {
         XDevice gnx4 = Connect("GNX4");
         Func<bool> listed = () => gnx4.LibraryNode.Nodes.Cast<BankLibNode>().Any(b => b.Bank == Bank.MediaCard);
-        Assert.False(listed());
-
-        unit.SendChangeNotify(7, 1);                 // MediaCardStatusChange: a card is in
-        WaitFor(() => listed() && gnx4.LibraryNode.GetBankNode(Bank.MediaCard).Nodes.Count == 64);
+        Assert.True(listed());
+        Assert.Equal(64, gnx4.LibraryNode.GetBankNode(Bank.MediaCard).Nodes.Count);
         Assert.Equal(unit.PresetName((byte)Bank.MediaCard, 0), gnx4.LibraryNode.GetBankNode(Bank.MediaCard).Nodes[0].Name);
 
-        unit.SendChangeNotify(7, 0);
+        unit.SendChangeNotify(7, 0);                 // MediaCardStatusChange: the card is out
         WaitFor(() => !listed());
+    }
+
+    private LibrarianTree Tree(LibrarianModel librarian)
+    {
+        EditorConfiguration.PresetIcon = EditorConfiguration.BankClosedIcon = EditorConfiguration.BankOpenIcon = new System.Drawing.Bitmap(16, 16);
+        return All((Control)librarian.CreateView(typeof(LibrarianDockableView), host, null)).OfType<LibrarianTree>().Single();
+    }
+
+    [Fact]
+    public void AfterTheLibraryRootChangesWithASlotSelectedTheTreeStillFollowsTheDeviceNodes()
+    {
+        LibrarianModel librarian = Open();
+        LibrarianTree tree = Tree(librarian);
+        User(librarian).Nodes[4].Select();
+
+        LibrarianModel.LocalLibraryRoot = Path.Combine(dir, "Other");
+
+        User(librarian).Nodes[2].Select();
+        Assert.Equal("3 - " + User(librarian).Nodes[2].Name, tree.SelectedNode.Text);
+    }
+
+    [Fact]
+    public void AFolderRenamedInTheTreeIsRenamedOnDisk()
+    {
+        Directory.CreateDirectory(Path.Combine(dir, "Blues"));
+        File.WriteAllText(Path.Combine(dir, "Blues", "Slow.r4p"), "<x/>");
+        LibrarianModel librarian = Open();
+        LibrarianTree tree = Tree(librarian);
+
+        TreeNode blues = tree.Nodes[1].Nodes[0];
+        using (new Valvavel.Tests.Library.MessageBoxCloser())
+        {
+            blues.BeginEdit();                       // what Rename does; the user types and presses Enter
+            ((TextBox)typeof(TreeView).GetField("edit_text_box", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(tree)).Text = "Rock";
+            blues.EndEdit(false);
+        }
+
+        Assert.True(File.Exists(Path.Combine(dir, "Rock", "Slow.r4p")));
     }
 }

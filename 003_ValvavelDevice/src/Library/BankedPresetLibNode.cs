@@ -104,7 +104,7 @@
         
  		#region MaxNameLength
  		/// <summary>
-		/// Retrieves the maximum allowable name length for nodes of this type.  Returns -1 for no limit.
+		/// Retrieves the maximum allowable name length for nodes of this type.
  		/// </summary>
  		public override int MaxNameLength
 		{

@@ -88,9 +88,9 @@ namespace Valvavel.Device.Library
         public virtual bool IsDynamicallyPopulated { get { return false; } }
 
         /// <summary>
-        /// -1 means no limit.
+        /// A folder's name limit; preset nodes give their unit's.
         /// </summary>
-        public virtual int MaxNameLength { get { return -1; } }
+        public virtual int MaxNameLength { get { return 255; } }
 
         public virtual string DataFormatName
         {

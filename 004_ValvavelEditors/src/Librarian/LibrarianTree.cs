@@ -273,6 +273,11 @@ namespace Valvavel.Editors.Librarian
 		/// </summary>
 		public void LoadTree(LibrarianModel model)
 		{
+			// The old nodes are disposed, so they stop following the model's nodes.
+			LibTreeNode[] nodes = new LibTreeNode[Nodes.Count];
+			Nodes.CopyTo(nodes, 0);
+			foreach (LibTreeNode node in nodes)
+				node.Dispose();
 			LoadTree(this.Nodes, model.Nodes);
             this.AllowDrop = model.Device.SupportsPresetReorder;
 		}
