@@ -744,7 +744,8 @@ namespace Valvavel.Editors.Librarian
 		protected override void OnDragEnter(DragEventArgs drgevent)
 		{
 			base.OnDragEnter(drgevent);
-			drgevent.Effect = DragDropEffects.Move;
+			// Limited to the effects the drag source offered: Mono drops only with one of them.
+			drgevent.Effect = (DragDropEffects.Copy | DragDropEffects.Move) & drgevent.AllowedEffect;
 			if (dragImage != null)
 			{
 				dragImage.Visible = true;
