@@ -595,7 +595,15 @@ namespace Valvavel.Midi
         {
             ushort channel = (ushort)((payload[2] << 8) | payload[3]);
             editModels[(ushort)(payload[0] << 8 | channel)] = payload;
-            // The edit buffer's preset carries the model from now on, as its dump sends it.
+            // The edit buffer's preset carries the model from now on, as its dump sends it; its
+            // custom channels (after the built-in two) start as copies of its built-in models.
+            if (editBuffer.Extended.Count == 4)
+                foreach (KeyValuePair<byte, byte[]> e in new List<KeyValuePair<byte, byte[]>>(editBuffer.Extended))
+                {
+                    byte[] custom = (byte[])e.Value.Clone();
+                    custom[3] += 2;
+                    editBuffer.Extended.Add(new KeyValuePair<byte, byte[]>(e.Key, custom));
+                }
             int i = editBuffer.Extended.FindIndex(e => e.Value[0] == payload[0] && e.Value[2] == payload[2] && e.Value[3] == payload[3]);
             if (i >= 0)
                 editBuffer.Extended[i] = new KeyValuePair<byte, byte[]>(DataSectionReq, payload);
