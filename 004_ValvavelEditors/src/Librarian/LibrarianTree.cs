@@ -273,6 +273,11 @@ namespace Valvavel.Editors.Librarian
 		/// </summary>
 		public void LoadTree(LibrarianModel model)
 		{
+			// The old nodes are disposed, so they stop following the model's nodes.
+			LibTreeNode[] nodes = new LibTreeNode[Nodes.Count];
+			Nodes.CopyTo(nodes, 0);
+			foreach (LibTreeNode node in nodes)
+				node.Dispose();
 			LoadTree(this.Nodes, model.Nodes);
             this.AllowDrop = model.Device.SupportsPresetReorder;
 		}
@@ -739,7 +744,8 @@ namespace Valvavel.Editors.Librarian
 		protected override void OnDragEnter(DragEventArgs drgevent)
 		{
 			base.OnDragEnter(drgevent);
-			drgevent.Effect = DragDropEffects.Move;
+			// Limited to the effects the drag source offered: Mono drops only with one of them.
+			drgevent.Effect = (DragDropEffects.Copy | DragDropEffects.Move) & drgevent.AllowedEffect;
 			if (dragImage != null)
 			{
 				dragImage.Visible = true;
