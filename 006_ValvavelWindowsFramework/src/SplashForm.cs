@@ -55,6 +55,8 @@ namespace Valvavel.Windows.Framework {
 			// Invisibility & no window frame:
 			FormBorderStyle = FormBorderStyle.None;
 			ShowInTaskbar = false;
+			// No scaling by font, which would make the window wider or narrower than its bitmap:
+			AutoScaleMode = AutoScaleMode.None;
 
 			// Initialize other settings:
 			statusArea = new Rectangle(ClientRectangle.Left, ClientRectangle.Bottom - 20,

@@ -3,15 +3,18 @@
  * Linux. It holds only the functions the program's P/Invokes reach (SplashForm's layered
  * window calls, the librarian tree's messages, Floater's ShowWindow/SetParent, CustomToolTip's
  * DCs and MruFileManager's PathCompactPath). Each does the plainest thing that lets the
- * caller go on: PathCompactPath really shortens the path; the others return what a successful
- * call returns. Mono's dllmap (Win32.dllmap.config, copied as <Assembly>.dll.config) sends the
- * DLL names here.
+ * caller go on: PathCompactPath really shortens the path, UpdateLayeredWindow really puts the
+ * source DC's bitmap into the window; the others return what a successful call returns. Mono's
+ * dllmap (Win32.dllmap.config, copied as <Assembly>.dll.config) sends the DLL names here.
  *
- * Device contexts: under Mono, Graphics.FromHdc treats an HDC as a libgdiplus graphics object,
- * so CreateCompatibleDC/CreateDC hand out a real libgdiplus graphics (on a 1x1 bitmap) and
- * DeleteDC frees it. HBITMAPs from Mono's Bitmap.GetHbitmap are libgdiplus images, which
- * DeleteObject disposes.
+ * Device contexts: under Mono, Graphics.FromHdc treats an HDC as a libgdiplus graphics object
+ * and draws on that graphics' image, so CreateCompatibleDC/CreateDC hand out a real libgdiplus
+ * graphics (on a 1x1 bitmap), SelectObject makes the selected bitmap that image, and DeleteDC
+ * frees it. HBITMAPs from Mono's Bitmap.GetHbitmap are libgdiplus images, which DeleteObject
+ * disposes. HWNDs under Mono's X11 driver are X window ids.
  */
+#include <X11/Xlib.h>
+#include <X11/Xutil.h>
 #include <dlfcn.h>
 #include <stdint.h>
 #include <stdlib.h>
@@ -26,6 +29,8 @@ static int (*pGdipCreateBitmapFromScan0)(int, int, int, int, void *, void **);
 static int (*pGdipGetImageGraphicsContext)(void *, void **);
 static int (*pGdipDeleteGraphics)(void *);
 static int (*pGdipDisposeImage)(void *);
+static int (*pGdipBitmapLockBits)(void *, const int *, int, int, void *);
+static int (*pGdipBitmapUnlockBits)(void *, void *);
 
 static int load_gdiplus(void)
 {
@@ -40,8 +45,20 @@ static int load_gdiplus(void)
     pGdipGetImageGraphicsContext = dlsym(gdiplus, "GdipGetImageGraphicsContext");
     pGdipDeleteGraphics = dlsym(gdiplus, "GdipDeleteGraphics");
     pGdipDisposeImage = dlsym(gdiplus, "GdipDisposeImage");
-    return pGdipCreateBitmapFromScan0 && pGdipGetImageGraphicsContext && pGdipDeleteGraphics && pGdipDisposeImage;
+    pGdipBitmapLockBits = dlsym(gdiplus, "GdipBitmapLockBits");
+    pGdipBitmapUnlockBits = dlsym(gdiplus, "GdipBitmapUnlockBits");
+    return pGdipCreateBitmapFromScan0 && pGdipGetImageGraphicsContext && pGdipDeleteGraphics && pGdipDisposeImage
+        && pGdipBitmapLockBits && pGdipBitmapUnlockBits;
 }
+
+/* GDI+ BitmapData; libgdiplus also writes private fields after the public ones. */
+struct bitmap_data {
+    unsigned int width, height;
+    int stride, format;
+    unsigned char *scan0;
+    uintptr_t reserved;
+    void *libgdiplus_private[16];
+};
 
 /* A memory DC: its libgdiplus graphics (the HDC itself), the bitmap under it and the object
    selected into it. */
@@ -54,8 +71,13 @@ struct dc {
 static struct dc *dcs;
 
 #define PixelFormat32bppARGB 0x0026200A
+#define PixelFormat32bppPARGB 0x000E200B
 #define STOCK_BITMAP ((HANDLE)(intptr_t)0x1)
 #define SCREEN_DC ((HANDLE)(intptr_t)0x1)
+
+/* Index of the image pointer among a libgdiplus graphics' pointer-sized fields (found on the
+   first DC), -1 when not found. */
+static int image_field = -2;
 
 static HANDLE new_dc(void)
 {
@@ -72,6 +94,9 @@ static HANDLE new_dc(void)
         free(d);
         return 0;
     }
+    if (image_field == -2)
+        for (image_field = 15; image_field >= 0 && ((void **)d->graphics)[image_field] != d->bitmap; image_field--)
+            ;
     d->selected = STOCK_BITMAP;
     d->next = dcs;
     dcs = d;
@@ -124,6 +149,8 @@ HANDLE SelectObject(HANDLE hdc, HANDLE obj)
         return 0;
     old = d->selected;
     d->selected = obj;
+    if (image_field >= 0)
+        ((void **)d->graphics)[image_field] = obj == STOCK_BITMAP ? d->bitmap : obj;
     return old;
 }
 
@@ -147,11 +174,50 @@ HANDLE GetDC(HANDLE hwnd) { (void)hwnd; return SCREEN_DC; }
 
 int ReleaseDC(HANDLE hwnd, HANDLE hdc) { (void)hwnd; (void)hdc; return 1; }
 
+#define ULW_ALPHA 2
+
+/* Puts the psize area of hdcSrc's bitmap at pptSrc into the window, each pixel blended with the
+   blend's constant alpha (ULW_ALPHA) over black, as X without a compositor can't show what lies
+   behind. The window keeps its place and size (the form sets both to those passed); an area
+   beyond the bitmap fails, as on Windows. */
 BOOL UpdateLayeredWindow(HANDLE hwnd, HANDLE hdcDst, void *pptDst, void *psize, HANDLE hdcSrc,
                          void *pptSrc, int crKey, void *pblend, int flags)
 {
-    (void)hwnd; (void)hdcDst; (void)pptDst; (void)psize; (void)hdcSrc; (void)pptSrc;
-    (void)crKey; (void)pblend; (void)flags;
+    static Display *display;
+    struct dc *d = find_dc(hdcSrc);
+    int *size = psize, *src = pptSrc, rect[4];
+    unsigned alpha = (flags & ULW_ALPHA) && pblend ? ((unsigned char *)pblend)[2] : 255;
+    struct bitmap_data data;
+    unsigned int x, y, *pixels;
+    XImage *image;
+    (void)hdcDst; (void)pptDst; (void)crKey;
+    if (!d || !size || (!display && !(display = XOpenDisplay(NULL))))
+        return 0;
+    rect[0] = src ? src[0] : 0;
+    rect[1] = src ? src[1] : 0;
+    rect[2] = size[0];
+    rect[3] = size[1];
+    if (pGdipBitmapLockBits(d->selected == STOCK_BITMAP ? d->bitmap : d->selected, rect, 1,
+                            PixelFormat32bppPARGB, &data) != 0)
+        return 0;
+    pixels = malloc((size_t)data.width * data.height * 4);
+    for (y = 0; pixels && y < data.height; y++)
+        for (x = 0; x < data.width; x++) {
+            unsigned char *p = data.scan0 + y * data.stride + x * 4;
+            pixels[y * data.width + x] = (p[2] * alpha / 255) << 16 | (p[1] * alpha / 255) << 8 | p[0] * alpha / 255;
+        }
+    pGdipBitmapUnlockBits(d->selected == STOCK_BITMAP ? d->bitmap : d->selected, &data);
+    image = pixels ? XCreateImage(display, DefaultVisual(display, DefaultScreen(display)),
+                                  DefaultDepth(display, DefaultScreen(display)), ZPixmap, 0, (char *)pixels,
+                                  data.width, data.height, 32, data.width * 4) : 0;
+    if (!image) {
+        free(pixels);
+        return 0;
+    }
+    XPutImage(display, (Window)hwnd, DefaultGC(display, DefaultScreen(display)), image, 0, 0, 0, 0,
+              data.width, data.height);
+    XDestroyImage(image);
+    XSync(display, False);
     return 1;
 }
 

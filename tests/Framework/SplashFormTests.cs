@@ -1,4 +1,6 @@
 using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
 using Valvavel.Windows.Framework;
 using Xunit;
 
@@ -12,6 +14,33 @@ namespace Valvavel.Tests.Framework
             public PictureSplash()
             {
                 BackgroundImage = new Bitmap(120, 80);
+            }
+        }
+
+        /// <summary>
+        /// Once faded in, the screen shows the splash's bitmap (white) with its status text (black) in the status area.
+        /// </summary>
+        [Fact]
+        public void ShownSplashPutsItsBitmapAndStatusOnTheScreen()
+        {
+            Bitmap white = new Bitmap(120, 80);
+            using (Graphics g = Graphics.FromImage(white)) g.Clear(Color.White);
+            using (SplashForm splash = new SplashForm())
+            using (Bitmap screen = new Bitmap(120, 80))
+            {
+                splash.BackgroundImage = white;
+                splash.StatusArea = new Rectangle(0, 50, 120, 20);
+                splash.StatusMonitor.IdleText = "WWWWWWWW";
+                splash.Show();
+                for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(50); }
+                using (Graphics g = Graphics.FromImage(screen))
+                    g.CopyFromScreen(splash.PointToScreen(Point.Empty), Point.Empty, screen.Size);
+                Assert.Equal(Color.White.ToArgb(), screen.GetPixel(60, 20).ToArgb());
+                bool text = false;
+                for (int x = 0; x < 120; x++)
+                    for (int y = 50; y < 70; y++)
+                        text |= screen.GetPixel(x, y).GetBrightness() < 0.5f;
+                Assert.True(text);
             }
         }
 
