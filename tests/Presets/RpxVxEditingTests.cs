@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -10,6 +11,7 @@ using Valvavel.Device.Mx;
 using Valvavel.Editors.Plugin;
 using Valvavel.Editors.Plugin.Mx;
 using Valvavel.Editors.Preset;
+using Valvavel.Editors.Preset.Mx;
 using Valvavel.Midi;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
@@ -97,6 +99,42 @@ namespace Valvavel.Tests.Presets
             WaitFor(() => unit.PresetName(1, 2) == "Stored");
             Assert.Equal("Stored", device.LibraryNode.GetBankNode(Bank.User).Nodes[2].Name);
             Assert.False(model.Dirty);
+        }
+
+        /// <summary>
+        /// Every knob display of the MX400 Stereo pane (twelve per engine, and the mix knobs) shows its caption
+        /// inside the panel that holds it.
+        /// </summary>
+        [Fact]
+        public void Mx400StereoPaneShowsEveryKnobCaption()
+        {
+            MidiSystem.Configure("MX400STEREO");
+            IntPtr handle = host.Handle;
+            PluginDeviceManager.Init(host);
+            PluginDeviceManager.Acquire();
+            try
+            {
+                Assert.True(PluginDeviceManager.AddNamedPorts("USB Audio Device"));
+                PhysicalDeviceInfo found = Assert.Single(PluginDeviceManager.DiscoAvailableDevices(
+                    new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.Lexicon, FamilyID.Lexicon_MX) }));
+                XDevice mx = PluginDeviceManager.CreateDevice(new PhysicalDevice(found), found.VirtualDeviceInfos[0]);
+                using (PluginEditorModel model = new Mx400PluginEditorModel((MX400DeviceBase)mx))
+                using (Control pane = (Control)model.CreateViewPane(handle))
+                {
+                    List<ParamPotDisplay> displays = All(pane).OfType<ParamPotDisplay>().ToList();
+                    Assert.Equal(26, displays.Count);
+                    foreach (ParamPotDisplay d in displays)
+                    {
+                        Rectangle caption = d.CaptionLabel.Bounds;
+                        caption.Offset(d.Location);
+                        Assert.True(caption.Width > 0 && d.Parent.ClientRectangle.Contains(caption), d.CaptionLabel.Text + " at " + caption);
+                    }
+                }
+            }
+            finally
+            {
+                PluginDeviceManager.Release();
+            }
         }
 
         [Theory]

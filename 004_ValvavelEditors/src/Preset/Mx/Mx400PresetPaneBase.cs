@@ -220,7 +220,6 @@ namespace Valvavel.Editors.Preset.Mx
             // 
             // _mix2PotDisplay
             // 
-            this._mix2PotDisplay.AutoSize = true;
             this._mix2PotDisplay.BackColor = System.Drawing.Color.Transparent;
             this._mix2PotDisplay.CaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._mix2PotDisplay.CaptionLabel.CausesValidation = false;
@@ -266,7 +265,6 @@ namespace Valvavel.Editors.Preset.Mx
             // 
             // _mix1PotDisplay
             // 
-            this._mix1PotDisplay.AutoSize = true;
             this._mix1PotDisplay.BackColor = System.Drawing.Color.Transparent;
             this._mix1PotDisplay.CaptionLabel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this._mix1PotDisplay.CaptionLabel.CausesValidation = false;

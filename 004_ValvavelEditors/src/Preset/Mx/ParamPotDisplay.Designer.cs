@@ -80,7 +80,7 @@ namespace Valvavel.Editors.Preset.Mx
             // ParamPotDisplay
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this._pot);
             this.Controls.Add(this._captionLabel);
