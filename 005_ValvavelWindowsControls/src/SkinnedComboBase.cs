@@ -547,7 +547,9 @@ namespace Valvavel.Windows.Controls {
         protected override void OnTextChanged(EventArgs e) {
             base.OnTextChanged (e);
             StringFormat sf = new StringFormat();
-            Graphics g = this.CreateGraphics();
+            // Measured on the screen, not on this control: CreateGraphics would create the window
+            // before the control has a parent.
+            Graphics g = Graphics.FromHwnd(IntPtr.Zero);
             sf.LineAlignment = StringAlignment.Center;
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
 

@@ -96,6 +96,27 @@ namespace Valvavel.Tests.Controls
 		}
 
 		[Fact]
+		public void SkinnedComboTextSetBeforeItsPaneIsShownLeavesItsWindowToThePane()
+		{
+			using (Form form = new Form())
+			{
+				// the designer's order: Text is set before the combo is added to its hidden pane
+				SkinnedComboBase combo = new SkinnedComboBase();
+				combo.Text = "paramCombo1";
+				Assert.False(combo.IsHandleCreated);
+				Panel pane = new Panel();
+				pane.Controls.Add(combo);
+				pane.Visible = false;
+				form.Controls.Add(pane);
+				form.Show();
+				pane.RectangleToScreen(pane.ClientRectangle);  // as a sibling knob's painting makes the hidden pane's window
+				pane.Show();
+				var isChild = typeof(Control).GetMethod("IsChild", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+				Assert.True((bool)isChild.Invoke(null, new object[] { pane.Handle, combo.Handle }));
+			}
+		}
+
+		[Fact]
 		public void ParamButtonDrivesAndFollowsItsParam()
 		{
 			Param p = new Param(new ParamAddress(0x202), "Enable", new TablePrmConverter("Off", "On"));
