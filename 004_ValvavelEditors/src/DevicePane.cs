@@ -442,6 +442,9 @@ namespace Valvavel.Editors
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
+            // Mono gives a shortcut to the first item in the window that has it, merged or not;
+            // the menus of a hidden pane take none.
+            _fileMenuItem.DropDown.Enabled = _deviceMenuItem.DropDown.Enabled = _editToolStripMenuItem.DropDown.Enabled = _viewMenuItem.DropDown.Enabled = Visible;
             if (Visible && _activeView != null)
             {
                 _activeView.Activate();

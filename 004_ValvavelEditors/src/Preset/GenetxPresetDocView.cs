@@ -324,7 +324,9 @@ namespace Valvavel.Editors.Preset
             deviceMenu.DropDownItems.Insert(0, _storeActiveGenetxModelMenuItem);
             ToolStripMenuItem viewMenu = (ToolStripMenuItem) deviceMenuStrip.Items["_viewMenuItem"];
             // These are appended, so the View entries follow whatever the device menu already
-            // holds.
+            // holds. Mono's Add leaves an item in its former list too, so this view's own View
+            // menu gives them up first.
+            viewToolStripMenuItem.DropDownItems.Clear();
             viewMenu.DropDownItems.Add(_viewSep1MenuItem);
             viewMenu.DropDownItems.Add(_viewGenetxMenuItem);
             viewMenu.DropDownItems.Add(_viewEffectsMenuItem);

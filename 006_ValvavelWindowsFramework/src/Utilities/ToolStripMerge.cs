@@ -30,7 +30,13 @@ namespace Valvavel.Windows.Utilities
             MergeItems(source.Items, target.Items, moves);
             if (moves.Count > 0)
             {
-                // As on Windows, a merge that moved nothing leaves no record to revert.
+                // As on Windows, a merge that moved nothing leaves no record to revert; a source
+                // merged again keeps its earlier moves, so that the revert puts back both.
+                List<Move> earlier;
+                if (merges.TryGetValue(source, out earlier))
+                {
+                    moves.InsertRange(0, earlier);
+                }
                 merges[source] = moves;
             }
             return moves.Count > 0;
