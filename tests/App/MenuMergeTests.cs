@@ -83,6 +83,7 @@ public class MenuMergeTests
         Assert.Equal("E&xit", Texts(((ToolStripMenuItem) main.Items[0]).DropDownItems));
         Assert.Equal("&Library", Texts(((ToolStripMenuItem) pane.Items[2]).DropDownItems));
     }
+
     [Fact]
     public void LeavingAUnitWhoseEditorMergedItsMenusForAnotherLeavesNoItemTwice()
     {
