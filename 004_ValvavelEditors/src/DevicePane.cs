@@ -261,6 +261,12 @@ namespace Valvavel.Editors
             {
                 components.Dispose();
             }
+            // Under Mono a menu item leaves its drop-down's items undisposed; the name box, once
+            // shown, would be disposed by its finalizer off the UI thread and end the program.
+            if (disposing)
+            {
+                _deviceNameMenuTextBox.Dispose();
+            }
 
             // Dropping this subscription releases the document's reference to this pane.
             if (_prevActiveDoc != null)

@@ -135,7 +135,7 @@ namespace Ed
 			}
 
 			// CompanyName and ProductName are read from the assembly attributes.
-			Text = CompanyName + " " + ProductName;
+			Text = ((System.Reflection.AssemblyCompanyAttribute) Attribute.GetCustomAttribute(GetType().Assembly, typeof (System.Reflection.AssemblyCompanyAttribute))).Company + " " + ProductName;
 			_helpAboutMenuItem.Text = "About " + ProductName + "...";
 			_deviceUiInfos = new System.Collections.Generic.List<PhysicalDeviceUiInfo>();
 		}
@@ -306,6 +306,7 @@ namespace Ed
 			// 
 			// _mainMenuStrip
 			// 
+			_mainMenuStrip.AutoSize = false;
 			_mainMenuStrip.Dock = System.Windows.Forms.DockStyle.None;
 			_mainMenuStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Visible;
 			_mainMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Ed;
 using Valvavel.Comm;
 using Valvavel.Editors;
@@ -29,6 +31,27 @@ public class AppStartTests : IDisposable
 
     private static object Field(string name) { return App.GetField(name, Private).GetValue(null); }
     private static void Field(string name, object value) { App.GetField(name, Private).SetValue(null, value); }
+
+    private static object Member(object o, string name)
+    {
+        return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+    }
+
+    /// <summary>Ed's start on the given stand-in units, up to the shown main window.</summary>
+    private void Start(string units)
+    {
+        MidiSystem.Configure(units);
+        frame = new AppFrame();
+        Field("_appFrame", frame);
+        Splash.ShowSplash(typeof(XSplashForm));
+        Call("InitEditorConfiguration");
+        Field("_deviceDocViewManagers", new List<XDocViewManager>());
+        Field("_commManager", new CommManager(DigiComm.CreatePorts((string[])Field("_basePortNames")), frame));
+        Call("EnumerateDevices");
+        frame.CreateDeviceUi();
+        frame.Show();
+        Application.DoEvents();
+    }
 
     public void Dispose()
     {
@@ -78,6 +101,37 @@ public class AppStartTests : IDisposable
         Assert.Equal(MidiSystem.Units[1].PresetName(1, 0), ((PresetDocModel)Assert.Single(managers[1].DocModels)).Preset.Name);
         Assert.NotEmpty(managers[1].ViewParent.Controls);
         File.Delete(file);
+    }
+
+    [Fact]
+    public void TheToolbarRowShowsInFullUnderTheMenuWithOneUnit()
+    {
+        Start("RP350");
+        ToolStrip toolbar = (ToolStrip)Member(frame, "_mainToolStrip");
+        Assert.True(toolbar.Visible);
+        Assert.InRange(toolbar.Bottom, toolbar.Height, toolbar.Parent.Height);
+    }
+
+    [Fact]
+    public void TheTitleNamesTheAssemblysCompanyAndProduct()
+    {
+        frame = new AppFrame();
+        Assert.Equal("VelmeVik Ed", frame.Text);
+    }
+
+    [Fact]
+    public void TheRenameBoxOnceShownIsDisposedWithTheMainWindowNotLeftToItsFinalizer()
+    {
+        Start("GNX4");
+        DevicePane pane = frame.Controls.OfType<DevicePane>().Single();
+        ToolStripMenuItem rename = (ToolStripMenuItem)Member(pane, "_deviceRenameMenuItem");
+        ((ToolStripMenuItem)rename.OwnerItem).ShowDropDown();
+        rename.ShowDropDown();
+        Application.DoEvents();
+        ((ToolStripMenuItem)rename.OwnerItem).HideDropDown();
+        ToolStripTextBox box = (ToolStripTextBox)Member(pane, "_deviceNameMenuTextBox");
+        frame.Dispose();
+        Assert.True(box.IsDisposed);
     }
 
     [Fact]
