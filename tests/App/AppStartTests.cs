@@ -50,6 +50,7 @@ public class AppStartTests : IDisposable
         Call("EnumerateDevices");
         frame.CreateDeviceUi();
         frame.Show();
+        Splash.HideSplash();
         Application.DoEvents();
     }
 
