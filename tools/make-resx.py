@@ -1,14 +1,17 @@
 #!/usr/bin/env python3
-"""Writes the designer resources (.resx) that the forms and panes read, with blank placeholder art.
+"""Writes the designer resources (.resx) that the forms and panes read, with plain placeholder art.
 
 The first commit holds the designer code but none of its .resx files or images. For every class that
 creates a ResourceManager for itself, this collects the keys its code reads and writes one
-<part>/resources/<Namespace.Class>.resx: images point at a blank transparent PNG of the size of the
-control that shows them (art/blank_WxH.png), `*.Center` points are half that size (binary-serialized
-PointF), icons point at a blank icon, image lists hold as many blank images as the code names (tools/ils.cs,
-built and run with Mono). Run from the repository root; it rewrites what it made before.
+<part>/resources/<Namespace.Class>.resx: images point at a PNG of one plain opaque colour (FILL) of the size
+of the control that shows them (art/blank_WxH.png), `*.Center` points are half that size (binary-serialized
+PointF), icons point at an icon of that colour, image lists hold as many such images as the code names
+(tools/ils.cs, built and run with Mono). The skinned buttons and knobs take a press only on an opaque pixel of
+their picture, so the art is opaque all over; its colour is dark, for the light labels and readouts drawn over
+it. It also writes the device logos and icons that 003 embeds (003_ValvavelDevice/res, 32x32) in that colour.
+Run from the repository root; it rewrites what it made before.
 """
-import base64, glob, os, re, struct, subprocess, zlib
+import base64, functools, glob, os, re, struct, subprocess, zlib
 from collections import defaultdict
 
 PARTS = ['001_ValvavelParameterControls', '004_ValvavelEditors', '005_ValvavelWindowsControls', '007_Ed']
@@ -27,27 +30,63 @@ HEAD = '''<?xml version="1.0" encoding="utf-8"?>
 '''
 FILEREF = '  <data name="{k}" type="System.Resources.ResXFileRef, System.Windows.Forms"><value>{f};{t}</value></data>\n'
 BITMAP = 'System.Drawing.Bitmap, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a'
+# Red, green, blue of the placeholders (alpha 255): dark, and light where the text drawn over it is dark.
+FILL, LIGHT = (0x30, 0x30, 0x30), (0xa0, 0xa0, 0xa0)
+FORE = re.compile(r'(?:this\.)?(\w+)\.ForeColor\s*=\s*([^;]+);')
+LABEL = re.compile(r'(?:this\.)?(\w+)\s*=\s*new\s+[\w.:]*Label\s*\(')
 ICON = 'System.Drawing.Icon, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a'
 
 
-def png(w, h, fill=b'\0\0\0\0'):
+def png(w, h, fill=bytes(FILL) + b'\xff'):
     def chunk(t, d): return struct.pack('>I', len(d)) + t + d + struct.pack('>I', zlib.crc32(t + d))
     raw = b''.join(b'\0' + fill * w for _ in range(h))
     return (b'\x89PNG\r\n\x1a\n' + chunk(b'IHDR', struct.pack('>IIBBBBB', w, h, 8, 6, 0, 0, 0))
             + chunk(b'IDAT', zlib.compress(raw)) + chunk(b'IEND', b''))
 
 
-def ico():
-    # 16x16, 32 bits per pixel, all transparent, stored as a DIB (Mono's Icon reads no PNG entries).
-    dib = struct.pack('<IiiHHIIiiII', 40, 16, 32, 1, 32, 0, 0, 0, 0, 0, 0) + b'\0' * (16 * 16 * 4) + b'\xff' * (16 * 4)
-    return struct.pack('<HHH', 0, 1, 1) + struct.pack('<BBBBHHII', 16, 16, 0, 0, 1, 32, len(dib), 22) + dib
+def light_text(color):
+    rgb = [int(v) for v in re.findall(r'\d+', color)][-3:] if 'FromArgb' in color else None
+    return (0.299 * rgb[0] + 0.587 * rgb[1] + 0.114 * rgb[2] > 128) if rgb else re.search(
+        r'White|Chartreuse|GreenYellow|LightSkyBlue|Silver|LightLight|Red', color) is not None
+
+
+@functools.lru_cache(maxsize=None)
+def text_colors(text):
+    fore = dict(FORE.findall(text))
+    colors = [light_text(fore[name]) for name in set(LABEL.findall(text)) if name in fore]
+    return fore, colors.count(False) > colors.count(True)
+
+
+def dark_text(text, ctrl, prop, panes={}):
+    # A pane's background (panes: the code of each class by name) is under the text of the labels placed on
+    # it (most of those with a set colour; dark art where none is set), as is another control's background
+    # unless the control sets its own text colour; a combo's face, or the background of such a control, is
+    # under that control's text (ControlText unless set).
+    fore, dark_labels = text_colors(text)
+    ctrl = 'this' if ctrl == '$this' else ctrl
+    if prop not in ('ButtonImage', 'PressedButtonImage', 'BackgroundImage'):
+        return False
+    pane = re.search(r'\b' + ctrl + r'\s*=\s*new\s+([\w.]+)\s*\(', text)
+    pane = pane and panes.get(pane.group(1).split('.')[-1])
+    if prop == 'BackgroundImage' and (pane or ctrl not in fore):
+        return text_colors(pane)[1] if pane else dark_labels
+    return not light_text(fore.get(ctrl, 'ControlText'))
+
+
+def ico(n=16):
+    # n x n, 32 bits per pixel (blue, green, red, alpha), opaque with a clear AND mask (rows of 4 bytes), stored
+    # as a DIB (Mono's Icon reads no PNG entries).
+    dib = (struct.pack('<IiiHHIIiiII', 40, n, 2 * n, 1, 32, 0, 0, 0, 0, 0, 0) + (bytes(FILL[::-1]) + b'\xff') * (n * n)
+           + b'\0' * (n * 4))
+    return struct.pack('<HHH', 0, 1, 1) + struct.pack('<BBBBHHII', n, n, 0, 0, 1, 32, len(dib), 22) + dib
 
 
 def image_list(count):
     exe = '/tmp/make-resx-ils.exe'
-    if not os.path.exists(exe):
+    if not os.path.exists(exe) or os.path.getmtime(exe) < os.path.getmtime('tools/ils.cs'):
         subprocess.run(['mcs', '-r:System.Drawing', '-r:System.Windows.Forms', '-out:' + exe, 'tools/ils.cs'], check=True)
-    return subprocess.run(['mono', exe, str(count)], capture_output=True, text=True, check=True).stdout
+    return subprocess.run(['mono', exe, str(count), '16', '16', '%02x%02x%02x' % FILL],
+                          capture_output=True, text=True, check=True).stdout
 
 
 def main():
@@ -63,10 +102,11 @@ def main():
                 c['files'].add(path)
                 for cast, key in re.findall(r'\(\s*\(?\s*([\w.:]+)\s*\)\s*\(?\s*' + var + r'\.GetObject\(\s*"([^"]+)"', text):
                     c['keys'][key] = cast.split('.')[-1]
+    texts_of = dict((full, ''.join(open(f, encoding='utf-8-sig', errors='replace').read() for f in sorted(c['files'])))
+                    for full, c in classes.items())
+    panes = dict((full.split('.')[-1], texts) for full, texts in texts_of.items())
     for full, c in sorted(classes.items()):
-        sizes, texts = {}, ''
-        for f in c['files']:
-            texts += open(f, encoding='utf-8-sig', errors='replace').read()
+        sizes, texts = {}, texts_of[full]
         for f in c['files']:
             for name, w, h in SIZE.findall(open(f, encoding='utf-8-sig', errors='replace').read()):
                 sizes.setdefault('$this' if name == 'this' else name, (int(w), int(h)))
@@ -76,7 +116,7 @@ def main():
         for key, cast in sorted(c['keys'].items()):
             ctrl, _, prop = key.rpartition('.')
             w, h = sizes.get(ctrl, (16, 16))
-            if prop not in ('BackgroundImage', 'Image', 'Center'):
+            if prop not in ('BackgroundImage', 'Image', 'Center', 'OnImage', 'OffImage', 'PressedOnImage', 'PressedOffImage'):
                 w, h = min(w, 16), min(h, 16)
             w, h = max(w, 1), max(h, 1)
             if cast == 'PointF':
@@ -92,13 +132,25 @@ def main():
                 open(os.path.join(art, name), 'wb').write(ico())
                 out.append(FILEREF.format(k=key, f='art/' + name, t=ICON))
             elif cast in ('Image', 'Bitmap'):
-                name = 'blank_%dx%d.png' % (w, h)
-                if not os.path.exists(os.path.join(art, name)):
-                    open(os.path.join(art, name), 'wb').write(png(w, h))
+                light = dark_text(texts, ctrl, prop, panes)
+                name = ('light_%dx%d.png' if light else 'blank_%dx%d.png') % (w, h)
+                open(os.path.join(art, name), 'wb').write(png(w, h, bytes(LIGHT if light else FILL) + b'\xff'))
                 out.append(FILEREF.format(k=key, f='art/' + name, t=BITMAP))
         out.append('</root>\n')
         open(os.path.join(c['part'], 'resources', full + '.resx'), 'w').write(''.join(out))
         print(full, len(c['keys']))
+    # A Properties.Resources picture that the code sets as a button face or background is as large as the
+    # largest control it is set on (so that the whole button takes a press); other pictures are 16x16. It is
+    # light where most of the controls it is set on have dark text over it.
+    shown, votes = defaultdict(lambda: (0, 0)), defaultdict(int)
+    for part in PARTS:
+        for path in glob.glob(part + '/src/**/*.cs', recursive=True):
+            text = open(path, encoding='utf-8-sig', errors='replace').read()
+            sizes = dict((name, (int(w), int(h))) for name, w, h in SIZE.findall(text))
+            for ctrl, kind, prop in re.findall(r'(?:this\.)?(\w+)\.((?:Pressed)?(?:On|Off|Background|Button)Image)\s*=\s*[\w.:]*Resources\.(\w+)\s*;', text):
+                votes[prop] += 1 if dark_text(text, ctrl, kind, panes) else -1
+                if ctrl in sizes:
+                    shown[prop] = (max(shown[prop][0], sizes[ctrl][0]), max(shown[prop][1], sizes[ctrl][1]))
     # Properties.Resources of each part: the keys its Resources class reads (the splash art is opaque white
     # so that the splash's status text shows on it).
     for part in PARTS:
@@ -108,7 +160,7 @@ def main():
             art = os.path.join(part, 'resources', 'art')
             os.makedirs(art, exist_ok=True)
             out = [HEAD]
-            for cast, key in re.findall(r'static\s+([\w.:]+)\s+\w+\s*\{\s*get\s*\{\s*object\s+obj\s*=\s*ResourceManager\.GetObject\("([^"]+)"', text):
+            for cast, prop, key in re.findall(r'static\s+([\w.:]+)\s+(\w+)\s*\{\s*get\s*\{\s*object\s+obj\s*=\s*ResourceManager\.GetObject\("([^"]+)"', text):
                 if cast.endswith('Icon'):
                     name = 'blank.ico'
                     open(os.path.join(art, name), 'wb').write(ico())
@@ -117,12 +169,16 @@ def main():
                     open(os.path.join(art, 'splash.png'), 'wb').write(png(650, 480, b'\xff\xff\xff\xff'))
                     out.append(FILEREF.format(k=key, f='art/splash.png', t=BITMAP))
                 else:
-                    if not os.path.exists(os.path.join(art, 'blank_16x16.png')):
-                        open(os.path.join(art, 'blank_16x16.png'), 'wb').write(png(16, 16))
-                    out.append(FILEREF.format(k=key, f='art/blank_16x16.png', t=BITMAP))
+                    w, h = shown.get(prop) or (16, 16)
+                    name = ('light_%dx%d.png' if votes[prop] > 0 else 'blank_%dx%d.png') % (w, h)
+                    open(os.path.join(art, name), 'wb').write(png(w, h, bytes(LIGHT if votes[prop] > 0 else FILL) + b'\xff'))
+                    out.append(FILEREF.format(k=key, f='art/' + name, t=BITMAP))
             out.append('</root>\n')
             open(os.path.join(part, 'resources', base + '.resx'), 'w').write(''.join(out))
             print(base, len(out) - 2)
+    # The logos and icons that 003's device classes embed.
+    for path in glob.glob('003_ValvavelDevice/res/*'):
+        open(path, 'wb').write(ico(32) if path.endswith('.ico') else png(32, 32))
 
 
 main()
