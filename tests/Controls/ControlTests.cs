@@ -17,9 +17,9 @@ namespace Valvavel.Tests.Controls
 	class KeyParamCombo : ParamCombo { public void Key(Keys k) { OnKeyDown(new KeyEventArgs(k)); } }
 	static class Mouse
 	{
-		public static void Click(Control c)
+		public static void Click(Control c, int x = 2, int y = 2)
 		{
-			var args = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+			var args = new MouseEventArgs(MouseButtons.Left, 1, x, y, 0);
 			typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { args });
 			typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { args });
 		}
@@ -105,6 +105,21 @@ namespace Valvavel.Tests.Controls
 			Assert.Equal(1u, p.IndexedValue);
 			p.IndexedValue = 0;
 			Assert.False(button.On);
+		}
+
+		[Fact]
+		public void ParamButtonTakesAClickOnItsArt()
+		{
+			// The RP350 gate's Enable button as its pane sets it up: the editors' own button art, 21x12.
+			var art = new System.Resources.ResourceManager("Valvavel.Editors.Properties.Resources", typeof(Valvavel.Editors.DevicePane).Assembly);
+			Param p = new Param(new ParamAddress(0x204), "Gate Enable", new TablePrmConverter("Off", "On"));
+			ParamButton button = new ParamButton();
+			button.OffImage = button.PressedOffImage = (System.Drawing.Image)art.GetObject("rectangleButOff");
+			button.OnImage = button.PressedOnImage = (System.Drawing.Image)art.GetObject("rectangleButOn21");
+			button.Size = new System.Drawing.Size(21, 12);
+			button.ConnectParams(p);
+			Mouse.Click(button, 10, 6);
+			Assert.Equal(1u, p.IndexedValue);
 		}
 
 		[Fact]
