@@ -33,7 +33,7 @@ BITMAP = 'System.Drawing.Bitmap, System.Drawing, Version=4.0.0.0, Culture=neutra
 # Red, green, blue of the placeholders (alpha 255): dark, and light where the text drawn over it is dark.
 FILL, LIGHT = (0x30, 0x30, 0x30), (0xa0, 0xa0, 0xa0)
 FORE = re.compile(r'(?:this\.)?(\w+)\.ForeColor\s*=\s*([^;]+);')
-LABEL = re.compile(r'(?:this\.)?(\w+)\s*=\s*new\s+[\w.:]*Label\s*\(')
+LABEL = re.compile(r'(?:this\.)?(\w+)\s*=\s*new\s+(?:[\w:]+\.)*(?:Smooth|Display|Edit)?Label\s*\(')
 ICON = 'System.Drawing.Icon, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a'
 
 
@@ -53,13 +53,13 @@ def light_text(color):
 @functools.lru_cache(maxsize=None)
 def text_colors(text):
     fore = dict(FORE.findall(text))
-    colors = [light_text(fore[name]) for name in set(LABEL.findall(text)) if name in fore]
+    colors = [light_text(fore.get(name, fore.get('this', 'ControlText'))) for name in set(LABEL.findall(text))]
     return fore, colors.count(False) > colors.count(True)
 
 
 def dark_text(text, ctrl, prop, panes={}):
     # A pane's background (panes: the code of each class by name) is under the text of the labels placed on
-    # it (most of those with a set colour; dark art where none is set), as is another control's background
+    # it (most of them; a label's colour is its own, else the pane's, else ControlText), as is another control's background
     # unless the control sets its own text colour; a combo's face, or the background of such a control, is
     # under that control's text (ControlText unless set).
     fore, dark_labels = text_colors(text)
