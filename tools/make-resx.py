@@ -8,7 +8,8 @@ of the control that shows them (art/blank_WxH.png), `*.Center` points are half t
 PointF), icons point at an icon of that colour, image lists hold as many such images as the code names
 (tools/ils.cs, built and run with Mono). The skinned buttons and knobs take a press only on an opaque pixel of
 their picture, so the art is opaque all over; its colour is dark, for the light labels and readouts drawn over
-it. It also writes the device logos and icons that 003 embeds (003_ValvavelDevice/res, 32x32) in that colour.
+it, and light (LIGHT, art/light_WxH.png) where the text drawn over it is dark (see dark_text). It also writes
+the device logos and icons that 003 embeds (003_ValvavelDevice/res, 32x32) in the dark colour.
 Run from the repository root; it rewrites what it made before.
 """
 import base64, functools, glob, os, re, struct, subprocess, zlib
@@ -58,10 +59,11 @@ def text_colors(text):
 
 
 def dark_text(text, ctrl, prop, panes={}):
-    # A pane's background (panes: the code of each class by name) is under the text of the labels placed on
-    # it (most of them; a label's colour is its own, else the pane's, else ControlText), as is another control's background
-    # unless the control sets its own text colour; a combo's face, or the background of such a control, is
-    # under that control's text (ControlText unless set).
+    # Whether the text drawn over the picture is dark. A pane's background (panes: the code of each class by
+    # name) is under the text of the labels placed on it (most of them; a label's colour is its own, else the
+    # pane's, else ControlText), as is another control's background unless the control sets its own text
+    # colour; a combo's face, or the background of such a control, is under that control's text (ControlText
+    # unless set). Other pictures (knobs, button faces, readouts) count as under light text.
     fore, dark_labels = text_colors(text)
     ctrl = 'this' if ctrl == '$this' else ctrl
     if prop not in ('ButtonImage', 'PressedButtonImage', 'BackgroundImage'):
