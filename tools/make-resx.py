@@ -8,7 +8,8 @@ of the control that shows them (art/blank_WxH.png), `*.Center` points are half t
 PointF), icons point at an icon of that colour, image lists hold as many such images as the code names
 (tools/ils.cs, built and run with Mono). The skinned buttons and knobs take a press only on an opaque pixel of
 their picture, so the art is opaque all over; its colour is dark, for the light labels and readouts drawn over
-it, and light (LIGHT, art/light_WxH.png) where the text drawn over it is dark (see dark_text). It also writes
+it, and light (LIGHT, art/light_WxH.png) where the text drawn over it is dark (see dark_text); knob and button
+faces (FACES) are a middle grey (FACE, art/face_WxH.png), so that they show on the dark panes. It also writes
 the device logos and icons that 003 embeds (003_ValvavelDevice/res, 32x32) in the dark colour.
 Run from the repository root; it rewrites what it made before.
 """
@@ -32,7 +33,9 @@ HEAD = '''<?xml version="1.0" encoding="utf-8"?>
 FILEREF = '  <data name="{k}" type="System.Resources.ResXFileRef, System.Windows.Forms"><value>{f};{t}</value></data>\n'
 BITMAP = 'System.Drawing.Bitmap, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a'
 # Red, green, blue of the placeholders (alpha 255): dark, and light where the text drawn over it is dark.
-FILL, LIGHT = (0x30, 0x30, 0x30), (0xa0, 0xa0, 0xa0)
+FILL, LIGHT, FACE = (0x30, 0x30, 0x30), (0xa0, 0xa0, 0xa0), (0x60, 0x60, 0x60)
+FACES = ('KnobImage', 'KnobBaseImage', 'ButtonImage', 'PressedButtonImage', 'OnImage', 'OffImage', 'PressedOnImage',
+         'PressedOffImage')
 FORE = re.compile(r'(?:this\.)?(\w+)\.ForeColor\s*=\s*([^;]+);')
 LABEL = re.compile(r'(?:this\.)?(\w+)\s*=\s*new\s+(?:[\w:]+\.)*(?:Smooth|Display|Edit)?Label\s*\(')
 ICON = 'System.Drawing.Icon, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a'
@@ -134,9 +137,9 @@ def main():
                 open(os.path.join(art, name), 'wb').write(ico())
                 out.append(FILEREF.format(k=key, f='art/' + name, t=ICON))
             elif cast in ('Image', 'Bitmap'):
-                light = dark_text(texts, ctrl, prop, panes)
-                name = ('light_%dx%d.png' if light else 'blank_%dx%d.png') % (w, h)
-                open(os.path.join(art, name), 'wb').write(png(w, h, bytes(LIGHT if light else FILL) + b'\xff'))
+                shade, color = ('light', LIGHT) if dark_text(texts, ctrl, prop, panes) else ('face', FACE) if prop in FACES else ('blank', FILL)
+                name = '%s_%dx%d.png' % (shade, w, h)
+                open(os.path.join(art, name), 'wb').write(png(w, h, bytes(color) + b'\xff'))
                 out.append(FILEREF.format(k=key, f='art/' + name, t=BITMAP))
         out.append('</root>\n')
         open(os.path.join(c['part'], 'resources', full + '.resx'), 'w').write(''.join(out))
@@ -144,13 +147,15 @@ def main():
     # A Properties.Resources picture that the code sets as a button face or background is as large as the
     # largest control it is set on (so that the whole button takes a press); other pictures are 16x16. It is
     # light where most of the controls it is set on have dark text over it.
-    shown, votes = defaultdict(lambda: (0, 0)), defaultdict(int)
+    shown, votes, faces = defaultdict(lambda: (0, 0)), defaultdict(int), set()
     for part in PARTS:
         for path in glob.glob(part + '/src/**/*.cs', recursive=True):
             text = open(path, encoding='utf-8-sig', errors='replace').read()
             sizes = dict((name, (int(w), int(h))) for name, w, h in SIZE.findall(text))
             for ctrl, kind, prop in re.findall(r'(?:this\.)?(\w+)\.((?:Pressed)?(?:On|Off|Background|Button)Image)\s*=\s*[\w.:]*Resources\.(\w+)\s*;', text):
                 votes[prop] += 1 if dark_text(text, ctrl, kind, panes) else -1
+                if kind in FACES:
+                    faces.add(prop)
                 if ctrl in sizes:
                     shown[prop] = (max(shown[prop][0], sizes[ctrl][0]), max(shown[prop][1], sizes[ctrl][1]))
     # Properties.Resources of each part: the keys its Resources class reads (the splash art is opaque white
@@ -172,8 +177,9 @@ def main():
                     out.append(FILEREF.format(k=key, f='art/splash.png', t=BITMAP))
                 else:
                     w, h = shown.get(prop) or (16, 16)
-                    name = ('light_%dx%d.png' if votes[prop] > 0 else 'blank_%dx%d.png') % (w, h)
-                    open(os.path.join(art, name), 'wb').write(png(w, h, bytes(LIGHT if votes[prop] > 0 else FILL) + b'\xff'))
+                    shade, color = ('light', LIGHT) if votes[prop] > 0 else ('face', FACE) if prop in faces else ('blank', FILL)
+                    name = '%s_%dx%d.png' % (shade, w, h)
+                    open(os.path.join(art, name), 'wb').write(png(w, h, bytes(color) + b'\xff'))
                     out.append(FILEREF.format(k=key, f='art/' + name, t=BITMAP))
             out.append('</root>\n')
             open(os.path.join(part, 'resources', base + '.resx'), 'w').write(''.join(out))
