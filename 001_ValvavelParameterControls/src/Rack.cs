@@ -14,7 +14,7 @@ namespace Valvavel.Parameter.Controls
 		private object model;
 
 		/// <summary>
-		/// Raised when ActiveParam changes.
+		/// Raised when ActiveParam changes, or the value it holds.
 		/// </summary>
 		[Category("Property Changed")]
 		public event EventHandler ActiveParamChanged;
@@ -30,7 +30,11 @@ namespace Valvavel.Parameter.Controls
 			{
 				if(activeParam != value)
 				{
+					if(activeParam != null)
+						activeParam.ValueChanged -= new EventHandler(ActiveParamValueChanged);
 					activeParam = value;
+					if(activeParam != null)
+						activeParam.ValueChanged += new EventHandler(ActiveParamValueChanged);
 					OnActiveParamChanged(EventArgs.Empty);
 				}
 			}
@@ -70,6 +74,12 @@ namespace Valvavel.Parameter.Controls
 		{
 			if(ActiveParamChanged != null)
 				ActiveParamChanged(this, e);
+		}
+
+		// The views' readouts show the active param's value, so they follow it as it is turned.
+		private void ActiveParamValueChanged(object sender, EventArgs e)
+		{
+			OnActiveParamChanged(EventArgs.Empty);
 		}
 
 		private void ParamControlGotFocus(object sender, EventArgs e)

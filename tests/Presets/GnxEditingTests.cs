@@ -133,5 +133,18 @@ namespace Valvavel.Tests.Presets
             enter.Invoke(readout, new object[] { EventArgs.Empty });
             Assert.Equal(target, bass.IndexedValue);
         }
+
+        [Fact]
+        public void TheReadoutFollowsTheActiveParamAsItIsTurned()
+        {
+            view = Open("GNX4", typeof(Gnx4PresetView));
+            Param bass = model.Preset.Params[BassLevel1];
+            ((Rack)typeof(PresetViewControl).GetField("_mainParamPanel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view)).ActiveParam = bass;
+            Control readout = (Control)typeof(Gnx4PresetView).GetField("paramValLabel", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+
+            bass.IndexedValue = bass.IndexedValue == 0 ? 1u : 0u;
+
+            Assert.Equal(bass.ValueString, readout.Text);
+        }
     }
 }
