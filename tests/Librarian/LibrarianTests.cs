@@ -91,7 +91,11 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
         File.WriteAllText(Path.Combine(dir, "Lead.r4p"), "<x/>");
         File.WriteAllText(Path.Combine(dir, "notes.txt"), "");
         File.WriteAllText(Path.Combine(dir, "Blues", "Slow.r4p"), "<x/>");
+        // As in Ed, the file watcher's news waits for the UI thread, not racing the drop below.
+        System.Threading.SynchronizationContext saved = System.Threading.SynchronizationContext.Current;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         LibrarianModel librarian = Open();
+        System.Threading.SynchronizationContext.SetSynchronizationContext(saved);
 
         LibNodeBase local = librarian.Nodes[1];
         Assert.Equal(new[] { "Lead", "Blues" }, local.Nodes.Select(n => n.Text));
@@ -176,7 +180,11 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
     {
         Directory.CreateDirectory(Path.Combine(dir, "Blues"));
         File.WriteAllText(Path.Combine(dir, "Blues", "Slow.r4p"), "<x/>");
+        // As in Ed, the file watcher's news waits for the UI thread, not racing the drop below.
+        System.Threading.SynchronizationContext saved = System.Threading.SynchronizationContext.Current;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         LibrarianModel librarian = Open();
+        System.Threading.SynchronizationContext.SetSynchronizationContext(saved);
         LibrarianTree tree = Tree(librarian);
 
         TreeNode blues = tree.Nodes[1].Nodes[0];
