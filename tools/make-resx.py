@@ -5,7 +5,7 @@ The first commit holds the designer code but none of its .resx files or images. 
 creates a ResourceManager for itself, this collects the keys its code reads and writes one
 <part>/resources/<Namespace.Class>.resx: images point at a PNG of one plain opaque colour (FILL) of the size
 of the control that shows them (art/blank_WxH.png), `*.Center` points are half that size (binary-serialized
-PointF), icons point at an icon of that colour, image lists hold as many such images as the code names
+PointF), icons point at an icon of that colour, image lists hold as many (white) images as the code names
 (tools/ils.cs, built and run with Mono). The skinned buttons and knobs take a press only on an opaque pixel of
 their picture, so the art is opaque all over; its colour is dark, for the light labels and readouts drawn over
 it, and light (LIGHT, art/light_WxH.png) where the text drawn over it is dark (see dark_text); knob and button
@@ -90,7 +90,8 @@ def image_list(count):
     exe = '/tmp/make-resx-ils.exe'
     if not os.path.exists(exe) or os.path.getmtime(exe) < os.path.getmtime('tools/ils.cs'):
         subprocess.run(['mcs', '-r:System.Drawing', '-r:System.Windows.Forms', '-out:' + exe, 'tools/ils.cs'], check=True)
-    return subprocess.run(['mono', exe, str(count), '16', '16', '%02x%02x%02x' % FILL],
+    # White: Mono stores image-list frames run-length encoded, and only white is one run of bytes.
+    return subprocess.run(['mono', exe, str(count), '16', '16', 'ffffff'],
                           capture_output=True, text=True, check=True).stdout
 
 
