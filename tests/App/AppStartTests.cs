@@ -49,6 +49,7 @@ public class AppStartTests : IDisposable
         Field("_commManager", new CommManager(DigiComm.CreatePorts((string[])Field("_basePortNames")), frame));
         Call("EnumerateDevices");
         frame.CreateDeviceUi();
+        Call("CreateDeviceDocuments", new string[0], true);
         frame.Show();
         Splash.HideSplash();
         Application.DoEvents();
@@ -113,6 +114,23 @@ public class AppStartTests : IDisposable
         ToolStrip toolbar = (ToolStrip)Member(frame, "_mainToolStrip");
         Assert.True(toolbar.Visible);
         Assert.InRange(toolbar.Bottom, toolbar.Height, toolbar.Parent.Height);
+    }
+
+    [Fact]
+    public void LeavingAUnitWhoseEditorMergedItsMenusForAnotherLeavesNoItemTwice()
+    {
+        // The GNX4 editor merges into the shown pane's menus; then Device > RP350 shows the other unit.
+        Start("GNX4,RP350");
+        MenuStrip menu = (MenuStrip)Member(frame, "_mainMenuStrip");
+        ToolStripItemCollection file = ((ToolStripMenuItem)menu.Items[0]).DropDownItems, device = ((ToolStripMenuItem)menu.Items[1]).DropDownItems;
+        Assert.Contains(device.Cast<ToolStripItem>(), i => i.Text == "Store Active &GeNetX Model...");
+        device.Cast<ToolStripItem>().Single(i => i.Text.StartsWith("RP350")).PerformClick();
+
+        foreach (ToolStripItemCollection items in new[] { file, device })
+        {
+            string[] texts = items.Cast<ToolStripItem>().Where(i => !(i is ToolStripSeparator)).Select(i => i.Text).ToArray();
+            Assert.Equal(texts.Distinct(), texts);
+        }
     }
 
     [Fact]

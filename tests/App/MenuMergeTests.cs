@@ -1,12 +1,5 @@
-using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Ed;
-using Valvavel.Comm;
-using Valvavel.Editors;
-using Valvavel.Midi;
-using Valvavel.Windows.Framework;
 using Valvavel.Windows.Utilities;
 using Xunit;
 
@@ -82,49 +75,5 @@ public class MenuMergeTests
 
         Assert.Equal("E&xit", Texts(((ToolStripMenuItem) main.Items[0]).DropDownItems));
         Assert.Equal("&Library", Texts(((ToolStripMenuItem) pane.Items[2]).DropDownItems));
-    }
-
-    [Fact]
-    public void LeavingAUnitWhoseEditorMergedItsMenusForAnotherLeavesNoItemTwice()
-    {
-        // Ed's start as App.Init runs it; the GNX4 editor opens in the shown pane and merges into
-        // its menus, then Device > RP350 shows the other unit.
-        MidiSystem.Configure("GNX4,RP350");
-        AppFrame frame = new AppFrame();
-        System.Type app = typeof(AppFrame).Assembly.GetType("Ed.App");
-        System.Action<string, object> field = (name, value) => app.GetField(name, BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, value);
-        field("_appFrame", frame);
-        field("_deviceDocViewManagers", new List<XDocViewManager>());
-        CommManager comm = new CommManager(DigiComm.CreatePorts(MidiSystem.InputNames), frame);
-        field("_commManager", comm);
-        Splash.ShowSplash(typeof(XSplashForm));
-        try
-        {
-            foreach (string method in new[] { "InitEditorConfiguration", "EnumerateDevices" })
-                app.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
-            frame.CreateDeviceUi();
-            app.GetMethod("CreateDeviceDocuments", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0], true });
-
-            MenuStrip menu = (MenuStrip) typeof(AppFrame).GetField("_mainMenuStrip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frame);
-            ToolStripItemCollection file = ((ToolStripMenuItem) menu.Items[0]).DropDownItems, device = ((ToolStripMenuItem) menu.Items[1]).DropDownItems;
-            Assert.Contains("Store Active &GeNetX Model...", Texts(device));
-            device.Cast<ToolStripItem>().Single(i => i.Text.StartsWith("RP350")).PerformClick();
-
-            foreach (ToolStripItemCollection items in new[] { file, device })
-            {
-                string[] texts = items.Cast<ToolStripItem>().Where(i => !(i is ToolStripSeparator)).Select(i => i.Text).ToArray();
-                Assert.Equal(texts.Distinct(), texts);
-            }
-        }
-        finally
-        {
-            Splash.HideSplash();
-            foreach (XDocViewManager m in App.DeviceDocViewManagers) m.Device.Dispose();
-            comm.Dispose();
-            frame.Dispose();
-            field("_deviceDocViewManagers", null);
-            field("_commManager", null);
-            MidiSystem.Configure(null);
-        }
     }
 }
