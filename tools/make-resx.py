@@ -86,6 +86,14 @@ def ico(n=16):
     return struct.pack('<HHH', 0, 1, 1) + struct.pack('<BBBBHHII', n, n, 0, 0, 1, 32, len(dib), 22) + dib
 
 
+def placeholder(art, w, h, light, face):
+    # Writes art/<shade>_WxH.png in the shade chosen (light, else face, else dark) and returns its name.
+    shade, color = ('light', LIGHT) if light else ('face', FACE) if face else ('blank', FILL)
+    name = '%s_%dx%d.png' % (shade, w, h)
+    open(os.path.join(art, name), 'wb').write(png(w, h, bytes(color) + b'\xff'))
+    return name
+
+
 def image_list(count):
     exe = '/tmp/make-resx-ils.exe'
     if not os.path.exists(exe) or os.path.getmtime(exe) < os.path.getmtime('tools/ils.cs'):
@@ -138,9 +146,7 @@ def main():
                 open(os.path.join(art, name), 'wb').write(ico())
                 out.append(FILEREF.format(k=key, f='art/' + name, t=ICON))
             elif cast in ('Image', 'Bitmap'):
-                shade, color = ('light', LIGHT) if dark_text(texts, ctrl, prop, panes) else ('face', FACE) if prop in FACES else ('blank', FILL)
-                name = '%s_%dx%d.png' % (shade, w, h)
-                open(os.path.join(art, name), 'wb').write(png(w, h, bytes(color) + b'\xff'))
+                name = placeholder(art, w, h, dark_text(texts, ctrl, prop, panes), prop in FACES)
                 out.append(FILEREF.format(k=key, f='art/' + name, t=BITMAP))
         out.append('</root>\n')
         open(os.path.join(c['part'], 'resources', full + '.resx'), 'w').write(''.join(out))
@@ -178,9 +184,7 @@ def main():
                     out.append(FILEREF.format(k=key, f='art/splash.png', t=BITMAP))
                 else:
                     w, h = shown.get(prop) or (16, 16)
-                    shade, color = ('light', LIGHT) if votes[prop] > 0 else ('face', FACE) if prop in faces else ('blank', FILL)
-                    name = '%s_%dx%d.png' % (shade, w, h)
-                    open(os.path.join(art, name), 'wb').write(png(w, h, bytes(color) + b'\xff'))
+                    name = placeholder(art, w, h, votes[prop] > 0, prop in faces)
                     out.append(FILEREF.format(k=key, f='art/' + name, t=BITMAP))
             out.append('</root>\n')
             open(os.path.join(part, 'resources', base + '.resx'), 'w').write(''.join(out))

@@ -190,15 +190,16 @@ BOOL UpdateLayeredWindow(HANDLE hwnd, HANDLE hdcDst, void *pptDst, void *psize, 
     struct bitmap_data data;
     unsigned int x, y, *pixels;
     XImage *image;
+    void *bitmap;
     (void)hdcDst; (void)pptDst; (void)crKey;
     if (!d || !size || (!display && !(display = XOpenDisplay(NULL))))
         return 0;
+    bitmap = d->selected == STOCK_BITMAP ? d->bitmap : d->selected;
     rect[0] = src ? src[0] : 0;
     rect[1] = src ? src[1] : 0;
     rect[2] = size[0];
     rect[3] = size[1];
-    if (pGdipBitmapLockBits(d->selected == STOCK_BITMAP ? d->bitmap : d->selected, rect, 1,
-                            PixelFormat32bppPARGB, &data) != 0)
+    if (pGdipBitmapLockBits(bitmap, rect, 1, PixelFormat32bppPARGB, &data) != 0)
         return 0;
     pixels = malloc((size_t)data.width * data.height * 4);
     for (y = 0; pixels && y < data.height; y++)
@@ -206,7 +207,7 @@ BOOL UpdateLayeredWindow(HANDLE hwnd, HANDLE hdcDst, void *pptDst, void *psize, 
             unsigned char *p = data.scan0 + y * data.stride + x * 4;
             pixels[y * data.width + x] = (p[2] * alpha / 255) << 16 | (p[1] * alpha / 255) << 8 | p[0] * alpha / 255;
         }
-    pGdipBitmapUnlockBits(d->selected == STOCK_BITMAP ? d->bitmap : d->selected, &data);
+    pGdipBitmapUnlockBits(bitmap, &data);
     image = pixels ? XCreateImage(display, DefaultVisual(display, DefaultScreen(display)),
                                   DefaultDepth(display, DefaultScreen(display)), ZPixmap, 0, (char *)pixels,
                                   data.width, data.height, 32, data.width * 4) : 0;

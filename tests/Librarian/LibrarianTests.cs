@@ -31,6 +31,18 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
         return librarian;
     }
 
+    /// <summary>
+    /// As in Ed, the Local branch's file watcher hands its news to the UI thread, where it waits
+    /// instead of racing the test's own moves and renames.
+    /// </summary>
+    private LibrarianModel OpenWatchingOnTheUiThread()
+    {
+        System.Threading.SynchronizationContext saved = System.Threading.SynchronizationContext.Current;
+        System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        try { return Open(); }
+        finally { System.Threading.SynchronizationContext.SetSynchronizationContext(saved); }
+    }
+
     public override void Dispose()
     {
         LibrarianModel.LocalLibraryRoot = savedRoot;
@@ -91,11 +103,7 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
         File.WriteAllText(Path.Combine(dir, "Lead.r4p"), "<x/>");
         File.WriteAllText(Path.Combine(dir, "notes.txt"), "");
         File.WriteAllText(Path.Combine(dir, "Blues", "Slow.r4p"), "<x/>");
-        // As in Ed, the file watcher's news waits for the UI thread, not racing the drop below.
-        System.Threading.SynchronizationContext saved = System.Threading.SynchronizationContext.Current;
-        System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-        LibrarianModel librarian = Open();
-        System.Threading.SynchronizationContext.SetSynchronizationContext(saved);
+        LibrarianModel librarian = OpenWatchingOnTheUiThread();
 
         LibNodeBase local = librarian.Nodes[1];
         Assert.Equal(new[] { "Lead", "Blues" }, local.Nodes.Select(n => n.Text));
@@ -180,11 +188,7 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
     {
         Directory.CreateDirectory(Path.Combine(dir, "Blues"));
         File.WriteAllText(Path.Combine(dir, "Blues", "Slow.r4p"), "<x/>");
-        // As in Ed, the file watcher's news waits for the UI thread, not racing the drop below.
-        System.Threading.SynchronizationContext saved = System.Threading.SynchronizationContext.Current;
-        System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-        LibrarianModel librarian = Open();
-        System.Threading.SynchronizationContext.SetSynchronizationContext(saved);
+        LibrarianModel librarian = OpenWatchingOnTheUiThread();
         LibrarianTree tree = Tree(librarian);
 
         TreeNode blues = tree.Nodes[1].Nodes[0];

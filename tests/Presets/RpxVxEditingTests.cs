@@ -79,33 +79,17 @@ namespace Valvavel.Tests.Presets
         [Fact]
         public void Mx400StereoPaneShowsEveryKnobCaption()
         {
-            MidiSystem.Configure("MX400STEREO");
-            IntPtr handle = host.Handle;
-            PluginDeviceManager.Init(host);
-            PluginDeviceManager.Acquire();
-            try
+            WithMxPane("MX400STEREO", pane =>
             {
-                Assert.True(PluginDeviceManager.AddNamedPorts("USB Audio Device"));
-                PhysicalDeviceInfo found = Assert.Single(PluginDeviceManager.DiscoAvailableDevices(
-                    new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.Lexicon, FamilyID.Lexicon_MX) }));
-                XDevice mx = PluginDeviceManager.CreateDevice(new PhysicalDevice(found), found.VirtualDeviceInfos[0]);
-                using (PluginEditorModel model = new Mx400PluginEditorModel((MX400DeviceBase)mx))
-                using (Control pane = (Control)model.CreateViewPane(handle))
+                List<ParamPotDisplay> displays = All(pane).OfType<ParamPotDisplay>().ToList();
+                Assert.Equal(26, displays.Count);
+                foreach (ParamPotDisplay d in displays)
                 {
-                    List<ParamPotDisplay> displays = All(pane).OfType<ParamPotDisplay>().ToList();
-                    Assert.Equal(26, displays.Count);
-                    foreach (ParamPotDisplay d in displays)
-                    {
-                        Rectangle caption = d.CaptionLabel.Bounds;
-                        caption.Offset(d.Location);
-                        Assert.True(caption.Width > 0 && d.Parent.ClientRectangle.Contains(caption), d.CaptionLabel.Text + " at " + caption);
-                    }
+                    Rectangle caption = d.CaptionLabel.Bounds;
+                    caption.Offset(d.Location);
+                    Assert.True(caption.Width > 0 && d.Parent.ClientRectangle.Contains(caption), d.CaptionLabel.Text + " at " + caption);
                 }
-            }
-            finally
-            {
-                PluginDeviceManager.Release();
-            }
+            });
         }
 
         [Theory]
@@ -113,6 +97,19 @@ namespace Valvavel.Tests.Presets
         [InlineData("MX300")]
         [InlineData("MX400SURROUND")]
         public void MxPaneMixKnobReachesTheUnit(string unitName)
+        {
+            WithMxPane(unitName, pane =>
+            {
+                ParamPot mix = All(pane).OfType<ParamPot>().First(c => c.ActiveParam != null && c.ActiveParam.Name.Contains("Mix"));
+
+                mix.Position = mix.Position > 0.5m ? 0.1m : 0.9m;
+
+                UnitHolds(mix.ActiveParam);
+            });
+        }
+
+        /// <summary>The MX unit's editor pane as a plug-in host opens it (PluginDeviceManager, the model for the unit).</summary>
+        private void WithMxPane(string unitName, Action<Control> use)
         {
             MidiSystem.Configure(unitName);
             unit = MidiSystem.Units[0];
@@ -127,15 +124,8 @@ namespace Valvavel.Tests.Presets
                 XDevice mx = PluginDeviceManager.CreateDevice(new PhysicalDevice(found), found.VirtualDeviceInfos[0]);
                 using (PluginEditorModel model = mx is Mx200Device ? new Mx200PluginEditorModel((Mx200Device)mx)
                     : mx is Mx300Device ? (PluginEditorModel)new Mx300PluginEditorModel((Mx300Device)mx) : new Mx400PluginEditorModel((MX400DeviceBase)mx))
-                {
-                    Control pane = (Control)model.CreateViewPane(handle);
-                    ParamPot mix = All(pane).OfType<ParamPot>().First(c => c.ActiveParam != null && c.ActiveParam.Name.Contains("Mix"));
-
-                    mix.Position = mix.Position > 0.5m ? 0.1m : 0.9m;
-
-                    UnitHolds(mix.ActiveParam);
-                    pane.Dispose();
-                }
+                using (Control pane = (Control)model.CreateViewPane(handle))
+                    use(pane);
             }
             finally
             {
