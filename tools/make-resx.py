@@ -19,7 +19,8 @@ from collections import defaultdict
 PARTS = ['001_ValvavelParameterControls', '004_ValvavelEditors', '005_ValvavelWindowsControls', '007_Ed']
 MGR = re.compile(r'(\w+)\s*=\s*new\s+(?:global::)?(?:System\.ComponentModel\.|System\.Resources\.)?(?:Component)?ResourceManager\s*\(\s*typeof\s*\(\s*([\w.]+)\s*\)\s*\)')
 NS = re.compile(r'^\s*namespace\s+([\w.]+)', re.M)
-SIZE = re.compile(r'(?:this\.)?([\w$]+)\.(?:Client)?Size\s*=\s*new\s+(?:global::)?(?:System\.Drawing\.)?Size\s*\(\s*(\d+)\s*,\s*(\d+)\s*\)')
+# x.Size = ... (x may be a child such as _mixPot.Pot), also as ((Control)(this.x)).Size (RP500's pane)
+SIZE = re.compile(r'(?:this\.)?([\w$.]+)\)*\.(?:Client)?Size\s*=\s*new\s+(?:global::)?(?:System\.Drawing\.)?Size\s*\(\s*(\d+)\s*,\s*(\d+)\s*\)')
 # PointF as written by BinaryFormatter (System.Drawing 4.0.0.0); the two floats sit before the last byte.
 POINTF = base64.b64decode('AAEAAAD/////AQAAAAAAAAAMAgAAAFFTeXN0ZW0uRHJhd2luZywgVmVyc2lvbj00LjAuMC4wLCBDdWx0dXJlPW5ldXRyYWwsIFB1YmxpY0tleVRva2VuPWIwM2Y1ZjdmMTFkNTBhM2EFAQAAABVTeXN0ZW0uRHJhd2luZy5Qb2ludEYCAAAAAXgBeQAACwsCAAAAAACgQQAAoEEL')
 HEAD = '''<?xml version="1.0" encoding="utf-8"?>
@@ -34,8 +35,8 @@ FILEREF = '  <data name="{k}" type="System.Resources.ResXFileRef, System.Windows
 BITMAP = 'System.Drawing.Bitmap, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a'
 # Red, green, blue of the placeholders (alpha 255): dark, and light where the text drawn over it is dark.
 FILL, LIGHT, FACE = (0x30, 0x30, 0x30), (0xa0, 0xa0, 0xa0), (0x60, 0x60, 0x60)
-FACES = ('KnobImage', 'KnobBaseImage', 'ButtonImage', 'PressedButtonImage', 'OnImage', 'OffImage', 'PressedOnImage',
-         'PressedOffImage')
+FACES = ('KnobImage', 'KnobBaseImage', 'LightingEffectImage', 'ButtonImage', 'PressedButtonImage', 'OnImage', 'OffImage',
+         'PressedOnImage', 'PressedOffImage')
 FORE = re.compile(r'(?:this\.)?(\w+)\.ForeColor\s*=\s*([^;]+);')
 LABEL = re.compile(r'(?:this\.)?(\w+)\s*=\s*new\s+(?:[\w:]+\.)*(?:Smooth|Display|Edit)?Label\s*\(')
 ICON = 'System.Drawing.Icon, System.Drawing, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a'
@@ -165,6 +166,8 @@ def main():
                     faces.add(prop)
                 if ctrl in sizes:
                     shown[prop] = (max(shown[prop][0], sizes[ctrl][0]), max(shown[prop][1], sizes[ctrl][1]))
+            # Knob faces keep the 16x16 of the designers' own knob pictures.
+            faces.update(re.findall(r'\.Knob(?:Base)?Image\s*=\s*[\w.:]*Resources\.(\w+)\s*;', text))
     # Properties.Resources of each part: the keys its Resources class reads (the splash art is opaque white
     # so that the splash's status text shows on it).
     for part in PARTS:

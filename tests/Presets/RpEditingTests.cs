@@ -111,5 +111,20 @@ namespace Valvavel.Tests.Presets
 
             WaitFor(() => unit.EditBufferValue((ushort)assign.Address.ID, assign.Address.Position) == assign.RawValue);
         }
+
+        [Theory]
+        [InlineData("RP350", typeof(Valvavel.Editors.Preset.RP.RP350PresetView))]
+        [InlineData("RP500", typeof(Valvavel.Editors.Preset.RP.RP500PresetView))]
+        public void TheLfoRadioButtonsClickedInTheirMiddleSwitchTheLfoPages(string unitName, Type viewType)
+        {
+            Control view = Open(unitName, viewType);
+            PagedPanel pages = Named<PagedPanel>(view, "lfoPagedPanel");
+            SkinnedButton lfo1 = Named<SkinnedButton>(view, "_lfo1RadioBtn"), lfo2 = Named<SkinnedButton>(view, "_lfo2RadioBtn");
+
+            Valvavel.Tests.Controls.Mouse.Click(lfo2, lfo2.Width / 2, lfo2.Height / 2);
+            Assert.Same(Named<Control>(view, "lfo2PagedParams"), pages.SelectedControl);
+            Valvavel.Tests.Controls.Mouse.Click(lfo1, lfo1.Width / 2, lfo1.Height / 2);
+            Assert.Same(Named<Control>(view, "lfo1PagedParams"), pages.SelectedControl);
+        }
     }
 }
