@@ -153,21 +153,20 @@ def main():
         open(os.path.join(c['part'], 'resources', full + '.resx'), 'w').write(''.join(out))
         print(full, len(c['keys']))
     # A Properties.Resources picture that the code sets as a button face or background is as large as the
-    # largest control it is set on (so that the whole button takes a press); other pictures are 16x16. It is
-    # light where most of the controls it is set on have dark text over it.
+    # largest control it is set on (so that the whole button takes a press); other pictures, knob faces among
+    # them (as the designers' own knob pictures), are 16x16. It is light where most of the controls it is set on
+    # have dark text over it.
     shown, votes, faces = defaultdict(lambda: (0, 0)), defaultdict(int), set()
     for part in PARTS:
         for path in glob.glob(part + '/src/**/*.cs', recursive=True):
             text = open(path, encoding='utf-8-sig', errors='replace').read()
             sizes = dict((name, (int(w), int(h))) for name, w, h in SIZE.findall(text))
-            for ctrl, kind, prop in re.findall(r'(?:this\.)?(\w+)\.((?:Pressed)?(?:On|Off|Background|Button)Image)\s*=\s*[\w.:]*Resources\.(\w+)\s*;', text):
+            for ctrl, kind, prop in re.findall(r'(?:this\.)?(\w+)\.((?:Pressed)?(?:On|Off|Background|Button|Knob|KnobBase)Image)\s*=\s*[\w.:]*Resources\.(\w+)\s*;', text):
                 votes[prop] += 1 if dark_text(text, ctrl, kind, panes) else -1
                 if kind in FACES:
                     faces.add(prop)
-                if ctrl in sizes:
+                if ctrl in sizes and not kind.startswith('Knob'):
                     shown[prop] = (max(shown[prop][0], sizes[ctrl][0]), max(shown[prop][1], sizes[ctrl][1]))
-            # Knob faces keep the 16x16 of the designers' own knob pictures.
-            faces.update(re.findall(r'\.Knob(?:Base)?Image\s*=\s*[\w.:]*Resources\.(\w+)\s*;', text))
     # Properties.Resources of each part: the keys its Resources class reads (the splash art is opaque white
     # so that the splash's status text shows on it).
     for part in PARTS:
