@@ -90,6 +90,7 @@ namespace Valvavel.Parameter.Controls
 		protected override void OnVisibleChanged(EventArgs e)
 		{
 			bool visible = this.Visible;
+			base.OnVisibleChanged(e);
 		}
 
 		public override Image BackgroundImage
