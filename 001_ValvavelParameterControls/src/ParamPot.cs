@@ -71,9 +71,9 @@ namespace Valvavel.Parameter.Controls
 			param.ValueChanged += new EventHandler(ParamValueChanged);
 			param.Converters.MappingChanged +=
 				new EventHandler(ParamMappingChanged);
-			// Makes one step equal one index; a zero maximum divides by zero here, unlike the
-			// guarded path in ParamMappingChanged.
-			StepSize = 1.0M / param.MaxIndexedValue;
+			// Makes one step equal one index; a zero maximum uses a whole-range step, as in
+			// ParamMappingChanged.
+			StepSize = param.MaxIndexedValue > 0 ? 1.0M / param.MaxIndexedValue : 1.0M;
          Synchronize();
       }
 
