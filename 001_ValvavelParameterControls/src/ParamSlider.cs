@@ -81,11 +81,12 @@ namespace Valvavel.Parameter.Controls
 			if(parameter == null)
 				throw new NullReferenceException();
 
+			this.DisconnectParams();
 			this.param = parameter;
 			param.ValueChanged += new EventHandler(ParamValueChanged);
 			param.Converters.MappingChanged += new EventHandler(ParamMappingChanged);
 			// One slider step is one index step. For example, max 4 gives a StepSize of 0.25.
-			StepSize = 1/(decimal) param.MaxIndexedValue;
+			StepSize = param.MaxIndexedValue > 0 ? 1/(decimal) param.MaxIndexedValue : 1;
 			this.Synchronize();		// change the switch to reflect the paramValue
 		}
 
