@@ -144,7 +144,9 @@ namespace Valvavel.Parameter
 		{
 			foreach (ParamAddress paramAddress in item.AssociatedParamAddresses)
 			{
-				controllableParams.GetParam(paramAddress).Active = true;
+				Param param = controllableParams.TryGetParam(paramAddress);
+				if(param!=null)
+					param.Active = true;
 			}
 		}
 
