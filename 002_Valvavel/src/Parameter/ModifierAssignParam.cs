@@ -50,14 +50,14 @@ namespace Valvavel.Parameter
 			// The raw value of this param is the packed address of the param it links to, not an
 			// item index.
 			ParamAddress address = ParamAddress.FromPackedUint(RawValue);
-			linkedParam = linkableParams.GetParam(address);
+			linkedParam = linkableParams.TryGetParam(address);
 
             // The min and max params take the linked param's converters, so they share its value
             // range and display.
-            if (minParam != null)
+            if (minParam != null && linkedParam != null)
 			    linkedParam.Converters.CopyTo(minParam.Converters);
 
-		    if (maxParam != null)
+		    if (maxParam != null && linkedParam != null)
 				linkedParam.Converters.CopyTo(maxParam.Converters);
 
 			// The link is updated before listeners are told of the change.
