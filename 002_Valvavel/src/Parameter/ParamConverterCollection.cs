@@ -40,14 +40,18 @@ namespace Valvavel.Parameter
 		public void AddRange(ParamConverter[] converters)
 		{
 			// AddRange goes to InnerList, which skips OnInsertComplete, so these converters are
-			// not subscribed and their own MappingChanged never reaches this collection; only one
+			// subscribed here instead; only one
 			// event is raised for the whole batch.
 			this.InnerList.AddRange(converters);
+			foreach (ParamConverter converter in converters)
+				converter.MappingChanged += converterMappingChangedHandler;
 			OnMappingChanged();
 		}
 		public void AddRange(ParamConverterCollection converters)
 		{
 			this.InnerList.AddRange(converters);
+			foreach (ParamConverter converter in converters)
+				converter.MappingChanged += converterMappingChangedHandler;
 			OnMappingChanged();
 		}
 		public void Insert(int index, ParamConverter converter)
@@ -75,9 +79,15 @@ namespace Valvavel.Parameter
 		}
 
 		// Overrides
+		protected override void OnClear()
+		{
+			// Clear skips OnRemoveComplete, so the cleared converters are unsubscribed here.
+			foreach (ParamConverter converter in InnerList)
+				converter.MappingChanged -= converterMappingChangedHandler;
+			base.OnClear ();
+		}
 		protected override void OnClearComplete()
 		{
-			// Clear skips OnRemoveComplete, so handlers on the cleared converters stay attached.
 			base.OnClearComplete ();
 			OnMappingChanged();
 		}
