@@ -138,9 +138,9 @@ namespace Valvavel.Parameter
 		public ValuePrmConverter(float dispMin, uint numValues)
 		{
 			// The coefficients a0 = 1 and a1 = 1 stay at their defaults, so each parameter step is
-			// one display unit starting at dispMin. RangeMax is numValues itself, not numValues -
-			// 1.
-			this.paramMax = numValues;
+			// one display unit starting at dispMin. RangeMax is numValues - 1, the last valid
+			// index.
+			this.paramMax = numValues - 1;
 			this.b0 = dispMin;
 		}
 
