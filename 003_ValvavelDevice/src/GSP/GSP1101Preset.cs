@@ -2067,7 +2067,9 @@ namespace Valvavel.Device.GSP
 
 			// Enum.Parse throws when the AmpMode element holds neither "Internal" nor "External".
 			// ReadElementString throws when the reader is not on an AmpMode element. So a file
-			// without this element fails to load here, after the base data has already been read.
+			// without this element skips the amp mode comparison after the base data is read.
+			if (!nodeReader.IsStartElement("AmpMode"))
+				return;
 			AmpMode mode = (AmpMode) Enum.Parse(typeof(AmpMode), nodeReader.ReadElementString("AmpMode"));
 
 			// The comparison is against the amp mode of the current system, so the message only
