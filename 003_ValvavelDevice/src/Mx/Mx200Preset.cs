@@ -450,6 +450,8 @@ namespace Valvavel.Device.Mx
         {
             get
             {
+                if (!IsProcessor1DelayActive)
+                    return true;
                 ParamAddress address = new ParamAddress(ParamID.ParDelayTapTimeRange, 2);
                 Param param = this.Params[address];                
                 // The Tempo slot must hold the tempo parameter of whichever effect is selected. If
@@ -466,6 +468,8 @@ namespace Valvavel.Device.Mx
         {
             get
             {
+                if (!IsProcessor2DelayActive)
+                    return true;
                 ParamAddress address = new ParamAddress(ParamID.ParDelayTapTimeRange, 3);
                 Param param = this.Params[address];
                 Param tempoParam = this.GetEffectParam(Mx200DynamicParamIndex.Tempo, 3);
