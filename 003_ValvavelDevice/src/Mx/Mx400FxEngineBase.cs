@@ -162,6 +162,10 @@ namespace Valvavel.Device.Mx
             get
             {
                 // compare actual delay against max benign delay.
+                if (ActiveTempoParam == null)
+                {
+                    return false;
+                }
                 float actualDelay = CalcDelayTime(_delayRangeParam, ActiveTempoParam);
                 // The tempo parameter's top value is the largest delay allowed.
                 float maxBenignDelay = ActiveTempoParam.MaxIndexedValue;
