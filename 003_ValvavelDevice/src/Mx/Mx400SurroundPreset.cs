@@ -179,6 +179,9 @@ namespace Valvavel.Device.Mx
                     if (param == _mixFrontParam)
                         return PluginParamIDs.MixFront;
 
+                    if (param == _mixRearParam)
+                        return PluginParamIDs.MixRear;
+
                     if (param == _engine1.BypassParam)
                         return PluginParamIDs.Effect1Bypass;
 
