@@ -1748,8 +1748,8 @@ namespace Valvavel.Device.RP
             // Screamer is the stomp type whose group uses the STOMP_1 parameters, so only those
             // three are given defaults.
             this.Params[new ParamAddress(ParamID.STOMP_SETTING, StompboxPosition)].RawValue = screamerStompTypeRawValue;
-            this.Params[new ParamAddress(ParamID.STOMP_1_TREBLE, StompboxPosition)].RawValue = defaultStompDriveRawValue;
-            this.Params[new ParamAddress(ParamID.STOMP_1_GAIN, StompboxPosition)].RawValue = defaultStompToneRawValue;
+            this.Params[new ParamAddress(ParamID.STOMP_1_TREBLE, StompboxPosition)].RawValue = defaultStompToneRawValue;
+            this.Params[new ParamAddress(ParamID.STOMP_1_GAIN, StompboxPosition)].RawValue = defaultStompDriveRawValue;
             this.Params[new ParamAddress(ParamID.STOMP_1_LEVEL, StompboxPosition)].RawValue = defaultStompLevelRawValue;
 
             // Digi Comp's group covers sustain, tone, level and attack, so all four compressor
