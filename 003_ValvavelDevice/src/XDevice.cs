@@ -1046,7 +1046,7 @@ namespace Valvavel.Device
             }
             storeReq.WriteByte((byte)presetIndex);
             storeReq.WriteString(name);
-            storeReq.WriteByte(0);      // Name provided - server shouldn't request "name" message to avoid unnecessary timeout if device locked.
+            storeReq.WriteByte(1);      // Name provided - server shouldn't request "name" message to avoid unnecessary timeout if device locked.
             comm.SendAndReceiveOneDeviceMessage(this.deviceInfo, storeReq, CommMsgID.AcknowledgeOk, CommTimeouts.WaitPresetStore);
             // OnPresetMoved already reads the stored name back from the device for the user bank;
             // the node name is then set to the name that was sent.
