@@ -44,8 +44,6 @@ namespace Valvavel.Editors
 					Control ctrl = parent.Controls[i];
 					// Calculate the control's width, taking any padding into account
 					size = RecalcControlZoneSize(parent, ctrl, rowIndex);
-					if (size.Height > maxControlHeight)
-						maxControlHeight = size.Height;
 
 					bool wrapRow = false;
 					// The first control of a row is always taken, even if wider than the display,
@@ -54,6 +52,8 @@ namespace Valvavel.Editors
 					{
 						//  We've got room for it on this row
 						rowWidth += size.Width;
+						if (size.Height > maxControlHeight)
+							maxControlHeight = size.Height;
 						
 						// Ending row under two conditions: 
 						// Normal fit/width
@@ -97,6 +97,7 @@ namespace Valvavel.Editors
 
 						//  Wrap the row
 						loc.Y += maxControlHeight;
+						maxControlHeight = 0;
 						totalControlsInRow = 0;
 						rowWidth = 0;
 						rowIndex++;
