@@ -108,7 +108,11 @@ namespace Valvavel.Editors
         void nonDocument_ViewClosed(object sender, ViewEventArgs args)
         {
             // Most recent document then becomes the active one
-            _docViewManager.ActiveDoc = _docViewManager.DocModels[0];
+            foreach (DocModel doc in _docViewManager.DocModels)
+            {
+                _docViewManager.ActiveDoc = doc;
+                break;
+            }
         }
 
         void nonDocument_ViewActivated(object sender, ViewEventArgs args)
