@@ -33,7 +33,8 @@ namespace Valvavel.Editors.Drawing
         public StretchableBackground()
         {
             _outputPixelFormat = PixelFormat.Format32bppPArgb;
-            _gradientBlend = new ColorBlend();
+            _gradientBlend = new ColorBlend(2);
+            _gradientBlend.Positions = new float[] { 0f, 1f };
         }
 
         /// <summary>
