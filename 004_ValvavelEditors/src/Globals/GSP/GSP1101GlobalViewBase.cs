@@ -203,6 +203,10 @@ namespace Valvavel.Editors.Globals.GSP
             this.InitializeComponent();
 
             this.SetStyle(ControlStyles.ResizeRedraw, true);
+
+            RecenterPanel();
+
+            this.SizeChanged += new EventHandler(GSP1101GlobalViewBase_SizeChanged);
         }
 
         public override void Synchronize(object targetInfo, bool initial)
