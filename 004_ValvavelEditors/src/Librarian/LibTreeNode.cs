@@ -220,7 +220,8 @@ namespace Valvavel.Editors.Librarian
         {
             LibTreeNode clone = (LibTreeNode)base.Clone();
             // The clone subscribes to the same model, so both nodes follow its changes.
-            clone.ModelNode = modelNode;
+            if (modelNode != null)
+                clone.ModelNode = modelNode;
 
             return clone;
         }
