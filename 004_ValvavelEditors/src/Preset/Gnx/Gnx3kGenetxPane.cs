@@ -1055,6 +1055,8 @@ namespace Valvavel.Editors.Preset.Gnx
             cab1TypeParam = (ComplexParam) prms.GetParam(new ParamAddress(ParamID.GX_CAB1_TYPE, 9));
             cab1TypeCombo.ConnectParams(cab1TypeParam);
             cab1TuningPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.GX_CAB1_TUNING, 9)));
+            // A renamed cab entry rebuilds the combo's menu; the handler runs after the combo's own.
+            cab1TypeParam.Converters.MappingChanged += amp1TypeParam_ValueChanged;
             // ValueChanged fires only on later changes, so the current amp type is applied here
             // once. The cab combo is connected first because its menu items get indexed.
             UpdateAcousticCabsEnabled(amp1TypeParam, cab1TypeParam, cab1TypeCombo);
@@ -1062,6 +1064,7 @@ namespace Valvavel.Editors.Preset.Gnx
             cab2TypeParam = (ComplexParam) prms.GetParam(new ParamAddress(ParamID.GX_CAB1_TYPE, 11));
             cab2TypeCombo.ConnectParams(cab2TypeParam);
             cab2TuningPot.ConnectParams(prms.GetParam(new ParamAddress(ParamID.GX_CAB1_TUNING, 11)));
+            cab2TypeParam.Converters.MappingChanged += amp2TypeParam_ValueChanged;
             UpdateAcousticCabsEnabled(amp2TypeParam, cab2TypeParam, cab2TypeCombo);
 
             base.ConnectControlsToParams(prms);
@@ -1077,6 +1080,10 @@ namespace Valvavel.Editors.Preset.Gnx
                 amp1TypeParam.ValueChanged -= amp1TypeParam_ValueChanged;
             if (amp2TypeParam != null)
                 amp2TypeParam.ValueChanged -= amp2TypeParam_ValueChanged;
+            if (cab1TypeParam != null)
+                cab1TypeParam.Converters.MappingChanged -= amp1TypeParam_ValueChanged;
+            if (cab2TypeParam != null)
+                cab2TypeParam.Converters.MappingChanged -= amp2TypeParam_ValueChanged;
         }
 
         /// <summary>
@@ -1088,6 +1095,10 @@ namespace Valvavel.Editors.Preset.Gnx
             amp2TypeCombo.ReloadItems();
             cab1TypeCombo.ReloadItems();
             cab2TypeCombo.ReloadItems();
+            if (amp1TypeParam != null && cab1TypeParam != null)
+                UpdateAcousticCabsEnabled(amp1TypeParam, cab1TypeParam, cab1TypeCombo);
+            if (amp2TypeParam != null && cab2TypeParam != null)
+                UpdateAcousticCabsEnabled(amp2TypeParam, cab2TypeParam, cab2TypeCombo);
         }
 
         private void amp1TypeParam_ValueChanged(object sender, EventArgs e)
