@@ -52,14 +52,14 @@ namespace Valvavel.Editors.Preset.RP
             // equal when their target and method match.
             this.Model.Preset.NameChanged -= new EventHandler(this._preset_NameChanged);
             // These handlers are added only in Synchronize(initial).
-            _modTypeParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
-            _stompLoopPositionParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
-            _modPositionParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
-            _whamPositionParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
-            _ampLoopEnableParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
-            _ampLoopJackSenseParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
-            _stompLoopJackSenseParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
-            _globalAmpBypassParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_modTypeParam != null) _modTypeParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_stompLoopPositionParam != null) _stompLoopPositionParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_modPositionParam != null) _modPositionParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_whamPositionParam != null) _whamPositionParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_ampLoopEnableParam != null) _ampLoopEnableParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_ampLoopJackSenseParam != null) _ampLoopJackSenseParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_stompLoopJackSenseParam != null) _stompLoopJackSenseParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
+            if (_globalAmpBypassParam != null) _globalAmpBypassParam.ValueChanged -= SignalFlowLayoutDependencyChanged;
         }
 
         #endregion
