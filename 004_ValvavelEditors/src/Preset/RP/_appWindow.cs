@@ -380,13 +380,16 @@ namespace Valvavel.Editors.Preset.RP
 				// preset would keep the disposed window alive and still call into it. A new
 				// delegate over the same instance method compares equal to the one added, so
 				// removal matches.
-				_modTypeParams[0].ValueChanged -= new EventHandler(_ModType_ValueChanged);
+				if (_modTypeParams != null)
+					_modTypeParams[0].ValueChanged -= new EventHandler(_ModType_ValueChanged);
 
-				_ampTypeParam.RawValueSet -= new ParamSetEventHandler(amptypechanged);
+				if (_ampTypeParam != null)
+					_ampTypeParam.RawValueSet -= new ParamSetEventHandler(amptypechanged);
 
 				// Without this, renaming the preset after the window closes would write to the
 				// label of a disposed control.
-				_preset.NameChanged -= new EventHandler(_preset_NameChanged);
+				if (_preset != null)
+					_preset.NameChanged -= new EventHandler(_preset_NameChanged);
 			}
 
 			// Called whether or not disposing is true, so the base control always releases its own
