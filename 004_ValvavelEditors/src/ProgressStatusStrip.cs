@@ -73,12 +73,12 @@ namespace Valvavel.Editors
 				}
 
 				// Reaching Max ends the operation. Repaint so the full bar is drawn once, then
-				// hide it and rewind to 0 for the next run.
+				// hide it and rewind to Min for the next run.
 				if (value == _progressBar.Maximum)
 				{
 					Refresh();
 					_progressBar.Visible = false;
-					_progressBar.Value = 0;
+					_progressBar.Value = _progressBar.Minimum;
 				}
 			}
 		}
