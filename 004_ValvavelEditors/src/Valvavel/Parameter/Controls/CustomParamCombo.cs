@@ -44,12 +44,12 @@ namespace Valvavel.Parameter.Controls
                 // Iterate the convertor's legal, indexed values
                 for (uint i = pc.RangeMin; i <= pc.RangeMax; ++i)
                 {
-                    string defaultItemText = null;
+                    string defaultItemText = pc.ToString(i);
 
-                    // Entry text comes only from the callback; the converter's text is just passed
-                    // to it. With no callback attached, every entry is added with null text.
+                    // Entry text defaults to the converter's text; an attached callback may replace it.
+                    // With no callback attached, every entry is added with the converter's text.
                     if(ProvideItemText != null)
-                        defaultItemText = ProvideItemText(this, pc.ToString(i), (int)i);
+                        defaultItemText = ProvideItemText(this, defaultItemText, (int)i);
 
                     MenuItem mnuMenuItem = new MenuItem(defaultItemText);
                     ListMenu.MenuItems.Add(mnuMenuItem);
