@@ -253,6 +253,9 @@ namespace Valvavel.Parameter.Controls
 
 		public void DisconnectParams()
 		{
+			if ( ActiveParam != null ) {
+				ActiveParam.ActiveChanged -= parameter_ActiveChanged;
+			}
 			_valPot.DisconnectParams();
 			_valLabel.DisconnectParams();
 		}
