@@ -83,7 +83,7 @@ namespace Valvavel.Parameter.Controls
 			set { _valPot.HotImageTransform = value; }
 		}
 
-		[System.ComponentModel.DefaultValue(true)]
+		[System.ComponentModel.DefaultValue(false)]
 		public bool AntiAliasing
 		{
 			get { return _paramLabel.AntiAliasing; }
@@ -342,6 +342,10 @@ namespace Valvavel.Parameter.Controls
 		private void UpdateUiState()
 		{
 			// Disabling the user control disables all three children.
+			if(ActiveParam == null)
+			{
+				return;
+			}
 			this.Enabled = ActiveParam.Active;
 		}
 
