@@ -144,6 +144,8 @@ namespace Valvavel.Windows.Controls
 				// The text location is stored before Text is assigned, because setting Text raises
 				// OnTextChanged, which sizes the form from it.
 				_textLocation = textLocation;
+				_iconImage = iconImage;
+				_iconImageLocation = imageLocation;
 				Text = text;
 			}
 
