@@ -56,7 +56,9 @@ namespace Valvavel.Windows.Controls {
 			base.OnKeyPress (e);
 			// A typed character starts the edit and replaces the text, with the caret placed after
 			// it.
-			ShowEditPopup(e.KeyChar.ToString(), false);
+			if (!char.IsControl(e.KeyChar)) {
+				ShowEditPopup(e.KeyChar.ToString(), false);
+			}
 		}
 
 		protected override void OnTextChanged(EventArgs e) {
@@ -69,7 +71,7 @@ namespace Valvavel.Windows.Controls {
 			PopupTextBox textBox = new PopupTextBox();
 			textBox.BorderStyle = BorderStyle.None;
 			textBox.Font = Font;
-			textBox.Text = text;
+			textBox.Text = selectText ? text : String.Empty;
 			textBox.Location = Location;
 			// Location is in parent coordinates, and the box joins the same parent, so it sits
 			// exactly over the label.
@@ -86,6 +88,7 @@ namespace Valvavel.Windows.Controls {
 			textBox.MaxLength = maxText;
 			// Without a selection the caret goes to the end, so further typing appends.
 			if (!selectText) {
+				textBox.Text = text;
 				textBox.SelectionLength = 0;
 				textBox.SelectionStart = textBox.Text.Length;
 			}
@@ -110,7 +113,7 @@ namespace Valvavel.Windows.Controls {
 		}
 
 		private void CommitText(PopupTextBox textBox) {
-			// Only edits made after the box took focus count; the text set in ShowEditPopup does
+			// Only edits made after the box took focus count; text set before that does
 			// not.
 			if (textBox.HasModifiedText) {
 				Text = textBox.Text;
