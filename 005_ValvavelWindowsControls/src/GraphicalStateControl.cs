@@ -252,6 +252,7 @@ namespace Valvavel.Windows.Controls
                 // accepting point.
                 _hot = true;
                 Invalidate();
+                OnHotChanged(EventArgs.Empty);
             }
         }
 
@@ -263,6 +264,7 @@ namespace Valvavel.Windows.Controls
             {
                 _hot = false;
                 Invalidate();
+                OnHotChanged(EventArgs.Empty);
             }
         }
         protected override void OnMouseMove(MouseEventArgs e)
