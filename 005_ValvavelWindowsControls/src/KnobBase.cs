@@ -419,7 +419,7 @@ namespace Valvavel.Windows.Controls
             int byScreenHeight = ClientRectangle.Height * 2;
 
             // Upward movement is positive and is measured from the press point.
-            cummulativeMouseDelta += vertMouseDownPoint.Y - curMousePos.Y;
+            cummulativeMouseDelta = vertMouseDownPoint.Y - curMousePos.Y;
 
             decimal mouseDelta = (decimal)cummulativeMouseDelta / (decimal)byScreenHeight;
 
@@ -444,10 +444,10 @@ namespace Valvavel.Windows.Controls
 
         protected override void OnMouseMove(MouseEventArgs e)
         {
-            if (e.Button == MouseButtons.Left)
+            if (e.Button == MouseButtons.Left && dragging)
             {
-                // Any left-button move sets dragging, so CanAcceptInputAt keeps accepting and the
-                // hot state survives when the drag leaves the opaque shape.
+                // A left-button drag that began on the shape keeps dragging set, so CanAcceptInputAt
+                // keeps accepting and the hot state survives when the drag leaves the opaque shape.
                 dragging = true;
                 Point curMousePos = new Point(e.X, e.Y);
                 if (lastMouseMovePoint != curMousePos)
@@ -503,6 +503,7 @@ namespace Valvavel.Windows.Controls
                     OnRadialInput(curMousePos, curMousePos, true);
                 }
                 Invalidate();
+                dragging = true;
             }
         }
 
