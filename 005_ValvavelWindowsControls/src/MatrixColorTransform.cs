@@ -59,9 +59,9 @@ namespace Valvavel.Windows.Controls
         // Eliminates semitransparent pixels at the threshold
         private unsafe Bitmap AlphaThresholdImage(Image sourceImage)
         {
-            // The copy keeps the source pixel format, while LockBits below asks for 32bpp ARGB, so
-            // GDI+ converts on lock and writes the changes back on unlock.
-            Bitmap thresholded = new Bitmap(sourceImage.Width, sourceImage.Height, sourceImage.PixelFormat);
+            // The copy is 32bpp ARGB, matching the format LockBits below asks for, so any source
+            // pixel format (including indexed ones) can be drawn onto it.
+            Bitmap thresholded = new Bitmap(sourceImage.Width, sourceImage.Height, PixelFormat.Format32bppArgb);
             thresholded.SetResolution(sourceImage.HorizontalResolution, sourceImage.VerticalResolution);
             Graphics canvas = Graphics.FromImage(thresholded);
             canvas.DrawImage(sourceImage, new Rectangle(0, 0, sourceImage.Width, sourceImage.Height),
