@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Drawing.Imaging;
 
 namespace Valvavel.Windows.Controls
 {
@@ -13,7 +14,9 @@ namespace Valvavel.Windows.Controls
 		public override Image Transform(Image sourceImage)
 		{
 			// Overlay the image
-			Image overlaid = (Image)sourceImage.Clone();
+			Image overlaid = (sourceImage.PixelFormat & PixelFormat.Indexed) != 0
+				? new Bitmap(sourceImage)
+				: (Image)sourceImage.Clone();
 			Graphics overlayGraphics = Graphics.FromImage(overlaid);
 			if (_overlayImage != null) {
 				overlayGraphics.DrawImage(_overlayImage, 0, 0, overlaid.Width, overlaid.Height);
