@@ -170,6 +170,7 @@ namespace Valvavel.Windows.Controls
 
         protected override void OnSizeChanged(EventArgs e)
         {
+            base.OnSizeChanged(e);
             Invalidate();
         }
 
