@@ -287,9 +287,10 @@ namespace Valvavel.Windows.Controls {
             // selection as it was.
             if (curItem != null && !curItem.IsParent) {
                 this.SelectedItem = curItem;
+                return true;
             }
 
-            // Returns false on every path, including a successful selection.
+            // Returns false when no leaf item was selected.
             return false;
         }
 
