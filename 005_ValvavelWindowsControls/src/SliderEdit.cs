@@ -24,6 +24,10 @@ namespace Valvavel.Windows.Controls
 				{
 					components.Dispose();
 				}
+				if (sliderForm != null)
+				{
+					sliderForm.Dispose();
+				}
 			}
 			base.Dispose( disposing );
 		}
@@ -70,6 +74,8 @@ namespace Valvavel.Windows.Controls
 			if (rc.Contains(PointToClient(Control.MousePosition)))
 			{
 				// semi-modal picker dialog.
+				if (sliderForm != null)
+					sliderForm.Dispose();
 				sliderForm = new SliderForm();
 				// Location (0,0) here is in screen coordinates, not relative to this control.
 				sliderForm.Location = new Point(0, 0);
