@@ -90,14 +90,19 @@ namespace Valvavel.Windows.Framework
 
 #region Event stuff
         /// <summary>When the document name changes</summary>
+        [field: NonSerialized]
         public event System.EventHandler NameChanged;
         /// <summary>When a view is created</summary>
+        [field: NonSerialized]
         public event ViewEventHandler ViewCreated;
         /// <summary>When a view is actived</summary>
+        [field: NonSerialized]
         public event ViewEventHandler ViewActivated;
         /// <summary>When a view is deactived</summary>
+        [field: NonSerialized]
         public event ViewEventHandler ViewDeactivate;
         /// <summary>When a view is closed</summary>
+        [field: NonSerialized]
         public event ViewEventHandler ViewClosed;
 #endregion
 
