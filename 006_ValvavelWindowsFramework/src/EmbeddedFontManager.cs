@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Drawing;
 using System.Drawing.Text;
@@ -10,6 +11,8 @@ namespace Valvavel.Windows.Framework
     public class EmbeddedFontManager
     {
         PrivateFontCollection _fonts;
+        // Native font buffers must stay allocated for as long as the collection uses them.
+        private readonly List<IntPtr> _fontData = new List<IntPtr>();
 
         private EmbeddedFontManager()
         {
@@ -60,7 +63,7 @@ namespace Valvavel.Windows.Framework
             // loading the same resource twice adds it again.
             _fonts.AddMemoryFont(data, fontdata.Length);
             stream.Close();
-            Marshal.FreeCoTaskMem(data);
+            _fontData.Add(data);
         }
 
         public FontFamily this[string fontName]
