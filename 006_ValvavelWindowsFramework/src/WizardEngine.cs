@@ -68,6 +68,14 @@ namespace Valvavel.Windows.Framework
             {
                 selectedOption = _currentState.Options[0];
             }
+            // Otherwise the last selected (default) option is used.
+            for (int i = 0; selectedOption == null && i < _currentState.Options.Count; i++)
+            {
+                if (_currentState.Options[i].IsDefault)
+                {
+                    selectedOption = _currentState.Options[i];
+                }
+            }
 
             // The option is checked before the page is pushed, so a rejected option leaves the
             // history as it was.
@@ -156,6 +164,8 @@ namespace Valvavel.Windows.Framework
             {
                 XmlReaderSettings settings = new XmlReaderSettings();
                 settings.IgnoreWhitespace = true;
+                // Comments would otherwise end the inner Pages/Options loops early and drop what follows.
+                settings.IgnoreComments = true;
                 reader = XmlReader.Create(wizardFileName, settings);
 
                 reader.MoveToContent();
@@ -166,8 +176,7 @@ namespace Valvavel.Windows.Framework
                     reader.MoveToElement();
                 }
                 reader.ReadStartElement("Wizard");
-                // Only Pages and Params are handled; any other element is never read past, so this
-                // loop does not end.
+                // Only Pages and Params are handled; any other node is skipped.
                 while (reader.NodeType != XmlNodeType.EndElement)
                 {
                     switch (reader.Name)
@@ -201,6 +210,10 @@ namespace Valvavel.Windows.Framework
                             if (reader.Name == "Params" && reader.NodeType == XmlNodeType.EndElement)
                                 reader.ReadEndElement();
 
+                            break;
+
+                        default:
+                            reader.Skip();
                             break;
                     }
                 }
