@@ -53,10 +53,11 @@ namespace Valvavel.Windows.Framework
                 }
             }
             reader.MoveToElement();
-            // For a self-closing Page, Read moves to the next sibling, so the loop below may read
-            // past it.
+            bool isEmptyPage = reader.IsEmptyElement;
+            // For a self-closing Page, Read moves to the next sibling, so the loop below is
+            // skipped.
             reader.Read();
-            while (reader.NodeType != XmlNodeType.EndElement)
+            while (!isEmptyPage && reader.NodeType != XmlNodeType.EndElement)
             {
                 switch (reader.Name)
                 {
@@ -73,9 +74,13 @@ namespace Valvavel.Windows.Framework
                         if (reader.Name == "Options" && reader.NodeType == XmlNodeType.EndElement)
                             reader.ReadEndElement();
                         break;
+
+                    default:
+                        reader.Skip();
+                        break;
                 }
             }
-            if (reader.Name == "Page" && reader.NodeType == XmlNodeType.EndElement)
+            if (!isEmptyPage && reader.Name == "Page" && reader.NodeType == XmlNodeType.EndElement)
                 reader.ReadEndElement();
 
             // Pages without an ID, such as ones nested in an option, get a generated one so they
