@@ -715,7 +715,7 @@ namespace Ed
 			}
 
 			// Each tab page holds exactly one control, its DevicePane, so Controls[0] is the pane.
-			DevicePane dp = (DevicePane) _virtualDeviceTabControl.SelectedPage.Controls[0];
+			DevicePane dp = (DevicePane) ((TD.SandDock.TabControl) sender).SelectedPage.Controls[0];
 
 			UpdateActiveVirtualDevice(_activePhysicalDeviceUiInfo.ActiveDevicePane, dp);
 		}
