@@ -630,8 +630,8 @@ namespace Valvavel.Device.RP
 
       //set standard screamer: stomps do not have a 1-for-1 FX equivalent
       Params [new ParamAddress((ParamID)0x980, StompboxPosition)].RawValue = 0x500;
-      Params [new ParamAddress((ParamID)0x983, StompboxPosition)].RawValue = 50;
-      Params [new ParamAddress((ParamID)0x982, StompboxPosition)].RawValue = 70;
+      Params [new ParamAddress((ParamID)0x983, StompboxPosition)].RawValue = 70;
+      Params [new ParamAddress((ParamID)0x982, StompboxPosition)].RawValue = 50;
       Params [new ParamAddress((ParamID)0x984, StompboxPosition)].RawValue = 65;
 
       //set standard digi comp

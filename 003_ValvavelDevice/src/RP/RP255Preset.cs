@@ -1482,10 +1482,10 @@ namespace Valvavel.Device.RP {
 				screamerStompTypeRawValue;
 
 			Params[new ParamAddress(ParamID.Dist808Drive, StompboxPosition)].RawValue =
-				defaultStompToneRawValue;
+				defaultStompDriveRawValue;
 
 			Params[new ParamAddress(ParamID.Dist808Tone, StompboxPosition)].RawValue =
-				defaultStompDriveRawValue;
+				defaultStompToneRawValue;
 
 			Params[new ParamAddress(ParamID.Dist808Level, StompboxPosition)].RawValue =
 				defaultStompLevelRawValue;
