@@ -53,12 +53,12 @@ namespace Valvavel.Editors.Preset.RP
                 if (minMaxEnableManger != null)
                     minMaxEnableManger.Dispose();
 
-                _modTypeParams[0].ValueChanged -= new EventHandler(_ModType_ValueChanged);
-                _ampATypeParam.RawValueSet -= new ParamSetEventHandler(ampBTypeChanged);
-                _ampBTypeParam.RawValueSet -= new ParamSetEventHandler(ampATypeChanged);
-                _ampChannelAB.ValueChanged -= new EventHandler(_ampChannelAB_ValueChanged);
+                if (_modTypeParams != null) _modTypeParams[0].ValueChanged -= new EventHandler(_ModType_ValueChanged);
+                if (_ampATypeParam != null) _ampATypeParam.RawValueSet -= new ParamSetEventHandler(ampBTypeChanged);
+                if (_ampBTypeParam != null) _ampBTypeParam.RawValueSet -= new ParamSetEventHandler(ampATypeChanged);
+                if (_ampChannelAB != null) _ampChannelAB.ValueChanged -= new EventHandler(_ampChannelAB_ValueChanged);
                 // Detach from the preset so it no longer holds a reference to this pane.
-                _preset.NameChanged -= new EventHandler(_preset_NameChanged);
+                if (_preset != null) _preset.NameChanged -= new EventHandler(_preset_NameChanged);
 
                 if (components != null)
                 {

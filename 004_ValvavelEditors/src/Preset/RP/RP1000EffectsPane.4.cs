@@ -26,7 +26,7 @@ namespace Valvavel.Editors.Preset.RP
         {
             // A new delegate still removes the handler, since delegates with the same target and
             // method compare equal.
-            _ampTypeParam.ValueChanged -= new EventHandler(_ampTypeParam_ValueChanged);
+            if (_ampTypeParam != null) _ampTypeParam.ValueChanged -= new EventHandler(_ampTypeParam_ValueChanged);
         }
 
         /// <summary>

@@ -43,11 +43,11 @@ namespace Valvavel.Editors.Preset.RP
                 {
                     minMaxEnableManger.Dispose();
                 }
-                _modTypeParams[ 0 ].ValueChanged -= new EventHandler( _ModType_ValueChanged );
-                _ampATypeParam.RawValueSet -= new ParamSetEventHandler( ampBTypeChanged );
-                _ampBTypeParam.RawValueSet -= new ParamSetEventHandler( ampATypeChanged );
-                _ampChannelAB.ValueChanged -= new EventHandler( _ampChannelAB_ValueChanged );
-                _preset.NameChanged -= new EventHandler( _preset_NameChanged );
+                if (_modTypeParams != null) _modTypeParams[ 0 ].ValueChanged -= new EventHandler( _ModType_ValueChanged );
+                if (_ampATypeParam != null) _ampATypeParam.RawValueSet -= new ParamSetEventHandler( ampBTypeChanged );
+                if (_ampBTypeParam != null) _ampBTypeParam.RawValueSet -= new ParamSetEventHandler( ampATypeChanged );
+                if (_ampChannelAB != null) _ampChannelAB.ValueChanged -= new EventHandler( _ampChannelAB_ValueChanged );
+                if (_preset != null) _preset.NameChanged -= new EventHandler( _preset_NameChanged );
 
                 if( components != null )
                 {

@@ -57,14 +57,14 @@ namespace Valvavel.Editors.Preset.RP
                 if (minMaxEnableManger != null)
                     minMaxEnableManger.Dispose();
 
-                _modTypeParams[0].ValueChanged -= _ModType_ValueChanged;
-                _ampATypeParam.RawValueSet -= ampBTypeChanged;
-                _ampBTypeParam.RawValueSet -= ampATypeChanged;
-                _ampChannelAB.ValueChanged -= _ampChannelAB_ValueChanged;
+                if (_modTypeParams != null) _modTypeParams[0].ValueChanged -= _ModType_ValueChanged;
+                if (_ampATypeParam != null) _ampATypeParam.RawValueSet -= ampBTypeChanged;
+                if (_ampBTypeParam != null) _ampBTypeParam.RawValueSet -= ampATypeChanged;
+                if (_ampChannelAB != null) _ampChannelAB.ValueChanged -= _ampChannelAB_ValueChanged;
 
                 // Detaching drops the preset's reference to this pane, so a preset that outlives
                 // the pane does not keep it alive.
-                _preset.NameChanged -= _preset_NameChanged;
+                if (_preset != null) _preset.NameChanged -= _preset_NameChanged;
 
                 if (components != null)
                     components.Dispose();

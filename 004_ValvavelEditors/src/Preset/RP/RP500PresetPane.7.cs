@@ -49,12 +49,12 @@ namespace Valvavel.Editors.Preset.RP
 
                 // Detaching works because delegates compare equal by target and method, which lets
                 // the params and preset drop their hold on this pane.
-                _globalAmpModeParam.ValueChanged -= new EventHandler(_globalAmpModeParam_ValueChanged);
+                if (_globalAmpModeParam != null) _globalAmpModeParam.ValueChanged -= new EventHandler(_globalAmpModeParam_ValueChanged);
 
-                _modTypeParams[0].ValueChanged -= new EventHandler(_ModType_ValueChanged);
+                if (_modTypeParams != null) _modTypeParams[0].ValueChanged -= new EventHandler(_ModType_ValueChanged);
 
-                _ampATypeParam.RawValueSet -= new ParamSetEventHandler(ampATypeChanged);
-                _preset.NameChanged -= new EventHandler(_preset_NameChanged);
+                if (_ampATypeParam != null) _ampATypeParam.RawValueSet -= new ParamSetEventHandler(ampATypeChanged);
+                if (_preset != null) _preset.NameChanged -= new EventHandler(_preset_NameChanged);
 
                 if (components != null)
                 {
