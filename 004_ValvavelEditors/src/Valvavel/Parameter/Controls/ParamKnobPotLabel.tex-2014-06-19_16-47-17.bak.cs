@@ -88,7 +88,7 @@ namespace Valvavel.Parameter.Controls
 			set { _valPot.HotImageTransform = value;}
 		}
 
-		[DefaultValue(true)]
+		[DefaultValue(false)]
 		public bool AntiAliasing
 		{
 			get { return _paramLabel.AntiAliasing;}

@@ -120,7 +120,8 @@ namespace Valvavel.Parameter.Controls
 		/// </summary>
 		public void DisconnectParams()
 		{
-			// The ActiveChanged subscription and the Enabled state are left as they are.
+			if (ActiveParam != null)
+				ActiveParam.ActiveChanged -= parameter_ActiveChanged;
 			_valPot.DisconnectParams();
 			_valLabel.DisconnectParams();
 		}

@@ -274,6 +274,8 @@ namespace Valvavel.Parameter.Controls
 
         public void DisconnectParams()
         {
+            if (this.ActiveParam != null)
+                this.ActiveParam.ActiveChanged -= parameter_ActiveChanged;
             this._valPot.DisconnectParams();
             this._valLabel.DisconnectParams();
         }
