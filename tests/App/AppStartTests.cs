@@ -38,7 +38,7 @@ public class AppStartTests : IDisposable
     }
 
     /// <summary>Ed's start on the given stand-in units, up to the shown main window.</summary>
-    private void Start(string units)
+    private void Start(string units, Action<List<Valvavel.Device.PhysicalDevice>> join = null)
     {
         MidiSystem.Configure(units);
         frame = new AppFrame();
@@ -48,6 +48,7 @@ public class AppStartTests : IDisposable
         Field("_deviceDocViewManagers", new List<XDocViewManager>());
         Field("_commManager", new CommManager(DigiComm.CreatePorts((string[])Field("_basePortNames")), frame));
         Call("EnumerateDevices");
+        if (join != null) join(Ed.App.PhysicalDevices);
         frame.CreateDeviceUi();
         Call("CreateDeviceDocuments", new string[0], true);
         frame.Show();
@@ -131,6 +132,17 @@ public class AppStartTests : IDisposable
             string[] texts = items.Cast<ToolStripItem>().Where(i => !(i is ToolStripSeparator)).Select(i => i.Text).ToArray();
             Assert.Equal(texts.Distinct(), texts);
         }
+    }
+
+    [Fact]
+    public void ATabOfTheShownUnitMakesItsOwnPaneActive()
+    {
+        // The stand-ins list one virtual device per unit: units 2 and 4 join units 1 and 3.
+        Start("RP350,RP250,RP500,RP150", pds => { for (int i = 0; i < 2; i++) { pds[i].VirtualDevices.Add(pds[i + 1].VirtualDevices[0]); pds.RemoveAt(i + 1); } });
+        TD.SandDock.TabControl tabs = frame.Controls.OfType<TD.SandDock.TabControl>().Single(t => t.Visible);
+        tabs.SelectedIndex = 1;
+        object shown = Member(frame, "_activePhysicalDeviceUiInfo");
+        Assert.Same(tabs.TabPages[1].Controls[0], shown.GetType().GetField("ActiveDevicePane").GetValue(shown));
     }
 
     [Fact]

@@ -79,6 +79,18 @@ namespace Valvavel.Tests.Controls
 		}
 
 		[Fact]
+		public void ParamPotAndSliderTakeAParamBeforeItsConverter()
+		{
+			Param p = new Param(new ParamAddress(0x205), "Pedal Min");
+			KeyParamPot pot = new KeyParamPot();
+			pot.ConnectParams(p);
+			new ParamSlider().ConnectParams(p);
+			p.Converters.Add(new ValuePrmConverter(0, 10));
+			pot.Key(Keys.Up);
+			Assert.Equal(1u, p.IndexedValue);
+		}
+
+		[Fact]
 		public void ParamComboDrivesAndFollowsComplexParam()
 		{
 			// item IDs differ from their list positions, so raw and indexed values differ

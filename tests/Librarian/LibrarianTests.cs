@@ -201,4 +201,11 @@ public class LibrarianTests : Valvavel.Tests.UnitFixture
 
         Assert.True(File.Exists(Path.Combine(dir, "Rock", "Slow.r4p")));
     }
+
+    [Fact]
+    public void TheEmptyLocalBranchIsClonedForDragging()
+    {
+        TreeNode local = Tree(Open()).Nodes[1];
+        Assert.Equal(local.Text, ((TreeNode)local.Clone()).Text);
+    }
 }

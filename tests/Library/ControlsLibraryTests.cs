@@ -225,6 +225,74 @@ namespace Valvavel.Tests.Library
         }
 
         [Fact]
+        public void PotTurnsByTheDistanceDraggedFromAPressOnItsFace()
+        {
+            using (Pot pot = new Pot())
+            {
+                pot.Size = new Size(100, 100);
+                pot.Center = new PointF(50, 50);
+                pot.StepSize = 0.1m;                                         // 20 px a step
+                Input.Raise(pot, "OnMouseDown", Input.Left(50, 50));         // centre: vertical drag
+                for (int y = 49; y > 41; y--)
+                    Input.Raise(pot, "OnMouseMove", Input.Left(50, y));      // 8 px up: no step yet
+                Assert.Equal(0m, pot.Position);
+                Input.Raise(pot, "OnMouseMove", Input.Left(50, 40));         // 10 px rounds to one step
+                Assert.Equal(0.1m, pot.Position);
+                Input.Raise(pot, "OnMouseUp", Input.Left(50, 40));
+            }
+        }
+
+        [Fact]
+        public void PotPressedOffItsFaceIsNotTurnedByTheDrag()
+        {
+            using (Bitmap clear = new Bitmap(100, 100))
+            using (Pot pot = new Pot())
+            {
+                pot.Size = clear.Size;
+                pot.BackgroundImage = clear;
+                Input.Raise(pot, "OnMouseDown", Input.Left(10, 50));
+                Input.Raise(pot, "OnMouseMove", Input.Left(50, 0));
+                Assert.Equal(0m, pot.Position);
+            }
+        }
+
+        [Fact]
+        public void StateTransformsTakeAnIndexedImage()
+        {
+            using (Bitmap gif = new Bitmap(4, 4, PixelFormat.Format8bppIndexed))
+            {
+                gif.SetResolution(96, 96);                                   // as a loaded GIF has
+                new MatrixColorTransform().Transform(gif).Dispose();
+                new OverlayTransform().Transform(gif).Dispose();
+            }
+        }
+
+        class KeyEditLabel : EditLabel
+        {
+            public void Key(Keys k, char c) { OnKeyDown(new KeyEventArgs(k)); OnKeyPress(new KeyPressEventArgs(c)); }
+        }
+
+        [Fact]
+        public void EditLabelOpensOneBoxOnReturnAndCommitsATypedCharacter()
+        {
+            using (Form form = new Form())
+            {
+                KeyEditLabel label = new KeyEditLabel();
+                label.Text = "Lead";
+                form.Controls.Add(label);
+                form.Show();
+                Input.Pump();
+                label.Key(Keys.Return, '\r');
+                Assert.Equal("Lead", form.Controls.OfType<EditLabel.PopupTextBox>().Single().Text);
+                Input.Raise(form.Controls.OfType<EditLabel.PopupTextBox>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Escape));
+                Input.Pump();
+                label.Key(Keys.A, 'A');
+                Input.Raise(form.Controls.OfType<EditLabel.PopupTextBox>().Single(), "OnKeyDown", new KeyEventArgs(Keys.Return));
+                Assert.Equal("A", label.Text);
+            }
+        }
+
+        [Fact]
         public void GaussianBlurSpreadsAPixelThroughItsConvMatrix()
         {
             using (Bitmap b = new Bitmap(5, 5, PixelFormat.Format32bppArgb))

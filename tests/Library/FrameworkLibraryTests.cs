@@ -60,6 +60,20 @@ namespace Valvavel.Tests.Library
         }
 
         [Fact]
+        public void WizardLoadPassesUnknownElementsAndEmptyPages_AndNullMovesOnTheDefault()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<Wizard InitialPage=\"a\"><Help/><Pages><Page ID=\"end\"/><Page ID=\"a\"><Note/><Options>" +
+                "<Option Text=\"x\"/><Option Text=\"y\" Default=\"true\" NextPageRef=\"end\"/></Options></Page></Pages></Wizard>");
+            var load = System.Threading.Tasks.Task.Run(() => new WizardEngine(file));
+            bool loaded = load.Wait(5000);
+            File.Delete(file);
+            Assert.True(loaded, "loading hangs");
+            Assert.True(load.Result.MoveForward(null));
+            Assert.Equal("end", load.Result.CurrentState.ID);
+        }
+
+        [Fact]
         public void ModlessNotifyRunsItsClickHandlerOnlyWhenGiven()
         {
             int clicks = 0;

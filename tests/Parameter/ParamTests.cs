@@ -90,5 +90,24 @@ namespace Valvavel.Tests.Parameter
 			meta.Active = false;
 			Assert.False(b.Active);
 		}
+
+		[Fact]
+		public void MetaParamSkipsAnItemParamMissingFromThePool()
+		{
+			ParamCollection pool = new ParamCollection(1);
+			Param a = new Param(Addr(0x120), "A", new ValuePrmConverter(0, 9));
+			pool.AddParam(a);
+			new MetaParam(Addr(0x121), "Type", new ComplexParamConverter(new MetaParamItem(1, "Uses A", Addr(0x122), a.Address)), pool);
+			Assert.True(a.Active);
+		}
+
+		[Fact]
+		public void ModifierAssignTakesAnUnassignedValue()
+		{
+			Param min = new Param(Addr(0x130), "Min", new ValuePrmConverter(0, 99));
+			ModifierAssignParam assign = new ModifierAssignParam(Addr(0x131), "Assign", new ModifierAssignParamConverter(), min, min, new ParamCollection(1));
+			assign.RawValue = ParamAddress.Null.ToPackedUint();
+			Assert.Equal("<linked param not found>", assign.ValueString);
+		}
 	}
 }

@@ -146,5 +146,19 @@ namespace Valvavel.Tests.Presets
 
             Assert.Equal(bass.ValueString, readout.Text);
         }
+
+        [Fact]
+        public void AStoredUserCabLeavesTheAcousticCabsOffForAnElectricAmp()
+        {
+            view = Open("GNX3K", typeof(Gnx3kPresetView));
+            ParamCombo cabs = Named<ParamCombo>(view, "cab1TypeCombo");
+            ComplexParam cab = (ComplexParam)model.Preset.Params[new ParamAddress(ParamID.GX_CAB1_TYPE, 9)];
+            int acoustic = ((ComplexParamConverter)cab.Converters[0]).LookupIndex((uint)Valvavel.Effect.EffectType.GX_CAB_ACOUST);
+            Assert.False(cabs.ListMenu.MenuItems[acoustic].Enabled);
+
+            Gnx.StoreActiveGenetxModel(GenetxModelType.Cab, "Box", Bank.Patch3, 0);
+
+            Assert.False(cabs.ListMenu.MenuItems[acoustic].Enabled);
+        }
     }
 }

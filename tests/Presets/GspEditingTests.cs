@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using Valvavel.Comm;
 using Valvavel.Device;
 using Valvavel.Editors.Globals.GSP;
@@ -60,6 +61,16 @@ namespace Valvavel.Tests.Presets
             Assert.Equal(gain.RawValue, reopened.Preset.Params.GetParam(gain.Address).RawValue);
             Dispose();
             Assert.ThrowsAny<Exception>(() => new PresetDocModel(Connect("RP500")).Load(file));
+        }
+
+        [Fact]
+        public void AnOlderGsp1101FileWithoutAmpModeStillOpens()
+        {
+            XDevice device = Connect("GSP1101");
+            StringWriter s = new StringWriter();
+            using (XmlWriter w = XmlWriter.Create(s)) device.CreatePreset().Save(w);
+            string old = System.Text.RegularExpressions.Regex.Replace(s.ToString(), "<AmpMode>\\w+</AmpMode>", "").Replace("\"1.3\"", "\"1.2\"");
+            device.CreatePreset().Load(XmlReader.Create(new StringReader(old)));
         }
 
         [Fact]

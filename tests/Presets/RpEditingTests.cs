@@ -112,6 +112,17 @@ namespace Valvavel.Tests.Presets
             WaitFor(() => unit.EditBufferValue((ushort)assign.Address.ID, assign.Address.Position) == assign.RawValue);
         }
 
+        [Fact]
+        public void AnRP1000ViewClosedBeforeItsFirstSynchronizeDisposes()
+        {
+            Connect("RP1000");
+            device.GetCurrentPresetFromDevice();
+            model = new PresetDocModel(device);
+            model.Load(device.CurrentPreset);
+            Control view = new Valvavel.Editors.Preset.RP.RP1000PresetView(model);
+            try { view.Dispose(); } finally { GC.SuppressFinalize(view); }
+        }
+
         [Theory]
         [InlineData("RP350", typeof(Valvavel.Editors.Preset.RP.RP350PresetView))]
         [InlineData("RP500", typeof(Valvavel.Editors.Preset.RP.RP500PresetView))]

@@ -108,6 +108,23 @@ namespace Valvavel.Tests.Presets
             });
         }
 
+        [Fact]
+        public void AMixRearChangeOnTheMx400SurroundReachesTheHost()
+        {
+            WithMxPane("MX400SURROUND", pane =>
+            {
+                Param rear = mxModel.VirtualDevice.CurrentPreset.Params[new ParamAddress(PrmID.MixRear, 2)];
+                int id = -1;
+                mxModel.ParamChanged += (s, e) => id = e.PluginParamID;
+
+                unit.SendParamValChange((ushort)rear.Address.ID, 2, rear.RawValue == 5 ? 6u : 5u);
+
+                WaitFor(() => id == Mx400SurroundPreset.PluginParamIDs.MixRear);
+            });
+        }
+
+        private PluginEditorModel mxModel;
+
         /// <summary>The MX unit's editor pane as a plug-in host opens it (PluginDeviceManager, the model for the unit).</summary>
         private void WithMxPane(string unitName, Action<Control> use)
         {
@@ -122,7 +139,7 @@ namespace Valvavel.Tests.Presets
                 PhysicalDeviceInfo found = Assert.Single(PluginDeviceManager.DiscoAvailableDevices(
                     new DeviceMessageHeader[] { new DeviceMessageHeader(ManufacturerID.Lexicon, FamilyID.Lexicon_MX) }));
                 XDevice mx = PluginDeviceManager.CreateDevice(new PhysicalDevice(found), found.VirtualDeviceInfos[0]);
-                using (PluginEditorModel model = mx is Mx200Device ? new Mx200PluginEditorModel((Mx200Device)mx)
+                using (PluginEditorModel model = mxModel = mx is Mx200Device ? new Mx200PluginEditorModel((Mx200Device)mx)
                     : mx is Mx300Device ? (PluginEditorModel)new Mx300PluginEditorModel((Mx300Device)mx) : new Mx400PluginEditorModel((MX400DeviceBase)mx))
                 using (Control pane = (Control)model.CreateViewPane(handle))
                     use(pane);

@@ -101,4 +101,17 @@ public class DockLayoutTests : IDisposable
             pane.Dispose();
         }
     }
+
+    [Fact]
+    public void ClosingTheLibraryWithNoPresetOpenLeavesNoActiveDocument()
+    {
+        using (Form form = new Form())
+        {
+            XDocViewManager manager = OpenUnit(form);
+            DevicePane pane = new DevicePane(manager);
+            typeof(DockControl).GetMethod("Close", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(manager.LibrarianModel.TopView, null);
+            Assert.Null(manager.ActiveDoc);
+            pane.Dispose();
+        }
+    }
 }
