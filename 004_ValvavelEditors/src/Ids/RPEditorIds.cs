@@ -254,9 +254,9 @@ namespace Valvavel.Editors.Preset.RP
         public const ParamID Distortion_uStomp_Distortion_DS2_p0_Distortion = ParamID.Ds1978_Gain;
         public const ParamID Distortion_uStomp_Distortion_DS2_p1_Tone = ParamID.Ds1978_Tone;
         public const ParamID Distortion_uStomp_Distortion_DS2_p2_Level = ParamID.Ds1978_Level;
-        public const ParamID Distortion_uStomp_DIST_Rodent_p0_Filter = ParamID.Mx1978_Level;
-        public const ParamID Distortion_uStomp_DIST_Rodent_p1_Dist = ParamID.Mx1978_Filter;
-        public const ParamID Distortion_uStomp_DIST_Rodent_p2_Volume = ParamID.Mx1978_Distortion;
+        public const ParamID Distortion_uStomp_DIST_Rodent_p0_Filter = ParamID.Mx1978_Filter;
+        public const ParamID Distortion_uStomp_DIST_Rodent_p1_Dist = ParamID.Mx1978_Distortion;
+        public const ParamID Distortion_uStomp_DIST_Rodent_p2_Volume = ParamID.Mx1978_Level;
         public const ParamID Distortion_uStomp_MXR_Dist_p0_EarlyDist_Output = ParamID.Mx09_Output;
         public const ParamID Distortion_uStomp_MXR_Dist_p1_EarlyDist_Dist = ParamID.Mx09_Distortion;
         public const ParamID Distortion_uStomp_Fuzzulator_p0_Fuzz = ParamID.Fuzzlator_Fuzz;

@@ -303,9 +303,9 @@ namespace Valvavel.Editors.Preset.RP
             _stompDsDistTonePot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_Distortion_DS2_p1_Tone, 0x6)));
             _stompDsDistLevelPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_Distortion_DS2_p2_Level, 0x6)));
 
-            _stompRodentVolPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_DIST_Rodent_p0_Filter, 0x6)));
-            _stompRodentFilterPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_DIST_Rodent_p1_Dist, 0x6)));
-            _stompRodentDistPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_DIST_Rodent_p2_Volume, 0x6)));
+            _stompRodentVolPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_DIST_Rodent_p2_Volume, 0x6)));
+            _stompRodentFilterPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_DIST_Rodent_p0_Filter, 0x6)));
+            _stompRodentDistPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_DIST_Rodent_p1_Dist, 0x6)));
 
             _stompMXRDistOutputPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_MXR_Dist_p0_EarlyDist_Output, 0x6)));
             _stompMXRDistDistPot.ConnectParams(prms.GetParam(new ParamAddress((ParamID)ParameterId.Distortion_uStomp_MXR_Dist_p1_EarlyDist_Dist, 0x6)));
