@@ -18,7 +18,7 @@ namespace Valvavel.Editors.Preset.RP
             PresetDocModel pm = (PresetDocModel)model;
             if (pm.Preset is RP250Preset)
             {
-                editorPane = new _appWindow((RP250Preset)pm.Preset, (RP250Device)pm.Device);
+                editorPane = new RP250PresetPane((RP250Preset)pm.Preset, (RP250Device)pm.Device);
             }
             // The view takes the editor's natural size before docking, and Fill then keeps the
             // editor matching the panel.
@@ -57,7 +57,7 @@ namespace Valvavel.Editors.Preset.RP
         #endregion
 
         #region Designer
-        private _appWindow editorPane;
+        private RP250PresetPane editorPane;
 
         private System.ComponentModel.IContainer components;
         #endregion

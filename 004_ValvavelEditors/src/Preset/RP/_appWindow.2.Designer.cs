@@ -1,9 +1,9 @@
 #pragma warning disable 1591 //ignore "missing XML comments" wdarning
 
 namespace Valvavel.Editors.Preset.RP {
-	public partial class _appWindow : Valvavel.Parameter.Controls.ParamGroupControl {
+	public partial class RP250PresetPane : Valvavel.Parameter.Controls.ParamGroupControl {
 		private void InitializeComponentPart2() {
-			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+			System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
 			this._presetLevelSlider.BackgroundImage = global::Valvavel.Editors.Properties.Resources.sliderChannHoriz;
 			this._presetLevelSlider.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
 			this._presetLevelSlider.FocusImageTransform = this._focusTransform;

@@ -8,7 +8,7 @@ using Valvavel.Windows.Controls;
 using Valvavel.Parameter.Controls;
 namespace Valvavel.Editors.Preset.RP
 {
-	public partial class _appWindow : Valvavel.Parameter.Controls.ParamGroupControl 
+	public partial class RP250PresetPane : Valvavel.Parameter.Controls.ParamGroupControl 
     {
         #region ControlsToParams
 

@@ -11,7 +11,7 @@ using Valvavel.Editors.Properties;
 using Valvavel.Editors;
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _appWindow : Valvavel.Parameter.Controls.ParamGroupControl
+    public partial class RP250PresetPane : Valvavel.Parameter.Controls.ParamGroupControl
     {
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -19,7 +19,7 @@ namespace Valvavel.Editors.Preset.RP
         /// </summary>
         private void InitializeComponentPart5()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
             this._delayPongFeedbackPot.KnobImageYPosition = 8;
             this._delayPongFeedbackPot.LabelXPositionRelKnob = -4;
             this._delayPongFeedbackPot.LabelYPositionRelKnob = 53;

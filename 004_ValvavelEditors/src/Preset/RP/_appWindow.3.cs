@@ -7,7 +7,7 @@ using Valvavel.Device.RP;
 
 namespace Valvavel.Editors.Preset.RP
 {
-	public partial class _appWindow : ParamGroupControl
+	public partial class RP250PresetPane : ParamGroupControl
 	{
 		private void cabAmpTypeSync(Param temp)
 		{

@@ -4,13 +4,13 @@ namespace Valvavel.Editors.Preset.RP
     using Valvavel.Parameter.Controls;
     using System.Drawing;
 
-    public partial class _appWindow : ParamGroupControl
+    public partial class RP250PresetPane : ParamGroupControl
     {
         #region Component Designer generated code
 
         private void InitializeComponentPart6()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
 
             _reverbLexAmbPredelayPot.KnobImage = ((global::System.Drawing.Image)(resources.GetObject("_reverbLexAmbPredelayPot.KnobImage")));
             _reverbLexAmbPredelayPot.KnobImageXPosition = -2;

@@ -12,7 +12,7 @@ using Valvavel.Parameter;
 
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _appWindow : ParamGroupControl
+    public partial class RP250PresetPane : ParamGroupControl
 	{
 		/// <summary>
 		/// Each stomp model gets its own panel filling the same 261x63 area; knob tab order counts
@@ -20,7 +20,7 @@ namespace Valvavel.Editors.Preset.RP
 		/// </summary>
 		private void InitializeComponentPart3()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
 			this._wahSigFlowBtn.Margin = new System.Windows.Forms.Padding(0);
 			this._wahSigFlowBtn.Name = "_wahSigFlowBtn";
 			this._wahSigFlowBtn.OffImage = global::Valvavel.Editors.Properties.Resources.wWah;

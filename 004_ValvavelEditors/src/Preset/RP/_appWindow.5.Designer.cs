@@ -1,9 +1,9 @@
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _appWindow: Valvavel.Parameter.Controls.ParamGroupControl
+    public partial class RP250PresetPane: Valvavel.Parameter.Controls.ParamGroupControl
     {
 private void InitializeComponentPart7() {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
             _modDigiMultiChorusDepthPot.ValueBackgroundImageWidth = new System.Drawing.Size(39, 13);
             _modDigiMultiChorusSpeedPot.AntiAliasing = false;
             _modDigiMultiChorusSpeedPot.BackColor = System.Drawing.Color.Transparent;

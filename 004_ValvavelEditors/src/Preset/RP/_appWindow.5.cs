@@ -7,7 +7,7 @@ using Valvavel.Windows.Controls;
 
 namespace Valvavel.Editors.Preset.RP
 {
-     public partial class _appWindow : ParamGroupControl
+     public partial class RP250PresetPane : ParamGroupControl
     {
         #region Designer
         /// <summary>
@@ -15,7 +15,7 @@ namespace Valvavel.Editors.Preset.RP
         /// </summary>
         private void InitializeComponentPart4()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(_appWindow));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(RP250PresetPane));
 
             _stompZoneDistPot.KnobImageYPosition = 8;
             _stompZoneDistPot.LabelXPositionRelKnob = 0;

@@ -1,10 +1,10 @@
 namespace Valvavel.Editors.Preset.RP
 {
-	partial class _appWindow
+	partial class RP250PresetPane
 	{
 		private void InitializeComponentPart8()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
 			this._modTremoloSpeedPot.ValueBackgroundImage = ((System.Drawing.Image)(resources.GetObject("_modTremoloSpeedPot.ValueBackgroundImage")));
 			this._modTremoloSpeedPot.ValueBackgroundImageWidth = new System.Drawing.Size(39, 13);
 			this._modPannerPagedParams.Controls.Add(this._modPannerWaveformPot);

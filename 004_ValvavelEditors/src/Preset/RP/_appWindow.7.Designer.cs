@@ -2,12 +2,12 @@ namespace Valvavel.Editors.Preset.RP
 {
 	using Valvavel.Parameter.Controls;
 
-	public partial class _appWindow : ParamGroupControl
+	public partial class RP250PresetPane : ParamGroupControl
 	{
 		// The designer tail: the rest of the IPS page, then the pane itself (as _RP150appWindow ends).
 		private void InitializeComponentPart9()
 		{
-			var resources = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+			var resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
 			this._modIPSLevelPot.LabelYPositionRelKnob = 53;
 			this._modIPSLevelPot.LinearActionRadius = 0.7F;
 			this._modIPSLevelPot.Location = new System.Drawing.Point(171, 0);
@@ -102,7 +102,7 @@ namespace Valvavel.Editors.Preset.RP
 			this._modIPSShiftAmountPot.ValueBackgroundImageWidth = new System.Drawing.Size(39, 13);
 			//
 			// 
-			// _appWindow
+			// RP250PresetPane
 			// 
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
 			this.AutoSize = true;
@@ -165,7 +165,7 @@ namespace Valvavel.Editors.Preset.RP
 			this.Controls.Add(this.modPagedParams);
 			this.ForeColor = System.Drawing.Color.Black;
 			this.MinimumSize = new System.Drawing.Size(752, 465);
-			this.Name = "_appWindow";
+			this.Name = "RP250PresetPane";
 			this.Size = new System.Drawing.Size(752, 559);
 			this.expressionPedalConfigPanel.ResumeLayout(false);
 			this.recLevelPanel.ResumeLayout(false);

@@ -16,7 +16,7 @@ namespace Valvavel.Editors.Preset.RP
 	/// <summary>
 	/// UI for RP's Electric Guitar presets
 	/// </summary>
-	public partial class _appWindow : ParamGroupControl
+	public partial class RP250PresetPane : ParamGroupControl
 	{
 		#region Instance Variables
 
@@ -328,12 +328,12 @@ namespace Valvavel.Editors.Preset.RP
 		/// Runs only InitializeComponent. No preset or device is bound, and the name label is not
 		/// linked to anything.
 		/// </summary>
-		public _appWindow()
+		public RP250PresetPane()
 		{
 			InitializeComponent();
 		}
 
-		public _appWindow(RP250Preset preset, RP250Device device)
+		public RP250PresetPane(RP250Preset preset, RP250Device device)
 		{
 			InitializeComponent();
 

@@ -12,13 +12,13 @@ using Valvavel.Parameter;
 
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _appWindow
+    public partial class RP250PresetPane
     {
 
         // App window Designer- auto generated Code starts here.
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
             this._compTypeCmb = new Valvavel.Parameter.Controls.ParamCombo();
             this._focusTransform = new Valvavel.Windows.Controls.MatrixColorTransform();
             this._hotTransform = new Valvavel.Windows.Controls.GammaTransform();
