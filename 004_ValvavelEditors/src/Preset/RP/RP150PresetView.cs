@@ -16,7 +16,7 @@ namespace Valvavel.Editors.Preset.RP
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 
-		private _RP150appWindow editorPane;
+		private RP150PresetPane editorPane;
 
 		protected override void Dispose( bool disposing )
 		{
@@ -58,7 +58,7 @@ namespace Valvavel.Editors.Preset.RP
 	
 			PresetDocModel presModel = (PresetDocModel)model;
 			if(presModel.Preset is RP150Preset)
-				editorPane = new _RP150appWindow((RP150Preset)presModel.Preset, (RP150Device)presModel.Device);
+				editorPane = new RP150PresetPane((RP150Preset)presModel.Preset, (RP150Device)presModel.Device);
 
 			// Sized from the editing window before docking it, so the auto-sizing view starts at
 			// the window's size rather than its 20x20 minimum.

@@ -1,10 +1,10 @@
 namespace Valvavel.Editors.Preset.RP
 {
-    partial class _RP150appWindow
+    partial class RP150PresetPane
     {
         private void InitializeComponentPart2()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
             this._effectLvlLabel.BackgroundImage = global::Valvavel.Editors.Properties.Resources.RpParamDisplayBackground;
             this._effectLvlLabel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this._effectLvlLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F);

@@ -9,7 +9,7 @@ using System.Windows.Forms.Design;
 
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _RP150appWindow : ParamGroupControl
+    public partial class RP150PresetPane : ParamGroupControl
     {
         /// <summary>
         /// Each image key, such as "_wahMinPot.KnobImage", must match an entry in this class's
@@ -17,7 +17,7 @@ namespace Valvavel.Editors.Preset.RP
         /// </summary>
         void InitializeComponentPart4()
         {
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
 			this.delayDigitalPagedPanel.Name = "delayDigitalPagedPanel";
 			this.delayDigitalPagedPanel.Size = new System.Drawing.Size(238, 74);
 			this.delayDigitalPagedPanel.TabIndex = 0;

@@ -1,10 +1,10 @@
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _RP150appWindow : Valvavel.Parameter.Controls.ParamGroupControl
+    public partial class RP150PresetPane : Valvavel.Parameter.Controls.ParamGroupControl
 	{
 		private void InitializeComponentPart3()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
 			this._stomp250LevelPot.TabIndex = 1;
 			this._stomp250LevelPot.TickCenterX = 23F;
 			this._stomp250LevelPot.TickCenterY = 24F;

@@ -10,16 +10,16 @@ using Valvavel.Windows.Controls;
 namespace Valvavel.Editors.Preset.RP
 {
 	/// <summary>
-	/// Summary description for _RP150appWindow.
+	/// Summary description for RP150PresetPane.
 	/// </summary>
-    public partial class _RP150appWindow : ParamGroupControl
+    public partial class RP150PresetPane : ParamGroupControl
 	{
         /// <summary>
         /// Lays out compressor and reverb knobs; each reverb panel fills the same 221x85 area.
         /// </summary>
         private void InitializeComponentPart5()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
             _compPagedParams.Location = new System.Drawing.Point(153 + 93, 128);
             _compPagedParams.Name = "_compPagedParams";
             _compPagedParams.SelectedIndex = 0;

@@ -1,10 +1,10 @@
 namespace Valvavel.Editors.Preset.RP
 {
-    partial class _RP150appWindow
+    partial class RP150PresetPane
     {
         private void InitializeComponentPart6()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
             this._reverbEMTPredelayPot.BackColor = System.Drawing.Color.Transparent;
             this._reverbEMTPredelayPot.ControlLabel = "Predelay";
             this._reverbEMTPredelayPot.DisplayXPositionRelKnob = 2;

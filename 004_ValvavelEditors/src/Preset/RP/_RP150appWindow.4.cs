@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _RP150appWindow : ParamGroupControl
+    public partial class RP150PresetPane : ParamGroupControl
     {
         /// <summary>
         /// Raw mod-type value that switches the signal flow to the wham pre/post routing; every
@@ -20,12 +20,12 @@ namespace Valvavel.Editors.Preset.RP
         /// </summary>
         private const uint WhamModTypeValue = 1344u;
 
-        public _RP150appWindow()
+        public RP150PresetPane()
         {
             this.InitializeComponent();
         }
 
-        public _RP150appWindow(RP150Preset preset, RP150Device device)
+        public RP150PresetPane(RP150Preset preset, RP150Device device)
         {
             this.InitializeComponent();
 

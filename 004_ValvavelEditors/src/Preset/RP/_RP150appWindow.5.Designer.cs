@@ -1,10 +1,10 @@
 namespace Valvavel.Editors.Preset.RP
 {
-	partial class _RP150appWindow : Valvavel.Parameter.Controls.ParamGroupControl
+	partial class RP150PresetPane : Valvavel.Parameter.Controls.ParamGroupControl
 	{
 		private void InitializeComponentPart7()
 		{
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
             this._modVibratoDepthPot.ValueBackgroundImageWidth = new System.Drawing.Size(39, 13);
             this._modVibratoSpeedPot.AntiAliasing = false;
             this._modVibratoSpeedPot.BackColor = System.Drawing.Color.Transparent;

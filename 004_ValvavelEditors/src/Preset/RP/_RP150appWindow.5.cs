@@ -4,7 +4,7 @@ using Valvavel.Parameter.Controls;
 
 namespace Valvavel.Editors.Preset.RP
 {
-	public partial class _RP150appWindow : ParamGroupControl
+	public partial class RP150PresetPane : ParamGroupControl
 	{
         /// <summary>
         /// Binds every control on this page to its preset param from prms, and two record-level

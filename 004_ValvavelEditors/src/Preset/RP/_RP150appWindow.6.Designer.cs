@@ -5,11 +5,11 @@ namespace Valvavel.Editors.Preset.RP
     using Valvavel.Parameter.Controls;
     using System.Windows.Forms;
 
-    public partial class _RP150appWindow : ParamGroupControl
+    public partial class RP150PresetPane : ParamGroupControl
     {
         private void InitializeComponentPart8()
         {
-            var resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
             this._modIPSLevelPot.AntiAliasing = false;
             this._modIPSLevelPot.BackColor = System.Drawing.Color.Transparent;
             this._modIPSLevelPot.ControlLabel = "Level";
@@ -116,7 +116,7 @@ namespace Valvavel.Editors.Preset.RP
             this._modIPSShiftAmountPot.ValueBackgroundImage = ((System.Drawing.Image)(resources.GetObject("_modIPSShiftAmountPot.ValueBackgroundImage")));
             this._modIPSShiftAmountPot.ValueBackgroundImageWidth = new System.Drawing.Size(39, 13);
             // 
-            // _RP150appWindow
+            // RP150PresetPane
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.AutoSize = true;
@@ -177,7 +177,7 @@ namespace Valvavel.Editors.Preset.RP
             this.ForeColor = System.Drawing.Color.Black;
             this.Location = new System.Drawing.Point(0, 229);
             this.MinimumSize = new System.Drawing.Size(752, 465);
-            this.Name = "_RP150appWindow";
+            this.Name = "RP150PresetPane";
             this.Size = new System.Drawing.Size(752, 559);
             this.recLevelPanel.ResumeLayout(false);
             this.signalFlowPanel.ResumeLayout(false);

@@ -18,7 +18,7 @@ namespace Valvavel.Editors.Preset.RP
     /// <summary>
     /// This class defines an editor for the RP150.
     /// </summary>
-    public partial class _RP150appWindow : ParamGroupControl
+    public partial class RP150PresetPane : ParamGroupControl
     {
         #region Param Events
 

@@ -9,7 +9,7 @@ namespace Valvavel.Editors.Preset.RP
     using Valvavel.Parameter;
     using Valvavel.Windows.Controls;
 
-    partial class _RP150appWindow
+    partial class RP150PresetPane
     {
 
 
@@ -25,7 +25,7 @@ namespace Valvavel.Editors.Preset.RP
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(_RP150appWindow));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RP150PresetPane));
             this._compTypeCmb = new Valvavel.Parameter.Controls.ParamCombo();
             this._focusTransform = new Valvavel.Windows.Controls.MatrixColorTransform();
             this._hotTransform = new Valvavel.Windows.Controls.GammaTransform();

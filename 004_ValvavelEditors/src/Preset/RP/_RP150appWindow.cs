@@ -9,7 +9,7 @@ using Valvavel.Windows.Controls;
 
 namespace Valvavel.Editors.Preset.RP
 {
-    public partial class _RP150appWindow : ParamGroupControl
+    public partial class RP150PresetPane : ParamGroupControl
     {
         #region Fields
             /// <summary>

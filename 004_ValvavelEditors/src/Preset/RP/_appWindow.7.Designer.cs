@@ -4,7 +4,7 @@ namespace Valvavel.Editors.Preset.RP
 
 	public partial class RP250PresetPane : ParamGroupControl
 	{
-		// The designer tail: the rest of the IPS page, then the pane itself (as _RP150appWindow ends).
+		// The designer tail: the rest of the IPS page, then the pane itself (as RP150PresetPane ends).
 		private void InitializeComponentPart9()
 		{
 			var resources = new System.ComponentModel.ComponentResourceManager(typeof(RP250PresetPane));
