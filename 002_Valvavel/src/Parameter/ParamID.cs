@@ -3265,7 +3265,7 @@ namespace Valvavel.Parameter
         STOMP_TYPE_SELECT = FxLib_0_29,
         PATCH_LEVEL_SELECT = FxLibLvl_0_99,
 
-        // Preset/RP/_RP150appWindow.5.cs
+        // Preset/RP/RP150PresetPane.ConnectParams.cs
         G_PRESET_LEVEL = 0x29AD,                 // 10669
         G_ANA_PICKUP_SW = 0x29AE,                // 10670
         G_ANA_PICKUP_TYPE = 0x29AF,              // 10671
