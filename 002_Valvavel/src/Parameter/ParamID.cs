@@ -2820,7 +2820,7 @@ namespace Valvavel.Parameter
         LevelNormalMix1 = EffectMixFront_1,
         LevelNormalMix2 = EffectMixRear_1,
 
-        // Preset/RP/BP355PresetPane.7.Designer.cs
+        // Preset/RP/BP355PresetPane.ConnectParams.cs
         PRESET_VOL = EffectPedal,
         COMPRESSOR = CompressorOnOff,
         DIG_COMP_SUSTAIN = CompressorSus,
