@@ -3147,7 +3147,7 @@ namespace Valvavel.Parameter
         EffectsLibrarySelection = FxLib_0_29,
         EffectsLevel = FxLibLvl_0_99,
 
-        // Preset/RP/Valvavel.Editors.Presets.RP.RP155PresetPane.cs
+        // Preset/RP/RP155PresetPane.ConnectParams.cs
         PATCH_PRESET_LEVEL = ThruLevel_0_99,
         PATCH_PICKUP_ON = PickupEnable,
         PATCH_PICKUP_MODEL = PickupType_1,
