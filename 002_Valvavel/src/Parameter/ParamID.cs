@@ -2938,7 +2938,7 @@ namespace Valvavel.Parameter
         FACTORY_PRESET_FX_FILENAME = Cpp0FxSteppedIDFX,
         FACTORY_PRESET_LEVEL = Cpp0FxSteppedLevel,
 
-        // Preset/RP/RP255PresetPane.2.cs
+        // Preset/RP/RP255PresetPane.ConnectParams.cs
         PresetGlob_PresetLevel = Volume,
         Pup_Enable = SCHBEnable,
         Pup_Type = SCHBType,
