@@ -3091,7 +3091,7 @@ namespace Valvavel.Parameter
         Pitch_ID = FXLibType,
         Ptch_Level = LibCtrllvl,
 
-        // Preset/RP/RP350PresetPane.7.cs
+        // Preset/RP/RP350PresetPane.ConnectParams.cs
         MixedPresetVolume = ThruLevel_0_99,
         PickupState = PickupEnable,
         COMPRESSOR_SUSTAIN = CompSustain_0_99,
