@@ -333,24 +333,23 @@ namespace Valvavel.Editors.Preset.RP
             stompPagedParams.ConnectParams(stompType);
             Param[] stompEnable = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_ENABLE, 6)) };
             _stompEnableBtn.ConnectParams(stompEnable);
-            Param[] volume;
-            // Despite its name, volume carries STOMP_SCR_DRIVE and feeds the drive pot.
-            volume = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_SCR_DRIVE, 6)) };
+            Param[] drive;
+            drive = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_SCR_DRIVE, 6)) };
 			Param[] tone;
             tone = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_SCR_TONE, 6)) };
-            Param[] output;
-            output = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_SCR_LEVEL, 6)) };
-			_stompScreamerDrivePot.ConnectParams(volume);
+            Param[] stompLevel;
+            stompLevel = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_SCR_LEVEL, 6)) };
+			_stompScreamerDrivePot.ConnectParams(drive);
 			_stompScreamerTonePot.ConnectParams(tone);
-			_stompScreamerLevelPot.ConnectParams(output);
+			_stompScreamerLevelPot.ConnectParams(stompLevel);
             Param[] gain;
             gain = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_808_DRIVE, 6)) };
 			Param[] color;
             color = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_808_TONE, 6)) };
-            output = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_808_LEVEL, 6)) };
+            stompLevel = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_808_LEVEL, 6)) };
 			_stomp808DrivePot.ConnectParams(gain);
 			_stomp808TonePot.ConnectParams(color);
-			_stomp808LevelPot.ConnectParams(output);
+			_stomp808LevelPot.ConnectParams(stompLevel);
             // level is reused once more, now for the Guy stomp level. Mod controls connected
             // earlier keep their own arrays.
             level = new Param[] { prms.GetParam(new ParamAddress((ParamID)RPAddress.STOMP_GUY_LEVEL, 6)) };
