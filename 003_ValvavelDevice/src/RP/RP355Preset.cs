@@ -1489,10 +1489,10 @@ namespace Valvavel.Device.RP
 			// 99 is the top of the 0..99 initVolConv range, so by default the pedal sweeps the
 			// full level span.
 			Params[new ParamAddress(QRXParamID.ExpPedalMax, ExpPedalPosition)].RawValue = 99;							// Default to max. 99
-			ParamAddress chorusDepth = new ParamAddress(QRXParamID.WahBypass, WahPosition);
+			ParamAddress wahEnableAddress = new ParamAddress(QRXParamID.WahBypass, WahPosition);
 			// The V-Switch is pointed at the packed Wah Enable address, the only choice its assign
-			// converter offers. Whatever the variable is called, this is the wah on/off parameter.
-			Params[new ParamAddress(QRXParamID.VSwitchAssign, VSwitchPosition)].RawValue = chorusDepth.ToPackedUint();	// Default to Wah Enable
+			// converter offers.
+			Params[new ParamAddress(QRXParamID.VSwitchAssign, VSwitchPosition)].RawValue = wahEnableAddress.ToPackedUint();	// Default to Wah Enable
 			// The V-Switch min and max use the Off/On converter. Max 1 means "On", so engaging the
 			// switch turns the assigned wah on.
 			Params[new ParamAddress(QRXParamID.VSwitchMax, VSwitchPosition)].RawValue = 1;
