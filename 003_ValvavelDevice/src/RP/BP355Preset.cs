@@ -1811,7 +1811,7 @@ namespace Valvavel.Device.RP
             Params.AddParam(vswPdlMax);
             // The V-Switch pedal assign converter offers one target only: the wah position
             // parameter, keyed by its packed address.
-            ComplexParamConverter wahWavAssignKlntrols = new ModifierAssignParamConverter(
+            ComplexParamConverter vswitchPedalAssignConverter = new ModifierAssignParamConverter(
                 new ComplexParamItem(wahPos.Address.ToPackedUint(), wahPos.Name));
             // This is kept as a one-element array so GetModifierAssignParams can return it like
             // the user group. It is still registered in Params below.
@@ -1820,7 +1820,7 @@ namespace Valvavel.Device.RP
                  new ModifierAssignParam(
                     new ParamAddress(ParamID.Foot1DestinationSelect, VSwitchExpPedalPosition),
                     "V-Switch Pedal Assign",
-                    wahWavAssignKlntrols,
+                    vswitchPedalAssignConverter,
                     vswPdlMin,
                     vswPdlMax,
                     Params)
