@@ -2424,7 +2424,7 @@ namespace Valvavel.Parameter
         PEDAL_MAX3 = 0x26AE,                     // 9902
         PEDAL_ASSIGN3 = 0x26AF,                  // 9903
 
-        // Preset/GSP/GSP1101EffectsPane.3.cs
+        // Preset/GSP/GSP1101EffectsPane.ConnectParams.cs
         DynaCompSensitivity = CompSensitivity_0_99,
         DYNA_COMP_SENSITIVITY = CompressorSens,
         DynaCompOutput = CompOutput_0_99,
