@@ -2666,7 +2666,7 @@ namespace Valvavel.Parameter
         CtrlBehavior = ControlSwitchType,
         AmpFootswitches = ChannelFSMode,
 
-        // Preset/Gnx/Gnx4FxPane.3.cs
+        // Preset/Gnx/Gnx4FxPane.ConnectParams.cs
         WAH_MIN_POT = Pedal1Min_1,
         WAH_MAX_POT = Pedal1Max_1,
         COMP_ON = CompEnable,
