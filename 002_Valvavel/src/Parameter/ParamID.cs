@@ -2805,7 +2805,7 @@ namespace Valvavel.Parameter
         GNX_G4_CAB_TYPE = CabType_1,
         GNX_G4_CAB_TUNING = CabinetTune,
 
-        // Preset/Mx/Mx200PresetPaneBase.Designer.cs
+        // Preset/Mx/Mx200PresetPaneBase.cs
         FxTempoSync = 0x3021,
         FxMix = ParProcessorDryWet,
         FxBypass = ParProcessorConfiguration,
