@@ -103,7 +103,6 @@ namespace Ed
 
 		#endregion
 
-		private TD.SandDock.TabControl _virtualDeviceTabControl;
 		private System.Collections.Generic.List<PhysicalDeviceUiInfo> _deviceUiInfos;
 		/// <summary>
 		/// Null until the first call to UpdateActivePhysicalDevice.
@@ -592,10 +591,10 @@ namespace Ed
 				{
 					// Multiple Virtual Devices
 
-					_virtualDeviceTabControl = new TD.SandDock.TabControl();
-					_virtualDeviceTabControl.Dock = DockStyle.Fill;
-					_virtualDeviceTabControl.Renderer = new Office2003Renderer();
-					_virtualDeviceTabControl.SelectedPageChanged += _virtualDeviceTabControl_SelectedPageChanged;
+					TD.SandDock.TabControl virtualDeviceTabs = new TD.SandDock.TabControl();
+					virtualDeviceTabs.Dock = DockStyle.Fill;
+					virtualDeviceTabs.Renderer = new Office2003Renderer();
+					virtualDeviceTabs.SelectedPageChanged += virtualDeviceTabs_SelectedPageChanged;
 
 					for (int j = 0; j < device.VirtualDevices.Count; j++)
 					{
@@ -614,15 +613,15 @@ namespace Ed
 						}
 						tp.Text = virtDevice.DeviceInfo.InstanceName;
 
-						_virtualDeviceTabControl.TabPages.Add(tp);
+						virtualDeviceTabs.TabPages.Add(tp);
 						// Documents of this virtual device open inside the dock panel of its own
 						// pane.
 						docViewManager.ViewParent = devicePane.PresetEditorDockPanel;
 					}
 
-					Controls.Add(_virtualDeviceTabControl);
-					_virtualDeviceTabControl.BringToFront();
-					uiInfo.RootControl = _virtualDeviceTabControl;
+					Controls.Add(virtualDeviceTabs);
+					virtualDeviceTabs.BringToFront();
+					uiInfo.RootControl = virtualDeviceTabs;
 				}
 				else
 				{
@@ -704,7 +703,7 @@ namespace Ed
 		}
 
 		// Only wired up for devices with multiple virtual devices
-		private void _virtualDeviceTabControl_SelectedPageChanged(object sender, EventArgs e)
+		private void virtualDeviceTabs_SelectedPageChanged(object sender, EventArgs e)
 		{
 			// _activePhysicalDeviceUiInfo is set only by UpdateActivePhysicalDevice. Page changes
 			// raised before that return here.
