@@ -258,33 +258,33 @@ namespace Valvavel.Editors.Preset.Gnx
             this.compRatioPot.Name = "compRatioPot";
             this.compRatioPot.Size = new Size(48, 58);
             this.compRatioPot.TabIndex = 52;
-            this.compAttackSwitch.AccessibleRole = AccessibleRole.Dial;
-            this.compAttackSwitch.Center = ((PointF) (resources.GetObject("compAttackSwitch.Center")));
-            this.compAttackSwitch.DeadRegion = new Decimal(new int[] {
+            this.compAttackPot.AccessibleRole = AccessibleRole.Dial;
+            this.compAttackPot.Center = ((PointF) (resources.GetObject("compAttackPot.Center")));
+            this.compAttackPot.DeadRegion = new Decimal(new int[] {
                                                                          80,
                                                                          0,
                                                                          0,
                                                                          131072});
-            this.compAttackSwitch.FocusImageTransform = this.focusTransform;
-            this.compAttackSwitch.ForeColor = SystemColors.ControlText;
-            this.compAttackSwitch.HotImageTransform = this.hotTransform;
-            this.compAttackSwitch.IndicatorImage =
-                ((Image) (resources.GetObject("compAttackSwitch.IndicatorImage")));
-            this.compAttackSwitch.IndicatorOuterRadius = 0.95F;
-            this.compAttackSwitch.KnobBaseImage = ((Image) (resources.GetObject("compAttackSwitch.KnobBaseImage")));
-            this.compAttackSwitch.LightingEffectImage =
-                ((Image) (resources.GetObject("compAttackSwitch.LightingEffectImage")));
-            this.compAttackSwitch.LinearActionRadius = 0.35F;
-            this.compAttackSwitch.Location = new Point(57, 159);
-            this.compAttackSwitch.Name = "compAttackSwitch";
-            this.compAttackSwitch.Size = new Size(48, 58);
-            this.compAttackSwitch.StepSize = new Decimal(new int[] {
+            this.compAttackPot.FocusImageTransform = this.focusTransform;
+            this.compAttackPot.ForeColor = SystemColors.ControlText;
+            this.compAttackPot.HotImageTransform = this.hotTransform;
+            this.compAttackPot.IndicatorImage =
+                ((Image) (resources.GetObject("compAttackPot.IndicatorImage")));
+            this.compAttackPot.IndicatorOuterRadius = 0.95F;
+            this.compAttackPot.KnobBaseImage = ((Image) (resources.GetObject("compAttackPot.KnobBaseImage")));
+            this.compAttackPot.LightingEffectImage =
+                ((Image) (resources.GetObject("compAttackPot.LightingEffectImage")));
+            this.compAttackPot.LinearActionRadius = 0.35F;
+            this.compAttackPot.Location = new Point(57, 159);
+            this.compAttackPot.Name = "compAttackPot";
+            this.compAttackPot.Size = new Size(48, 58);
+            this.compAttackPot.StepSize = new Decimal(new int[] {
                                                                        5,
                                                                        0,
                                                                        0,
                                                                        65536});
-            this.compAttackSwitch.TabIndex = 51;
-            this.compAttackSwitch.ZeroPosition = new Decimal(new int[] {
+            this.compAttackPot.TabIndex = 51;
+            this.compAttackPot.ZeroPosition = new Decimal(new int[] {
                                                                            4,
                                                                            0,
                                                                            0,

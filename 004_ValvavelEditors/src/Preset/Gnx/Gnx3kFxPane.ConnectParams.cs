@@ -292,7 +292,7 @@ namespace Valvavel.Editors.Preset.Gnx
             wahMaxPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)8196, 20)) });
 
             compEnableBtn.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)PARAM_COMPSWITCH, 4)) });
-            compAttackSwitch.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)PARAM_COMPATTACK, 4)) });
+            compAttackPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)PARAM_COMPATTACK, 4)) });
             compThreshPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)PARAM_COMPTHRESH, 4)) });
             compRatioPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)PARAM_COMPRATIO, 4)) });
             compGainPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress((ParamID)PARAM_COMPGAIN, 4)) });

@@ -165,7 +165,7 @@ namespace Valvavel.Editors.Preset.Gnx
             this.compThreshPot = new Valvavel.Parameter.Controls.ParamPot();
             this.compGainPot = new Valvavel.Parameter.Controls.ParamPot();
             this.compRatioPot = new Valvavel.Parameter.Controls.ParamPot();
-            this.compAttackSwitch = new Valvavel.Parameter.Controls.ParamPot();
+            this.compAttackPot = new Valvavel.Parameter.Controls.ParamPot();
             this.normDlyTimePot = new Valvavel.Parameter.Controls.ParamPot();
             this.normDlyFeedbackPot = new Valvavel.Parameter.Controls.ParamPot();
             this.dlyTypeCombo = new Valvavel.Parameter.Controls.ParamCombo();

@@ -31,7 +31,7 @@ namespace Valvavel.Editors.Preset.Gnx
 		private Valvavel.Parameter.Controls.ParamPot compThreshPot;
 		private Valvavel.Parameter.Controls.ParamPot compGainPot;
 		private Valvavel.Parameter.Controls.ParamPot compRatioPot;
-		private Valvavel.Parameter.Controls.ParamPot compAttackSwitch;
+		private Valvavel.Parameter.Controls.ParamPot compAttackPot;
 		private Valvavel.Parameter.Controls.ParamCombo dlyTypeCombo;
 		private Valvavel.Parameter.Controls.ParamCombo revTypeCombo;
 		private Valvavel.Parameter.Controls.ParamPot revDecayPot;

@@ -188,31 +188,31 @@ namespace Valvavel.Editors.Preset.Gnx
 			this.compRatioPot.Name = "compRatioPot";
 			this.compRatioPot.Size = new System.Drawing.Size( 48, 58 );
 			this.compRatioPot.TabIndex = 52;
-			this.compAttackSwitch.AccessibleRole = System.Windows.Forms.AccessibleRole.Dial;
-			this.compAttackSwitch.Center = ( ( System.Drawing.PointF ) ( resources.GetObject( "compAttackSwitch.Center" ) ) );
-			this.compAttackSwitch.DeadRegion = new decimal( new int[] {
+			this.compAttackPot.AccessibleRole = System.Windows.Forms.AccessibleRole.Dial;
+			this.compAttackPot.Center = ( ( System.Drawing.PointF ) ( resources.GetObject( "compAttackPot.Center" ) ) );
+			this.compAttackPot.DeadRegion = new decimal( new int[] {
 																		  80,
 																		  0,
 																		  0,
 																		  131072} );
-			this.compAttackSwitch.FocusImageTransform = this.focusTransform;
-			this.compAttackSwitch.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.compAttackSwitch.HotImageTransform = this.hotTransform;
-			this.compAttackSwitch.IndicatorImage = ( ( System.Drawing.Image ) ( resources.GetObject( "compAttackSwitch.IndicatorImage" ) ) );
-			this.compAttackSwitch.IndicatorOuterRadius = 0.95f;
-			this.compAttackSwitch.KnobBaseImage = ( ( System.Drawing.Image ) ( resources.GetObject( "compAttackSwitch.KnobBaseImage" ) ) );
-			this.compAttackSwitch.LightingEffectImage = ( ( System.Drawing.Image ) ( resources.GetObject( "compAttackSwitch.LightingEffectImage" ) ) );
-			this.compAttackSwitch.LinearActionRadius = 0.35f;
-			this.compAttackSwitch.Location = new System.Drawing.Point( 57, 159 );
-			this.compAttackSwitch.Name = "compAttackSwitch";
-			this.compAttackSwitch.Size = new System.Drawing.Size( 48, 58 );
-			this.compAttackSwitch.StepSize = new decimal( new int[] {
+			this.compAttackPot.FocusImageTransform = this.focusTransform;
+			this.compAttackPot.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.compAttackPot.HotImageTransform = this.hotTransform;
+			this.compAttackPot.IndicatorImage = ( ( System.Drawing.Image ) ( resources.GetObject( "compAttackPot.IndicatorImage" ) ) );
+			this.compAttackPot.IndicatorOuterRadius = 0.95f;
+			this.compAttackPot.KnobBaseImage = ( ( System.Drawing.Image ) ( resources.GetObject( "compAttackPot.KnobBaseImage" ) ) );
+			this.compAttackPot.LightingEffectImage = ( ( System.Drawing.Image ) ( resources.GetObject( "compAttackPot.LightingEffectImage" ) ) );
+			this.compAttackPot.LinearActionRadius = 0.35f;
+			this.compAttackPot.Location = new System.Drawing.Point( 57, 159 );
+			this.compAttackPot.Name = "compAttackPot";
+			this.compAttackPot.Size = new System.Drawing.Size( 48, 58 );
+			this.compAttackPot.StepSize = new decimal( new int[] {
 																		5,
 																		0,
 																		0,
 																		65536} );
-			this.compAttackSwitch.TabIndex = 51;
-			this.compAttackSwitch.ZeroPosition = new decimal( new int[] {
+			this.compAttackPot.TabIndex = 51;
+			this.compAttackPot.ZeroPosition = new decimal( new int[] {
 																		   4,
 																		   0,
 																		   0,

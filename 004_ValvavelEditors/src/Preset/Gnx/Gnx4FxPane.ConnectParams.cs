@@ -30,7 +30,7 @@ namespace Valvavel.Editors.Preset.Gnx {
             this.wahMinPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.WAH_MIN_POT, 20)) });
             this.wahMaxPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.WAH_MAX_POT, 20)) });
             this.compEnableBtn.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.COMP_ON, 4)) });
-            this.compAttackSwitch.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.COMP_ATTACK, 4)) });
+            this.compAttackPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.COMP_ATTACK, 4)) });
             this.compThreshPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.COMP_THRESH, 4)) });
             this.compRatioPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.COMP_RATIO, 4)) });
             this.compGainPot.ConnectParams(new Param[] { prms.GetParam(new ParamAddress(ParamID.COMP_GAIN, 4)) });

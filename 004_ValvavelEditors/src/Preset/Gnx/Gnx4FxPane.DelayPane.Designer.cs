@@ -283,7 +283,7 @@ namespace Valvavel.Editors.Preset.Gnx
             this.Controls.Add(this.compThreshPot);
             this.Controls.Add(this.compGainPot);
             this.Controls.Add(this.compRatioPot);
-            this.Controls.Add(this.compAttackSwitch);
+            this.Controls.Add(this.compAttackPot);
             this.Controls.Add(this.revDecayPot);
             this.Controls.Add(this.revDampingPot);
             this.Controls.Add(this.revPredelayPot);

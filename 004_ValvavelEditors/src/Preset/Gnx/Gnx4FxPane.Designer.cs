@@ -157,7 +157,7 @@ namespace Valvavel.Editors.Preset.Gnx
             this.compThreshPot = new ParamPot();
             this.compGainPot = new ParamPot();
             this.compRatioPot = new ParamPot();
-            this.compAttackSwitch = new ParamPot();
+            this.compAttackPot = new ParamPot();
             this.normDlyTimePot = new ParamPot();
             this.normDlyFeedbackPot = new ParamPot();
             this.dlyTypeCombo = new ParamCombo();

@@ -41,11 +41,7 @@ namespace Valvavel.Editors.Preset.Gnx {
         private ParamPot compThreshPot;
         private ParamPot compGainPot;
         private ParamPot compRatioPot;
-        /// <summary>
-        /// This field is declared as a ParamPot, not a ParamButton, despite its name. Code that
-        /// reaches it must use the ParamPot members.
-        /// </summary>
-        private ParamPot compAttackSwitch;
+        private ParamPot compAttackPot;
         private ParamCombo dlyTypeCombo;
         private ParamCombo revTypeCombo;
         private ParamPot revDecayPot;
