@@ -149,7 +149,7 @@ namespace Valvavel.Editors.Preset.Rpx
             this.compThreshPot = new Valvavel.Parameter.Controls.ParamPot();
             this.compGainPot = new Valvavel.Parameter.Controls.ParamPot();
             this.compRatioPot = new Valvavel.Parameter.Controls.ParamPot();
-            this.compAttackSwitch = new Valvavel.Parameter.Controls.ParamPot();
+            this.compAttackPot = new Valvavel.Parameter.Controls.ParamPot();
             this.dlyTimePot = new Valvavel.Parameter.Controls.ParamPot();
             this.dlyFeedbackPot = new Valvavel.Parameter.Controls.ParamPot();
             this.dlyTypeCombo = new Valvavel.Parameter.Controls.ParamCombo();
@@ -229,7 +229,7 @@ namespace Valvavel.Editors.Preset.Rpx
             this._mainParamPanel.Controls.Add(this.compThreshPot);
             this._mainParamPanel.Controls.Add(this.compGainPot);
             this._mainParamPanel.Controls.Add(this.compRatioPot);
-            this._mainParamPanel.Controls.Add(this.compAttackSwitch);
+            this._mainParamPanel.Controls.Add(this.compAttackPot);
             this._mainParamPanel.Controls.Add(this.dlyTimePot);
             this._mainParamPanel.Controls.Add(this.dlyFeedbackPot);
             this._mainParamPanel.Controls.Add(this.dlyTypeCombo);
@@ -923,32 +923,32 @@ namespace Valvavel.Editors.Preset.Rpx
             this.compRatioPot.Size = new System.Drawing.Size(42, 40);
             this.compRatioPot.TabIndex = 121;
             // 
-            // compAttackSwitch
+            // compAttackPot
             // 
-            this.compAttackSwitch.AccessibleRole = System.Windows.Forms.AccessibleRole.Dial;
-            this.compAttackSwitch.Center = ((System.Drawing.PointF)(resources.GetObject("compAttackSwitch.Center")));
-            this.compAttackSwitch.DeadRegion = new decimal(new int[] {
+            this.compAttackPot.AccessibleRole = System.Windows.Forms.AccessibleRole.Dial;
+            this.compAttackPot.Center = ((System.Drawing.PointF)(resources.GetObject("compAttackPot.Center")));
+            this.compAttackPot.DeadRegion = new decimal(new int[] {
                             78,
                             0,
                             0,
                             131072});
-            this.compAttackSwitch.FocusImageTransform = this.focusTransform;
-            this.compAttackSwitch.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.compAttackSwitch.HotImageTransform = this.hotTransform;
-            this.compAttackSwitch.IndicatorImage = ((System.Drawing.Image)(resources.GetObject("compAttackSwitch.IndicatorImage")));
-            this.compAttackSwitch.IndicatorOuterRadius = 0F;
-            this.compAttackSwitch.KnobBaseImage = ((System.Drawing.Image)(resources.GetObject("compAttackSwitch.KnobBaseImage")));
-            this.compAttackSwitch.LinearActionRadius = 0.35F;
-            this.compAttackSwitch.Location = new System.Drawing.Point(11, 194);
-            this.compAttackSwitch.Name = "compAttackSwitch";
-            this.compAttackSwitch.Size = new System.Drawing.Size(48, 42);
-            this.compAttackSwitch.StepSize = new decimal(new int[] {
+            this.compAttackPot.FocusImageTransform = this.focusTransform;
+            this.compAttackPot.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.compAttackPot.HotImageTransform = this.hotTransform;
+            this.compAttackPot.IndicatorImage = ((System.Drawing.Image)(resources.GetObject("compAttackPot.IndicatorImage")));
+            this.compAttackPot.IndicatorOuterRadius = 0F;
+            this.compAttackPot.KnobBaseImage = ((System.Drawing.Image)(resources.GetObject("compAttackPot.KnobBaseImage")));
+            this.compAttackPot.LinearActionRadius = 0.35F;
+            this.compAttackPot.Location = new System.Drawing.Point(11, 194);
+            this.compAttackPot.Name = "compAttackPot";
+            this.compAttackPot.Size = new System.Drawing.Size(48, 42);
+            this.compAttackPot.StepSize = new decimal(new int[] {
                             5,
                             0,
                             0,
                             65536});
-            this.compAttackSwitch.TabIndex = 120;
-            this.compAttackSwitch.ZeroPosition = new decimal(new int[] {
+            this.compAttackPot.TabIndex = 120;
+            this.compAttackPot.ZeroPosition = new decimal(new int[] {
                             4,
                             0,
                             0,
@@ -1522,7 +1522,7 @@ namespace Valvavel.Editors.Preset.Rpx
             compEnableBtn.ConnectParams( 
                 preset.GetParam( new ParamAddress( ( ParamID ) 193 ) ) );
 
-            compAttackSwitch.ConnectParams(
+            compAttackPot.ConnectParams(
                 preset.GetParam( new ParamAddress( ( ParamID ) 194 ) ) );
 
             compRatioPot.ConnectParams( 
@@ -1910,7 +1910,7 @@ namespace Valvavel.Editors.Preset.Rpx
         private ParamPot compThreshPot;
         private ParamPot compGainPot;
         private ParamPot compRatioPot;
-        private ParamPot compAttackSwitch;
+        private ParamPot compAttackPot;
         private ParamPot dlyTimePot;
         private ParamPot dlyFeedbackPot;
         private ParamCombo dlyTypeCombo;
