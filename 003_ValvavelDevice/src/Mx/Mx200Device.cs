@@ -16,22 +16,22 @@ namespace Valvavel.Device.Mx
 
         protected override void CreateGlobalParams()
         {
-            Valvavel.Parameter.ParamConverter converter = new TablePrmConverter(new object[] { "On", "Off" });
+            Valvavel.Parameter.ParamConverter onOffConverter = new TablePrmConverter(new object[] { "On", "Off" });
             // Two converters split the value range: raw 0-15 shows as channels 1-16 (offset 1),
             // and from 0x10 up the table gives "Omni" then "Off".
-            Param param = new Param(new ParamAddress(0x3006), "MIDI Channel", new Valvavel.Parameter.ParamConverter[] { new ValuePrmConverter(0, 15, 1f, 1f), new TablePrmConverter(0x10, new object[] { "Omni", "Off" }) });
-            base.GlobalParams.AddParam(param);
+            Param midiChannel = new Param(new ParamAddress(0x3006), "MIDI Channel", new Valvavel.Parameter.ParamConverter[] { new ValuePrmConverter(0, 15, 1f, 1f), new TablePrmConverter(0x10, new object[] { "Omni", "Off" }) });
+            base.GlobalParams.AddParam(midiChannel);
             // One On/Off converter instance is shared by Auto Load, Dry Track and MIDI Sync.
-            Param param2 = new Param(new ParamAddress(0x301d), "Auto Load", converter);
-            base.GlobalParams.AddParam(param2);
-            Param param3 = new Param(new ParamAddress(0x301e), "Input Select", new TablePrmConverter(new object[] { "Analog", "Digital" }));
-            base.GlobalParams.AddParam(param3);
-            Param param4 = new Param(new ParamAddress(0x301f), "Dry Track", converter);
-            base.GlobalParams.AddParam(param4);
-            Param param5 = new Param(new ParamAddress(0x3020), "Audition Sample", new TablePrmConverter(new object[] { "All", "1", "2", "3", "4", "5", "6", "7" }));
-            base.GlobalParams.AddParam(param5);
-            Param param6 = new Param(new ParamAddress(0x3021), "MIDI Sync", converter);
-            base.GlobalParams.AddParam(param6);
+            Param autoLoad = new Param(new ParamAddress(0x301d), "Auto Load", onOffConverter);
+            base.GlobalParams.AddParam(autoLoad);
+            Param inputSelect = new Param(new ParamAddress(0x301e), "Input Select", new TablePrmConverter(new object[] { "Analog", "Digital" }));
+            base.GlobalParams.AddParam(inputSelect);
+            Param dryTrack = new Param(new ParamAddress(0x301f), "Dry Track", onOffConverter);
+            base.GlobalParams.AddParam(dryTrack);
+            Param auditionSample = new Param(new ParamAddress(0x3020), "Audition Sample", new TablePrmConverter(new object[] { "All", "1", "2", "3", "4", "5", "6", "7" }));
+            base.GlobalParams.AddParam(auditionSample);
+            Param midiSync = new Param(new ParamAddress(0x3021), "MIDI Sync", onOffConverter);
+            base.GlobalParams.AddParam(midiSync);
             // Called after the device-specific entries, so whatever the base adds comes after
             // them.
             base.CreateGlobalParams();
