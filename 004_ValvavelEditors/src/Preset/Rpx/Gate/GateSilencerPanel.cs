@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Valvavel.Parameter;
 using Valvavel.Parameter.Controls;
 using Valvavel.Windows.Controls;
-using MF = Valvavel.Windows.Framework;
 using C = Valvavel.Devices.Rpx.Constants;
 
 namespace Valvavel.Editors.Preset.Rpx.Gate
