@@ -100,8 +100,8 @@ namespace Valvavel.Device
             // A null or a boxed value of any other type falls through to false.
             if (obj is PresetLocation)
             {
-                var obj2 = (PresetLocation)obj;
-                return obj2.Bank == Bank && obj2.Index == Index;
+                var other = (PresetLocation)obj;
+                return other.Bank == Bank && other.Index == Index;
             }
 
             return false;
