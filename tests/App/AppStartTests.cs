@@ -59,8 +59,8 @@ public class AppStartTests : IDisposable
     public void Dispose()
     {
         Splash.HideSplash();
-        // The splash fades out on the message loop; later tests look for open windows.
-        for (int i = 0; i < 60 && Application.OpenForms.OfType<SplashForm>().Any(f => f.Visible); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+        // The splash fades out on its own thread (whose closing changes OpenForms); later tests look for open windows.
+        for (int i = 0; i < 60 && Splash.SplashWindow != null; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
         if (frame != null) frame.Dispose();
         if (Field("_deviceDocViewManagers") != null)
             foreach (XDocViewManager m in (List<XDocViewManager>)Field("_deviceDocViewManagers")) m.Device.Dispose();
