@@ -323,7 +323,7 @@ namespace Valvavel.Parameter.Controls
 		{
 			ConnectParam(parameter);
 
-			// The handler is removed only in Dispose, and only from whatever ActiveParam is then.
+			// The handler is removed in DisconnectParams and Dispose, from whatever ActiveParam is then.
 			// Each call with true adds another subscription.
 			if(disableOnInactiveParam)
 			{
@@ -342,10 +342,6 @@ namespace Valvavel.Parameter.Controls
 		private void UpdateUiState()
 		{
 			// Disabling the user control disables all three children.
-			if(ActiveParam == null)
-			{
-				return;
-			}
 			this.Enabled = ActiveParam.Active;
 		}
 
@@ -359,11 +355,10 @@ namespace Valvavel.Parameter.Controls
 			ConnectParam(parameters[0]);
 		}
 
-        /// <summary>
-        /// Leaves any ActiveChanged subscription in place.
-        /// </summary>
         public void DisconnectParams()
         {
+            if (ActiveParam != null)
+                ActiveParam.ActiveChanged -= parameter_ActiveChanged;
             _valPot.DisconnectParams();
             _valLabel.DisconnectParams();
         }
