@@ -448,7 +448,6 @@ namespace Valvavel.Windows.Controls
             {
                 // A left-button drag that began on the shape keeps dragging set, so CanAcceptInputAt
                 // keeps accepting and the hot state survives when the drag leaves the opaque shape.
-                dragging = true;
                 Point curMousePos = new Point(e.X, e.Y);
                 if (lastMouseMovePoint != curMousePos)
                 {
