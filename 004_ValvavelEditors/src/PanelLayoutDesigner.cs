@@ -30,10 +30,10 @@ namespace Valvavel.Editors
 
         protected void RepositionControls(Type controlType)
         {
-            // Both bounds start at zero, so minLeft never exceeds 0 and maxRight never falls below
-            // 0.
+            // minLeft starts past any knob, so it takes the leftmost knob's Left; maxRight starts at
+            // zero, so it never falls below 0.
             int maxRight = 0;
-            int minLeft = 0;
+            int minLeft = int.MaxValue;
             foreach (System.Windows.Forms.Control control in this.Control.Controls)
             {
                 if (controlType.IsInstanceOfType(control))
@@ -43,9 +43,9 @@ namespace Valvavel.Editors
                 }
             }
 
-            // Example: bounds 0..200 and knobs spanning 20..120 give 0 - 0 - (120 - 200) = 80, so
-            // the knobs end flush with the right bound.
-            int offset = minLeft - this.centeringRect.Left - (maxRight - this.centeringRect.Right);
+            // Half the difference of the two gaps centres the knobs: bounds 0..200 and knobs
+            // spanning 20..120 give ((200 - 120) - (20 - 0)) / 2 = 30, so they span 50..150.
+            int offset = ((this.centeringRect.Right - maxRight) - (minLeft - this.centeringRect.Left)) / 2;
 
             foreach (System.Windows.Forms.Control control in this.Control.Controls)
             {
