@@ -45,8 +45,8 @@ namespace Valvavel.Editors
 		{
             inCombo.Items.AddRange(inNames);
             // Both name arrays must be non-empty. Index 0 is selected before the saved names are
-            // applied, so a saved name absent from the list, or none saved yet, leaves the first
-            // entry selected.
+            // applied, so none saved yet leaves the first entry selected; a saved name absent from
+            // the list leaves none selected.
             inCombo.SelectedIndex = 0;
 
             outCombo.Items.AddRange(outNames);
@@ -118,8 +118,11 @@ namespace Valvavel.Editors
 			{
 				Microsoft.Win32.RegistryKey key = settingsKey;
 				key.SetValue("UseUSB", usbBtn.Checked);
-				key.SetValue("InPort", (string)inCombo.SelectedItem);
-				key.SetValue("OutPort", (string)outCombo.SelectedItem);
+				// A combo left with no selection (its saved port is gone) keeps the saved name.
+				if (inCombo.SelectedItem != null)
+					key.SetValue("InPort", (string)inCombo.SelectedItem);
+				if (outCombo.SelectedItem != null)
+					key.SetValue("OutPort", (string)outCombo.SelectedItem);
 			}
 			if(disposing)
 				settingsKey.Close();

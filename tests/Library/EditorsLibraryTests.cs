@@ -91,6 +91,16 @@ namespace Valvavel.Tests.Library
                         Assert.Equal(1, dlg.InPortIndex);
                         Assert.Equal(1, dlg.OutPortIndex);
                     }
+                    using (PortPickerDialog dlg = new PortPickerDialog(Application.UserAppDataRegistry.CreateSubKey(sub), new[] { "In A" }, outs))
+                    {
+                        Input.WhenShown<PortPickerDialog>(d => { d.UseUSB = true; d.AcceptButton.PerformClick(); });  // In B is gone
+                        Assert.Equal(DialogResult.OK, dlg.ShowDialog());
+                    }
+                    using (RegistryKey key = Application.UserAppDataRegistry.OpenSubKey(sub))
+                    {
+                        Assert.Equal("True", key.GetValue("UseUSB"));
+                        Assert.Equal("In B", key.GetValue("InPort"));
+                    }
                     Assert.Empty(boxes.Shown);
                 }
                 finally
@@ -101,7 +111,7 @@ namespace Valvavel.Tests.Library
         }
 
         [Fact]
-        public void PanelLayoutDesignerMovesDroppedKnobsFlushWithThePanelsRightEdge()
+        public void PanelLayoutDesignerCentresDroppedKnobsInThePanel()
         {
             using (MessageBoxCloser boxes = new MessageBoxCloser())
             using (DesignHost design = new DesignHost(typeof(UserControl)))
@@ -116,8 +126,8 @@ namespace Valvavel.Tests.Library
 
                 Input.Raise(design.Host.GetDesigner(row), "OnDragDrop",
                     new DragEventArgs(new DataObject(), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
-                Assert.Equal(100, left.Left);
-                Assert.Equal(200, right.Right);
+                Assert.Equal(50, left.Left);                 // 20..120 centred in the first 200 px
+                Assert.Equal(150, right.Right);
                 Assert.Equal(5, other.Left);
             }
         }
