@@ -52,14 +52,12 @@ namespace Valvavel.Windows.Controls
 
 
 		/// <summary>
-		/// Runs the base dispose first and detaches from the change service afterwards, so
-		/// GetService must still answer at that point for the handler to be removed.
+		/// Detaches from the change service before the base dispose, which lets go of the
+		/// component, after which GetService finds no service to detach from.
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			
-			//Always do a call to the base Dispose() when inheriting from ControlDesigner
-			base.Dispose (disposing);
 			if(disposing)
 			{
 				_verbs.Clear();
@@ -74,6 +72,9 @@ namespace Valvavel.Windows.Controls
 				// and method, not reference.
 				service.ComponentChanged-=new ComponentChangedEventHandler(service_ComponentChanged);
 			}
+
+			//Always do a call to the base Dispose() when inheriting from ControlDesigner
+			base.Dispose (disposing);
 		}
 
 		/// <summary>

@@ -220,7 +220,7 @@ namespace Valvavel.Windows.Controls
                 {
                     Image copy = this.CreateStateCompositeImage(IndicatorImage);
                     e.Graphics.DrawImage(copy, start.X, start.Y, IndicatorImage.Width, IndicatorImage.Height);
-                    // Only a newly made state image is disposed; the disabled image is not.
+                    // Only a newly made state image is disposed.
                     if (copy != this.IndicatorImage)
                         copy.Dispose();
                 }
@@ -228,6 +228,7 @@ namespace Valvavel.Windows.Controls
                 {
                     Image disabled = this.CreateDisabledImage(IndicatorImage);
                     e.Graphics.DrawImage(disabled, start.X, start.Y, disabled.Width, disabled.Height);
+                    disabled.Dispose();
                 }
 
             }

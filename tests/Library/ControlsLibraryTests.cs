@@ -256,6 +256,29 @@ namespace Valvavel.Tests.Library
             }
         }
 
+        class FadedImageProbe : SkinnedSlider
+        {
+            public Image Faded;
+            protected override Image CreateDisabledImage(Image sourceImage) { return Faded = base.CreateDisabledImage(sourceImage); }
+        }
+
+        [Fact]
+        public void DisabledSliderFreesTheFadedIndicatorItPaints()
+        {
+            using (Panel parent = new Panel())
+            using (FadedImageProbe slider = new FadedImageProbe())
+            using (Bitmap indicator = new Bitmap(8, 8), target = new Bitmap(20, 100))
+            using (Graphics g = Graphics.FromImage(target))
+            {
+                parent.Controls.Add(slider);
+                slider.Size = target.Size;
+                slider.IndicatorImage = indicator;
+                slider.Enabled = false;
+                Input.Raise(slider, "OnPaint", new PaintEventArgs(g, slider.ClientRectangle));
+                Assert.Throws<ArgumentException>(() => slider.Faded.Width);  // disposed
+            }
+        }
+
         [Fact]
         public void StateTransformsTakeAnIndexedImage()
         {
@@ -353,6 +376,11 @@ namespace Valvavel.Tests.Library
                 Assert.True(button.Focused);
                 focused.Invoke();
                 Assert.False(button.Focused);
+
+                // Once the button is gone, a transform edited in the designer no longer reaches it.
+                Component transform = (Component)design.Host.CreateComponent(typeof(GammaTransform));
+                design.Host.DestroyComponent(button);
+                ((IComponentChangeService)design.Host.GetService(typeof(IComponentChangeService))).OnComponentChanged(transform, null, null, null);
             }
         }
 
