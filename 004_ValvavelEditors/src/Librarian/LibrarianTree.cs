@@ -546,10 +546,13 @@ namespace Valvavel.Editors.Librarian
             }
             try
             {
+                // The node's data goes on the clipboard, as Copy puts it, before the node goes.
                 // The model node is removed first, so if that throws the tree still matches the
                 // model.
+                Clipboard.SetData(this.SelectedNode.ModelNode.DataFormatName, SelectedNode.ModelNode.GetNodeData());
                 this.SelectedNode.ModelNode.Remove();
                 this.SelectedNode.Remove();
+                OnDataAvailabilityChanged();
             }
             catch (Exception ex)
             {
@@ -815,11 +818,18 @@ namespace Valvavel.Editors.Librarian
 								modelIndex --;
 							}
 							this.BeginUpdate();
-							targetParent.Nodes.Move(dropNode.ModelNode, modelIndex);
-							dropTargetNode.Parent.Nodes.Insert(targetIndex, dropNode);
+							try
+							{
+								targetParent.Nodes.Move(dropNode.ModelNode, modelIndex);
+								dropTargetNode.Parent.Nodes.Insert(targetIndex, dropNode);
 					
-							this.UpdateNodeAndDescendants((LibTreeNode)dropTargetNode.Parent);
-							this.EndUpdate();
+								this.UpdateNodeAndDescendants((LibTreeNode)dropTargetNode.Parent);
+							}
+							finally
+							{
+								// A failed move is reported below; the tree must still repaint.
+								this.EndUpdate();
+							}
 							// Move tells OnItemDrag that the clone now stands in for the original.
 							drgevent.Effect = DragDropEffects.Move;
 						}
